@@ -1,0 +1,356 @@
+using System;
+using System.Collections.Generic;
+
+public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Maps each type the model handles to its key. The capacity of 314 equals the number of
+    /// entries added below (keys 0 through 313), so filling the table never triggers a resize.
+    /// Raise the capacity when types are added, or the dictionary will simply grow past it.
+    /// </summary>
+    private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>(314);
+
+    /// <summary>
+    /// The CLR runs this once, before any static member is first used, and makes concurrent first
+    /// uses wait for it, so readers never see a half-filled table. After this the dictionary is
+    /// only read, and Dictionary allows any number of concurrent readers while nothing writes. Add
+    /// throws on a type listed twice. Thrown here, that surfaces as TypeInitializationException,
+    /// and every later use of this class fails for the life of the AppDomain.
+    /// </summary>
+    static TorvoVan()
+    {
+        // Keys are dense and unique: each entry takes the next integer, so the highest key is
+        // always the entry count minus one. A type is known to this model by its key, so inserting
+        // a type in the middle renumbers every entry after it. Appending at the end leaves
+        // existing keys unchanged.
+        knownTypes.Add(typeof(sylefen.AcceptClanInvite), 0);
+        knownTypes.Add(typeof(sylefen.AcceptClanInviteResult), 1);
+        knownTypes.Add(typeof(sylefen.AddFriend), 2);
+        knownTypes.Add(typeof(sylefen.AddFriendResult), 3);
+        knownTypes.Add(typeof(sylefen.AdminCommand), 4);
+        knownTypes.Add(typeof(sylefen.AdminCommandResult), 5);
+        knownTypes.Add(typeof(sylefen.Alert), 6);
+        knownTypes.Add(typeof(sylefen.AnswerBestFriend), 7);
+        knownTypes.Add(typeof(sylefen.AnswerBestFriendResult), 8);
+        knownTypes.Add(typeof(sylefen.AnswerConfession), 9);
+        knownTypes.Add(typeof(sylefen.AnswerConfessionResult), 10);
+        knownTypes.Add(typeof(sylefen.AnswerQuestion), 11);
+        knownTypes.Add(typeof(sylefen.AskQuestion), 12);
+        // Nested enum types are entries of their own with their own key, placed right after the
+        // type that contains them. AskQuestion at 12 is followed by AskQuestion.AnswerType at 13.
+        knownTypes.Add(typeof(sylefen.AskQuestion.AnswerType), 13);
+        knownTypes.Add(typeof(sylefen.BanClanMember), 14);
+        knownTypes.Add(typeof(sylefen.BanClanMemberResult), 15);
+        knownTypes.Add(typeof(sylefen.BuffAdded), 16);
+        knownTypes.Add(typeof(sylefen.BuffRemoved), 17);
+        knownTypes.Add(typeof(sylefen.BuyItem), 18);
+        knownTypes.Add(typeof(sylefen.BuyItemResult), 19);
+        knownTypes.Add(typeof(sylefen.CashLimit), 20);
+        knownTypes.Add(typeof(sylefen.CashLimitResult), 21);
+        knownTypes.Add(typeof(sylefen.CatchSwitchInfo), 22);
+        knownTypes.Add(typeof(sylefen.ChangeAllowObservation), 23);
+        knownTypes.Add(typeof(sylefen.ChangeClanMark), 24);
+        knownTypes.Add(typeof(sylefen.ChangeClanMarkResult), 25);
+        knownTypes.Add(typeof(sylefen.ChangeClanMaster), 26);
+        knownTypes.Add(typeof(sylefen.ChangeClanMasterResult), 27);
+        knownTypes.Add(typeof(sylefen.ChangeClanName), 28);
+        knownTypes.Add(typeof(sylefen.ChangeClanNameResult), 29);
+        knownTypes.Add(typeof(sylefen.ChangeCustomMapName), 30);
+        knownTypes.Add(typeof(sylefen.ChangeCustomMapNameResult), 31);
+        knownTypes.Add(typeof(sylefen.ChangePlayerMode), 32);
+        knownTypes.Add(typeof(sylefen.ChatReport), 33);
+        knownTypes.Add(typeof(sylefen.ChatReport.Type), 34);
+        knownTypes.Add(typeof(sylefen.ChatReportResult), 35);
+        knownTypes.Add(typeof(sylefen.ClearItemTiles), 36);
+        knownTypes.Add(typeof(sylefen.ClosePopupResult), 37);
+        knownTypes.Add(typeof(sylefen.ClosetRequest), 38);
+        knownTypes.Add(typeof(sylefen.ClosetRequest.Type), 39);
+        knownTypes.Add(typeof(sylefen.ClosetResult), 40);
+        knownTypes.Add(typeof(sylefen.CreateAccount), 41);
+        knownTypes.Add(typeof(sylefen.CreateAccountResult), 42);
+        knownTypes.Add(typeof(sylefen.CreateClan), 43);
+        // EAccountType is a top-level type, so it falls among the others by name rather than next
+        // to any message.
+        knownTypes.Add(typeof(sylefen.CreateClanResult), 44);
+        knownTypes.Add(typeof(sylefen.CreateRoom), 45);
+        knownTypes.Add(typeof(sylefen.CreateRoomResult), 46);
+        knownTypes.Add(typeof(sylefen.CreateSubRoom), 47);
+        knownTypes.Add(typeof(sylefen.CustomLobbyEvent), 48);
+        knownTypes.Add(typeof(sylefen.DepositClanGameMoney), 49);
+        knownTypes.Add(typeof(sylefen.DepositClanGameMoneyResult), 50);
+        knownTypes.Add(typeof(sylefen.DestroyClan), 51);
+        knownTypes.Add(typeof(sylefen.DestroyClanResult), 52);
+        knownTypes.Add(typeof(sylefen.Dialog), 53);
+        knownTypes.Add(typeof(sylefen.DialogAnswer), 54);
+        knownTypes.Add(typeof(sylefen.DialogEnd), 55);
+        knownTypes.Add(typeof(sylefen.DrawingModeRequest), 56);
+        knownTypes.Add(typeof(sylefen.DrawingModeRequest.Type), 57);
+        knownTypes.Add(typeof(sylefen.EAccountType), 58);
+        knownTypes.Add(typeof(sylefen.EndGame), 59);
+        knownTypes.Add(typeof(sylefen.EquipEmblem), 60);
+        knownTypes.Add(typeof(sylefen.EquipEmblemResult), 61);
+        knownTypes.Add(typeof(sylefen.EquipOneShotSkill), 62);
+        knownTypes.Add(typeof(sylefen.EventTouched), 63);
+        knownTypes.Add(typeof(sylefen.FieldUpdated), 64);
+        knownTypes.Add(typeof(sylefen.FireCustomEvent), 65);
+        knownTypes.Add(typeof(sylefen.FireMultiCustomEvent), 66);
+        knownTypes.Add(typeof(sylefen.FixedDirection), 67);
+        knownTypes.Add(typeof(sylefen.FollowFriend), 68);
+        knownTypes.Add(typeof(sylefen.FollowFriendResult), 69);
+        knownTypes.Add(typeof(sylefen.GetClan), 70);
+        knownTypes.Add(typeof(sylefen.GetClanResult), 71);
+        knownTypes.Add(typeof(sylefen.GetDropItem), 72);
+        knownTypes.Add(typeof(sylefen.GetEmblemAlert), 73);
+        knownTypes.Add(typeof(sylefen.GetFriends), 74);
+        knownTypes.Add(typeof(sylefen.GetFriendsResult), 75);
+        knownTypes.Add(typeof(sylefen.GetRooms), 76);
+        knownTypes.Add(typeof(sylefen.GetRoomsResult), 77);
+        knownTypes.Add(typeof(sylefen.GiftItem), 78);
+        knownTypes.Add(typeof(sylefen.GiftItemResult), 79);
+        knownTypes.Add(typeof(sylefen.GiveAsk), 80);
+        knownTypes.Add(typeof(sylefen.GiveAsk.AskType), 81);
+        knownTypes.Add(typeof(sylefen.GotQuest), 82);
+        knownTypes.Add(typeof(sylefen.GotSkill), 83);
+        knownTypes.Add(typeof(sylefen.HitByUnit), 84);
+        knownTypes.Add(typeof(sylefen.IncreaseClanMaxPlayers), 85);
+        knownTypes.Add(typeof(sylefen.IncreaseClanMaxPlayersResult), 86);
+        knownTypes.Add(typeof(sylefen.IncreaseCustomMapSize), 87);
+        knownTypes.Add(typeof(sylefen.IncreaseCustomMapSizeResult), 88);
+        knownTypes.Add(typeof(sylefen.InputCoupon), 89);
+        knownTypes.Add(typeof(sylefen.InputCouponResult), 90);
+        knownTypes.Add(typeof(sylefen.InviteClan), 91);
+        knownTypes.Add(typeof(sylefen.InviteClanResult), 92);
+        knownTypes.Add(typeof(sylefen.InviteLineFriend), 93);
+        knownTypes.Add(typeof(sylefen.InviteLineFriendResult), 94);
+        knownTypes.Add(typeof(sylefen.JoinEvent), 95);
+        knownTypes.Add(typeof(sylefen.JoinEventResult), 96);
+        knownTypes.Add(typeof(sylefen.JoinRoom), 97);
+        knownTypes.Add(typeof(sylefen.JoinRoomResult), 98);
+        knownTypes.Add(typeof(sylefen.JoinSecretSubRoom), 99);
+        // The list follows case-insensitive name order. KickedByRoom comes before
+        // KickPlayerVoteStart because "e" and "P" are compared without regard to case. A new type
+        // placed by case-sensitive order would land in a different slot and shift the keys after
+        // it.
+        knownTypes.Add(typeof(sylefen.KickedByRoom), 100);
+        knownTypes.Add(typeof(sylefen.KickPlayerVoteStart), 101);
+        knownTypes.Add(typeof(sylefen.LabQueryInfo), 102);
+        knownTypes.Add(typeof(sylefen.LabQueryInfoResult), 103);
+        knownTypes.Add(typeof(sylefen.LabRequest), 104);
+        knownTypes.Add(typeof(sylefen.LabRequest.Type), 105);
+        knownTypes.Add(typeof(sylefen.LabResult), 106);
+        knownTypes.Add(typeof(sylefen.LeaveRoom), 107);
+        knownTypes.Add(typeof(sylefen.LineAccount), 108);
+        knownTypes.Add(typeof(sylefen.LineAccount.Type), 109);
+        knownTypes.Add(typeof(sylefen.Login), 110);
+        knownTypes.Add(typeof(sylefen.LoginedOtherDevice), 111);
+        knownTypes.Add(typeof(sylefen.LoginGame), 112);
+        knownTypes.Add(typeof(sylefen.LoginGameResult), 113);
+        knownTypes.Add(typeof(sylefen.LoginResult), 114);
+        knownTypes.Add(typeof(sylefen.MakePublic), 115);
+        knownTypes.Add(typeof(sylefen.MakePublicResult), 116);
+        knownTypes.Add(typeof(sylefen.MoveItemtileRequest), 117);
+        knownTypes.Add(typeof(sylefen.MoveItemtileResult), 118);
+        knownTypes.Add(typeof(sylefen.MultiUnitJoined), 119);
+        knownTypes.Add(typeof(sylefen.MultiUnitMove), 120);
+        knownTypes.Add(typeof(sylefen.NameCheck), 121);
+        knownTypes.Add(typeof(sylefen.NameCheckResult), 122);
+        knownTypes.Add(typeof(sylefen.NpcEnded), 123);
+        knownTypes.Add(typeof(sylefen.NpcNext), 124);
+        knownTypes.Add(typeof(sylefen.NpcSay), 125);
+        knownTypes.Add(typeof(sylefen.NpcSelect), 126);
+        knownTypes.Add(typeof(sylefen.NpcShop), 127);
+        knownTypes.Add(typeof(sylefen.OccupationState), 128);
+        // Packet and its nested Packet.Type get keys 129 and 130 by the same running count as
+        // every other entry. Nothing here gives them a reserved value.
+        knownTypes.Add(typeof(sylefen.Packet), 129);
+        knownTypes.Add(typeof(sylefen.Packet.Type), 130);
+        knownTypes.Add(typeof(sylefen.PetAction), 131);
+        knownTypes.Add(typeof(sylefen.PetNameColor), 132);
+        knownTypes.Add(typeof(sylefen.PetNameColorResult), 133);
+        knownTypes.Add(typeof(sylefen.PetRename), 134);
+        knownTypes.Add(typeof(sylefen.PetRenameResult), 135);
+        knownTypes.Add(typeof(sylefen.PetRequest), 136);
+        knownTypes.Add(typeof(sylefen.PetRequest.Type), 137);
+        knownTypes.Add(typeof(sylefen.PetResult), 138);
+        knownTypes.Add(typeof(sylefen.PetUpdated), 139);
+        knownTypes.Add(typeof(sylefen.Ping), 140);
+        knownTypes.Add(typeof(sylefen.PlayerJoinedRoom), 141);
+        knownTypes.Add(typeof(sylefen.PlayerLeftRoom), 142);
+        knownTypes.Add(typeof(sylefen.PlayerPingUpdated), 143);
+        knownTypes.Add(typeof(sylefen.PlayerUpdated), 144);
+        knownTypes.Add(typeof(sylefen.PutItemTile), 145);
+        knownTypes.Add(typeof(sylefen.PutMultiItemTiles), 146);
+        knownTypes.Add(typeof(sylefen.QueryBuyItem), 147);
+        knownTypes.Add(typeof(sylefen.QueryBuyItemResult), 148);
+        knownTypes.Add(typeof(sylefen.QueryInvitedLineFriends), 149);
+        knownTypes.Add(typeof(sylefen.QueryInvitedLineFriendsResult), 150);
+        knownTypes.Add(typeof(sylefen.QueryPlayer), 151);
+        knownTypes.Add(typeof(sylefen.QueryPlayer.Type), 152);
+        knownTypes.Add(typeof(sylefen.QueryPlayerResult), 153);
+        knownTypes.Add(typeof(sylefen.QuestCompleted), 154);
+        knownTypes.Add(typeof(sylefen.QuestUpdated), 155);
+        knownTypes.Add(typeof(sylefen.RemoveFriend), 156);
+        knownTypes.Add(typeof(sylefen.RemoveFriendResult), 157);
+        knownTypes.Add(typeof(sylefen.RemoveSkillAndAllEffect), 158);
+        knownTypes.Add(typeof(sylefen.Rename), 159);
+        knownTypes.Add(typeof(sylefen.RenameResult), 160);
+        knownTypes.Add(typeof(sylefen.ReportPlayer), 161);
+        knownTypes.Add(typeof(sylefen.ReportPlayerResult), 162);
+        knownTypes.Add(typeof(sylefen.RequestGetPost), 163);
+        knownTypes.Add(typeof(sylefen.RequestGetPostResult), 164);
+        knownTypes.Add(typeof(sylefen.RequestKickPlayer), 165);
+        knownTypes.Add(typeof(sylefen.RequestPostbox), 166);
+        knownTypes.Add(typeof(sylefen.RequestPostboxResult), 167);
+        knownTypes.Add(typeof(sylefen.RequestSelectCubeSkin), 168);
+        knownTypes.Add(typeof(sylefen.RequestValidateApk), 169);
+        knownTypes.Add(typeof(sylefen.RequestValidateApkResult), 170);
+        knownTypes.Add(typeof(sylefen.RequestXigncodeSeed), 171);
+        knownTypes.Add(typeof(sylefen.ResponseLineInvite), 172);
+        knownTypes.Add(typeof(sylefen.ResponseLineInviteResult), 173);
+        knownTypes.Add(typeof(sylefen.ResultSelectCubeSkin), 174);
+        knownTypes.Add(typeof(sylefen.ResultXigncodeSeed), 175);
+        knownTypes.Add(typeof(sylefen.RideRequest), 176);
+        knownTypes.Add(typeof(sylefen.RideRequest.Type), 177);
+        knownTypes.Add(typeof(sylefen.RideResult), 178);
+        knownTypes.Add(typeof(sylefen.RoomPlayerUpdated), 179);
+        knownTypes.Add(typeof(sylefen.RoomReport), 180);
+        knownTypes.Add(typeof(sylefen.RoomReport.Type), 181);
+        knownTypes.Add(typeof(sylefen.RoomStateChanged), 182);
+        knownTypes.Add(typeof(sylefen.RoomSummaryChanged), 183);
+        knownTypes.Add(typeof(sylefen.Say), 184);
+        knownTypes.Add(typeof(sylefen.SceneChange), 185);
+        knownTypes.Add(typeof(sylefen.SceneChange.Type), 186);
+        knownTypes.Add(typeof(sylefen.SelectCustomMap), 187);
+        knownTypes.Add(typeof(sylefen.SelectCustomMapResult), 188);
+        knownTypes.Add(typeof(sylefen.SelfAttacked), 189);
+        knownTypes.Add(typeof(sylefen.SellItem), 190);
+        knownTypes.Add(typeof(sylefen.SellItemResult), 191);
+        knownTypes.Add(typeof(sylefen.SendConfession), 192);
+        knownTypes.Add(typeof(sylefen.SendConfessionResult), 193);
+        knownTypes.Add(typeof(sylefen.SendInviteRoom), 194);
+        knownTypes.Add(typeof(sylefen.SendInviteRoomResult), 195);
+        knownTypes.Add(typeof(sylefen.SendSelectBestFriend), 196);
+        knownTypes.Add(typeof(sylefen.SendSelectBestFriendResult), 197);
+        knownTypes.Add(typeof(sylefen.SendSingleModeInfo), 198);
+        knownTypes.Add(typeof(sylefen.SendSingleModeInfo.UseType), 199);
+        knownTypes.Add(typeof(sylefen.SendStopDash), 200);
+        knownTypes.Add(typeof(sylefen.SessionKey), 201);
+        knownTypes.Add(typeof(sylefen.SetClanComment), 202);
+        knownTypes.Add(typeof(sylefen.SetClanCommentResult), 203);
+        knownTypes.Add(typeof(sylefen.SetClanMemberAs), 204);
+        knownTypes.Add(typeof(sylefen.SetClanMemberAsResult), 205);
+        knownTypes.Add(typeof(sylefen.SetCustomSetting), 206);
+        knownTypes.Add(typeof(sylefen.SetFriendComment), 207);
+        knownTypes.Add(typeof(sylefen.SetFriendCommentResult), 208);
+        knownTypes.Add(typeof(sylefen.SetGameSetting), 209);
+        knownTypes.Add(typeof(sylefen.SetGameSettingResult), 210);
+        knownTypes.Add(typeof(sylefen.SetRecommendFriend), 211);
+        knownTypes.Add(typeof(sylefen.SetRecommendFriendResult), 212);
+        knownTypes.Add(typeof(sylefen.ShotMultiSkill), 213);
+        knownTypes.Add(typeof(sylefen.ShotSkill), 214);
+        knownTypes.Add(typeof(sylefen.ShowCenterLabel), 215);
+        knownTypes.Add(typeof(sylefen.ShowDamage), 216);
+        knownTypes.Add(typeof(sylefen.ShowEffect), 217);
+        knownTypes.Add(typeof(sylefen.ShowMissionMessage), 218);
+        knownTypes.Add(typeof(sylefen.SkillAttacked), 219);
+        knownTypes.Add(typeof(sylefen.SpecialAction), 220);
+        knownTypes.Add(typeof(sylefen.SpecialActionRequest), 221);
+        knownTypes.Add(typeof(sylefen.StartGame), 222);
+        knownTypes.Add(typeof(sylefen.StopSkill), 223);
+        knownTypes.Add(typeof(sylefen.SyncPing), 224);
+        knownTypes.Add(typeof(sylefen.SyncPong), 225);
+        knownTypes.Add(typeof(sylefen.TChannel), 226);
+        knownTypes.Add(typeof(sylefen.TChatReport), 227);
+        knownTypes.Add(typeof(sylefen.TClan), 228);
+        knownTypes.Add(typeof(sylefen.TCloset), 229);
+        knownTypes.Add(typeof(sylefen.TCubeSave), 230);
+        knownTypes.Add(typeof(sylefen.TCustomEvent), 231);
+        knownTypes.Add(typeof(sylefen.TDefenseRecord), 232);
+        knownTypes.Add(typeof(sylefen.TEffect), 233);
+        knownTypes.Add(typeof(sylefen.TEmblem), 234);
+        knownTypes.Add(typeof(sylefen.TEventItem), 235);
+        knownTypes.Add(typeof(sylefen.TField), 236);
+        knownTypes.Add(typeof(sylefen.TGacha), 237);
+        knownTypes.Add(typeof(sylefen.TGacha2), 238);
+        knownTypes.Add(typeof(sylefen.TGacha2.Type), 239);
+        knownTypes.Add(typeof(sylefen.TGameOptions), 240);
+        knownTypes.Add(typeof(sylefen.TItem), 241);
+        knownTypes.Add(typeof(sylefen.TItemTile), 242);
+        knownTypes.Add(typeof(sylefen.TKeyValue), 243);
+        knownTypes.Add(typeof(sylefen.TLab), 244);
+        knownTypes.Add(typeof(sylefen.TLab.Status), 245);
+        knownTypes.Add(typeof(sylefen.TLadder), 246);
+        knownTypes.Add(typeof(sylefen.TMode), 247);
+        knownTypes.Add(typeof(sylefen.TMove), 248);
+        knownTypes.Add(typeof(sylefen.TNickColor), 249);
+        knownTypes.Add(typeof(sylefen.TNotice), 250);
+        knownTypes.Add(typeof(sylefen.TNotice.Type), 251);
+        knownTypes.Add(typeof(sylefen.TNoticeAD), 252);
+        knownTypes.Add(typeof(sylefen.TNoticeEvent), 253);
+        // ToggleAddFriendOption sits between TNoticeEvent and TPet because "To" falls between "TN"
+        // and "TP" when case is ignored.
+        knownTypes.Add(typeof(sylefen.ToggleAddFriendOption), 254);
+        knownTypes.Add(typeof(sylefen.ToggleInviteRoomOption), 255);
+        knownTypes.Add(typeof(sylefen.ToggleOption), 256);
+        knownTypes.Add(typeof(sylefen.ToggleOption.Type), 257);
+        knownTypes.Add(typeof(sylefen.TPet), 258);
+        knownTypes.Add(typeof(sylefen.TPlayer), 259);
+        knownTypes.Add(typeof(sylefen.TPlayerClan), 260);
+        knownTypes.Add(typeof(sylefen.TPlayerDetailInfo), 261);
+        knownTypes.Add(typeof(sylefen.TPlayerFriend), 262);
+        knownTypes.Add(typeof(sylefen.TPlayerGame), 263);
+        knownTypes.Add(typeof(sylefen.TPlayerGameResult), 264);
+        knownTypes.Add(typeof(sylefen.TPlayerPrivate), 265);
+        knownTypes.Add(typeof(sylefen.TPlayerPublic), 266);
+        knownTypes.Add(typeof(sylefen.TPlayerRPG), 267);
+        knownTypes.Add(typeof(sylefen.TPost), 268);
+        knownTypes.Add(typeof(sylefen.TPost.Type), 269);
+        knownTypes.Add(typeof(sylefen.TQuest), 270);
+        knownTypes.Add(typeof(sylefen.TQuestMission), 271);
+        // For the same reason TrackPage falls between TQuestMission and TRide.
+        knownTypes.Add(typeof(sylefen.TrackPage), 272);
+        knownTypes.Add(typeof(sylefen.TRide), 273);
+        knownTypes.Add(typeof(sylefen.TRoom), 274);
+        knownTypes.Add(typeof(sylefen.TRoomCustom), 275);
+        knownTypes.Add(typeof(sylefen.TRoomStub), 276);
+        knownTypes.Add(typeof(sylefen.TRotation), 277);
+        knownTypes.Add(typeof(sylefen.TRotation.Type), 278);
+        knownTypes.Add(typeof(sylefen.TSetItem), 279);
+        knownTypes.Add(typeof(sylefen.TShotSkill), 280);
+        knownTypes.Add(typeof(sylefen.TSingleItem), 281);
+        knownTypes.Add(typeof(sylefen.TSingleModeInfo), 282);
+        knownTypes.Add(typeof(sylefen.TSkill), 283);
+        knownTypes.Add(typeof(sylefen.TSwitchInfo), 284);
+        knownTypes.Add(typeof(sylefen.TUnit), 285);
+        knownTypes.Add(typeof(sylefen.TUnitAssets), 286);
+        knownTypes.Add(typeof(sylefen.TUnitBase), 287);
+        knownTypes.Add(typeof(sylefen.TUnitPrivate), 288);
+        knownTypes.Add(typeof(sylefen.TUnitSettings), 289);
+        knownTypes.Add(typeof(sylefen.UnequipItem), 290);
+        knownTypes.Add(typeof(sylefen.UnequipItemResult), 291);
+        knownTypes.Add(typeof(sylefen.UnitAttacked), 292);
+        knownTypes.Add(typeof(sylefen.UnitJoined), 293);
+        knownTypes.Add(typeof(sylefen.UnitLeft), 294);
+        knownTypes.Add(typeof(sylefen.UnitMove), 295);
+        knownTypes.Add(typeof(sylefen.UnitMoveShort), 296);
+        knownTypes.Add(typeof(sylefen.UnitSpawned), 297);
+        knownTypes.Add(typeof(sylefen.UnitUpdated), 298);
+        knownTypes.Add(typeof(sylefen.UnregisterClan), 299);
+        knownTypes.Add(typeof(sylefen.UnregisterClanResult), 300);
+        knownTypes.Add(typeof(sylefen.UpdatedGameOptions), 301);
+        knownTypes.Add(typeof(sylefen.UpdateInfo), 302);
+        knownTypes.Add(typeof(sylefen.UpdatePushToken), 303);
+        knownTypes.Add(typeof(sylefen.UpdateQuickSlot), 304);
+        knownTypes.Add(typeof(sylefen.UseClosetEffect), 305);
+        knownTypes.Add(typeof(sylefen.UseItem), 306);
+        knownTypes.Add(typeof(sylefen.UseItemResult), 307);
+        knownTypes.Add(typeof(sylefen.VoteCustomMap), 308);
+        knownTypes.Add(typeof(sylefen.VoteCustomMapResult), 309);
+        knownTypes.Add(typeof(sylefen.WeaponUpgrade), 310);
+        knownTypes.Add(typeof(sylefen.WeaponUpgradeResult), 311);
+        knownTypes.Add(typeof(sylefen.WelcomeField), 312);
+        // With this entry the table holds exactly 314 types, matching the capacity given to the
+        // dictionary.
+        knownTypes.Add(typeof(sylefen.WelcomeRoom), 313);
+    }
+}
