@@ -25,6 +25,8 @@ namespace sylefen
             get { return _type; }
             set { _type = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Command.Type")]
         public enum Type
         {
@@ -60,6 +62,8 @@ namespace sylefen
             set { ___type = value; }
         }
         private global::sylefen.LabRequest.Type? ___type;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LabRequest.Type")]
         public enum Type
         {
@@ -110,6 +114,8 @@ namespace sylefen
             get { return _lab; }
             set { _lab = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LeaveRoom")]
     public partial class LeaveRoom : global::ProtoBuf.IExtensible
@@ -118,6 +124,8 @@ namespace sylefen
         /// Has no fields of its own. Only unknown fields kept from a read go back on the wire.
         /// </summary>
         private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LineAccount")]
     public partial class LineAccount : global::ProtoBuf.IExtensible
@@ -184,6 +192,8 @@ namespace sylefen
             get { return _message; }
             set { _message = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LineAccount.Type")]
         public enum Type
         {
@@ -353,11 +363,15 @@ namespace sylefen
             get { return _please; }
             set { _please = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LoginedOtherDevice")]
     public partial class LoginedOtherDevice : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LoginGame")]
     public partial class LoginGame : global::ProtoBuf.IExtensible
@@ -382,6 +396,8 @@ namespace sylefen
             get { return _token; }
             set { _token = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LoginGameResult")]
     public partial class LoginGameResult : global::ProtoBuf.IExtensible
@@ -400,5 +416,7 @@ namespace sylefen
             get { return _message; }
             set { _message = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 }
