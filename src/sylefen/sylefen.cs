@@ -46,6 +46,1670 @@ namespace sylefen
         }
 
     }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AcceptClanInvite")]
+    public partial class AcceptClanInvite : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _clanID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clanID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long clanID
+        {
+            get { return _clanID; }
+            set { _clanID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AcceptClanInviteResult")]
+    public partial class AcceptClanInviteResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AddFriend")]
+    public partial class AddFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AddFriendResult")]
+    public partial class AddFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AdminCommand")]
+    public partial class AdminCommand : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        private string _password = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string password
+        {
+            get { return _password; }
+            set { _password = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _command = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"command", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> command
+        {
+            get { return _command; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AdminCommandResult")]
+    public partial class AdminCommandResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private string _data = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string data
+        {
+            get { return _data; }
+            set { _data = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Alert")]
+    public partial class Alert : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private string _text = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        private long _param1 = default(long);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
+        private long _param2 = default(long);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long param2
+        {
+            get { return _param2; }
+            set { _param2 = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AnswerBestFriend")]
+    public partial class AnswerBestFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long playerID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"accept", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool accept { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AnswerBestFriendResult")]
+    public partial class AnswerBestFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AnswerConfession")]
+    public partial class AnswerConfession : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long playerID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"accept", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool accept { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AnswerConfessionResult")]
+    public partial class AnswerConfessionResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AnswerQuestion")]
+    public partial class AnswerQuestion : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"askID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int askID { get; set; }
+        private int _answerButton = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"answerButton", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int answerButton
+        {
+            get { return _answerButton; }
+            set { _answerButton = value; }
+        }
+        private string _answerString = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"answerString", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string answerString
+        {
+            get { return _answerString; }
+            set { _answerString = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AskQuestion")]
+    public partial class AskQuestion : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"askID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int askID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"answerType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int answerType { get; set; }
+        private string _message = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _answers = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"answers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> answers
+        {
+            get { return _answers; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"AskQuestion.AnswerType")]
+        public enum AnswerType
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"YesOrNo", Value=0)]
+            YesOrNo = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"Select", Value=1)]
+            Select = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"String", Value=2)]
+            String = 2
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BanClanMember")]
+    public partial class BanClanMember : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BanClanMemberResult")]
+    public partial class BanClanMemberResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BuffAdded")]
+    public partial class BuffAdded : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        private int _buffID = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buffID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int buffID
+        {
+            get { return _buffID; }
+            set { _buffID = value; }
+        }
+        private int _time = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BuffRemoved")]
+    public partial class BuffRemoved : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        private int _buffID = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buffID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int buffID
+        {
+            get { return _buffID; }
+            set { _buffID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BuyItem")]
+    public partial class BuyItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        private int _param1 = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
+        private string _signedData = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"signedData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string signedData
+        {
+            get { return _signedData; }
+            set { _signedData = value; }
+        }
+        private string _signature = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"signature", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string signature
+        {
+            get { return _signature; }
+            set { _signature = value; }
+        }
+        private int _option = -1;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"option", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(-1)]
+        public int option
+        {
+            get { return _option; }
+            set { _option = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _setItemID = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(6, Name=@"setItemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> setItemID
+        {
+            get { return _setItemID; }
+        }
+
+        private bool _onestore = default(bool);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"onestore", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool onestore
+        {
+            get { return _onestore; }
+            set { _onestore = value; }
+        }
+        private string _param2 = "";
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string param2
+        {
+            get { return _param2; }
+            set { _param2 = value; }
+        }
+        private int _eventBuy = default(int);
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"eventBuy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int eventBuy
+        {
+            get { return _eventBuy; }
+            set { _eventBuy = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"BuyItemResult")]
+    public partial class BuyItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        private global::sylefen.TGacha _gacha = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gacha", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TGacha gacha
+        {
+            get { return _gacha; }
+            set { _gacha = value; }
+        }
+        private global::sylefen.TNickColor _nickColor = null;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"nickColor", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TNickColor nickColor
+        {
+            get { return _nickColor; }
+            set { _nickColor = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TGacha> _gachas = new global::System.Collections.Generic.List<global::sylefen.TGacha>();
+        [global::ProtoBuf.ProtoMember(6, Name=@"gachas", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TGacha> gachas
+        {
+            get { return _gachas; }
+        }
+
+        private int _eventBuy = default(int);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"eventBuy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int eventBuy
+        {
+            get { return _eventBuy; }
+            set { _eventBuy = value; }
+        }
+        private int _itemID = default(int);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemID
+        {
+            get { return _itemID; }
+            set { _itemID = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TGacha2> _gachas2 = new global::System.Collections.Generic.List<global::sylefen.TGacha2>();
+        [global::ProtoBuf.ProtoMember(9, Name=@"gachas2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TGacha2> gachas2
+        {
+            get { return _gachas2; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CashLimit")]
+    public partial class CashLimit : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int dataID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"isGift", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool isGift { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CashLimitResult")]
+    public partial class CashLimitResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CatchSwitchInfo")]
+    public partial class CatchSwitchInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TSwitchInfo> _infos = new global::System.Collections.Generic.List<global::sylefen.TSwitchInfo>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TSwitchInfo> infos
+        {
+            get { return _infos; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeAllowObservation")]
+    public partial class ChangeAllowObservation : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private bool _allow = default(bool);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"allow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool allow
+        {
+            get { return _allow; }
+            set { _allow = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanMark")]
+    public partial class ChangeClanMark : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _mark0ID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mark0ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mark0ID
+        {
+            get { return _mark0ID; }
+            set { _mark0ID = value; }
+        }
+        private long _mark0Color = default(long);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mark0Color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long mark0Color
+        {
+            get { return _mark0Color; }
+            set { _mark0Color = value; }
+        }
+        private int _mark1ID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mark1ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mark1ID
+        {
+            get { return _mark1ID; }
+            set { _mark1ID = value; }
+        }
+        private long _mark1Color = default(long);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mark1Color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long mark1Color
+        {
+            get { return _mark1Color; }
+            set { _mark1Color = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanMarkResult")]
+    public partial class ChangeClanMarkResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanMaster")]
+    public partial class ChangeClanMaster : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userName = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userName
+        {
+            get { return _userName; }
+            set { _userName = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanMasterResult")]
+    public partial class ChangeClanMasterResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanName")]
+    public partial class ChangeClanName : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeClanNameResult")]
+    public partial class ChangeClanNameResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TClan _clan = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"clan", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TClan clan
+        {
+            get { return _clan; }
+            set { _clan = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeCustomMapName")]
+    public partial class ChangeCustomMapName : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangeCustomMapNameResult")]
+    public partial class ChangeCustomMapNameResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChangePlayerMode")]
+    public partial class ChangePlayerMode : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _mode = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mode
+        {
+            get { return _mode; }
+            set { _mode = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChatReport")]
+    public partial class ChatReport : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"myUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long myUserID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"reportUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long reportUserID { get; set; }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TChatReport> _chats = new global::System.Collections.Generic.List<global::sylefen.TChatReport>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"chats", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TChatReport> chats
+        {
+            get { return _chats; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChatReport.Type")]
+        public enum Type
+        {
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ChatReportResult")]
+    public partial class ChatReportResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ClearItemTiles")]
+    public partial class ClearItemTiles : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ClosePopupResult")]
+    public partial class ClosePopupResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ClosetRequest")]
+    public partial class ClosetRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"closetID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long closetID { get; set; }
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ClosetRequest.Type")]
+        public enum Type
+        {
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ClosetResult")]
+    public partial class ClosetResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateAccount")]
+    public partial class CreateAccount : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        private string _password = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string password
+        {
+            get { return _password; }
+            set { _password = value; }
+        }
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _email = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string email
+        {
+            get { return _email; }
+            set { _email = value; }
+        }
+        private int _accountType = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"accountType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int accountType
+        {
+            get { return _accountType; }
+            set { _accountType = value; }
+        }
+        private int _lang = default(int);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"lang", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int lang
+        {
+            get { return _lang; }
+            set { _lang = value; }
+        }
+        private string _deviceID = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string deviceID
+        {
+            get { return _deviceID; }
+            set { _deviceID = value; }
+        }
+        private int _clientVersion = default(int);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"clientVersion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int clientVersion
+        {
+            get { return _clientVersion; }
+            set { _clientVersion = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateAccountResult")]
+    public partial class CreateAccountResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private string _guestID = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"guestID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string guestID
+        {
+            get { return _guestID; }
+            set { _guestID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateClan")]
+    public partial class CreateClan : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateClanResult")]
+    public partial class CreateClanResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateRoom")]
+    public partial class CreateRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _secret = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"secret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string secret
+        {
+            get { return _secret; }
+            set { _secret = value; }
+        }
+        private int _mode = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mode
+        {
+            get { return _mode; }
+            set { _mode = value; }
+        }
+        private int _playerLimit = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"playerLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int playerLimit
+        {
+            get { return _playerLimit; }
+            set { _playerLimit = value; }
+        }
+        private bool _allowObservation = default(bool);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"allowObservation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool allowObservation
+        {
+            get { return _allowObservation; }
+            set { _allowObservation = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateRoomResult")]
+    public partial class CreateRoomResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private string _domain = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"domain", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string domain
+        {
+            get { return _domain; }
+            set { _domain = value; }
+        }
+        private string _address = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"address", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string address
+        {
+            get { return _address; }
+            set { _address = value; }
+        }
+        private int _port = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int port
+        {
+            get { return _port; }
+            set { _port = value; }
+        }
+        private string _token = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string token
+        {
+            get { return _token; }
+            set { _token = value; }
+        }
+        private long _roomID = default(long);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"roomID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long roomID
+        {
+            get { return _roomID; }
+            set { _roomID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CreateSubRoom")]
+    public partial class CreateSubRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _secret = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"secret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string secret
+        {
+            get { return _secret; }
+            set { _secret = value; }
+        }
+        private int _mode = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mode
+        {
+            get { return _mode; }
+            set { _mode = value; }
+        }
+        private int _playerLimit = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"playerLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int playerLimit
+        {
+            get { return _playerLimit; }
+            set { _playerLimit = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"CustomLobbyEvent")]
+    public partial class CustomLobbyEvent : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _params = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"params", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> @params
+        {
+            get { return _params; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DepositClanGameMoney")]
+    public partial class DepositClanGameMoney : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _amount = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int amount
+        {
+            get { return _amount; }
+            set { _amount = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DepositClanGameMoneyResult")]
+    public partial class DepositClanGameMoneyResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DestroyClan")]
+    public partial class DestroyClan : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DestroyClanResult")]
+    public partial class DestroyClanResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Dialog")]
+    public partial class Dialog : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _content = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string content
+        {
+            get { return _content; }
+            set { _content = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _selections = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"selections", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> selections
+        {
+            get { return _selections; }
+        }
+
+        private int _targetID = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"targetID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int targetID
+        {
+            get { return _targetID; }
+            set { _targetID = value; }
+        }
+        private string _image = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"image", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string image
+        {
+            get { return _image; }
+            set { _image = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DialogAnswer")]
+    public partial class DialogAnswer : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"answer", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int answer { get; set; }
+        private int _selection = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selection", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int selection
+        {
+            get { return _selection; }
+            set { _selection = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DialogEnd")]
+    public partial class DialogEnd : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DrawingModeRequest")]
+    public partial class DrawingModeRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private string _value = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"DrawingModeRequest.Type")]
+        public enum Type
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"Brush", Value=1)]
+            Brush = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"Sticker", Value=2)]
+            Sticker = 2
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EAccountType")]
+    public enum EAccountType
+    {
+
+        [global::ProtoBuf.ProtoEnum(Name=@"NEW", Value=1)]
+        NEW = 1,
+        [global::ProtoBuf.ProtoEnum(Name=@"NORMAL", Value=2)]
+        NORMAL = 2,
+        [global::ProtoBuf.ProtoEnum(Name=@"NPC", Value=3)]
+        NPC = 3
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EndGame")]
+    public partial class EndGame : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EquipEmblem")]
+    public partial class EquipEmblem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _emblemID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"emblemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int emblemID
+        {
+            get { return _emblemID; }
+            set { _emblemID = value; }
+        }
+        private bool _unequip = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"unequip", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool unequip
+        {
+            get { return _unequip; }
+            set { _unequip = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EquipEmblemResult")]
+    public partial class EquipEmblemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EquipOneShotSkill")]
+    public partial class EquipOneShotSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _slot = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int slot
+        {
+            get { return _slot; }
+            set { _slot = value; }
+        }
+        private int _skillID = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int skillID
+        {
+            get { return _skillID; }
+            set { _skillID = value; }
+        }
+        private int _count = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int count
+        {
+            get { return _count; }
+            set { _count = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"EventTouched")]
+    public partial class EventTouched : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private int _fieldID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"fieldID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int fieldID
+        {
+            get { return _fieldID; }
+            set { _fieldID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FieldUpdated")]
+    public partial class FieldUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TField _field = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"field", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TField field
+        {
+            get { return _field; }
+            set { _field = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FireCustomEvent")]
+    public partial class FireCustomEvent : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _params = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"params", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> @params
+        {
+            get { return _params; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FireMultiCustomEvent")]
+    public partial class FireMultiCustomEvent : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TCustomEvent> _customEvent = new global::System.Collections.Generic.List<global::sylefen.TCustomEvent>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"customEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TCustomEvent> customEvent
+        {
+            get { return _customEvent; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FixedDirection")]
+    public partial class FixedDirection : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long unitID { get; set; }
+        private bool _set = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"set", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool set
+        {
+            get { return _set; }
+            set { _set = value; }
+        }
+        private float _directionX = default(float);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"directionX", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float directionX
+        {
+            get { return _directionX; }
+            set { _directionX = value; }
+        }
+        private float _directionY = default(float);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"directionY", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float directionY
+        {
+            get { return _directionY; }
+            set { _directionY = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FollowFriend")]
+    public partial class FollowFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"FollowFriendResult")]
+    public partial class FollowFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private long _roomID = default(long);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"roomID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long roomID
+        {
+            get { return _roomID; }
+            set { _roomID = value; }
+        }
+        private bool _hasSecret = default(bool);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"hasSecret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool hasSecret
+        {
+            get { return _hasSecret; }
+            set { _hasSecret = value; }
+        }
+        private int _mode = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int mode
+        {
+            get { return _mode; }
+            set { _mode = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LabRequest")]
     public partial class LabRequest : global::ProtoBuf.IExtensible
     {
