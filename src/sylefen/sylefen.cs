@@ -1710,6 +1710,738 @@ namespace sylefen
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetClan")]
+    public partial class GetClan : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetClanResult")]
+    public partial class GetClanResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TClan _clan = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"clan", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TClan clan
+        {
+            get { return _clan; }
+            set { _clan = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetDropItem")]
+    public partial class GetDropItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int unitID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetEmblemAlert")]
+    public partial class GetEmblemAlert : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<int> _emblemIDs = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"emblemIDs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> emblemIDs
+        {
+            get { return _emblemIDs; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetFriends")]
+    public partial class GetFriends : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetFriendsResult")]
+    public partial class GetFriendsResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TPlayer> _players = new global::System.Collections.Generic.List<global::sylefen.TPlayer>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TPlayer> players
+        {
+            get { return _players; }
+        }
+
+        private global::sylefen.TPlayer _recommended = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"recommended", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer recommended
+        {
+            get { return _recommended; }
+            set { _recommended = value; }
+        }
+        private string _myComment = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"myComment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string myComment
+        {
+            get { return _myComment; }
+            set { _myComment = value; }
+        }
+        private bool _showRecommendFriend = default(bool);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"showRecommendFriend", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool showRecommendFriend
+        {
+            get { return _showRecommendFriend; }
+            set { _showRecommendFriend = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TPlayer> _incomingPlayers = new global::System.Collections.Generic.List<global::sylefen.TPlayer>();
+        [global::ProtoBuf.ProtoMember(7, Name=@"incomingPlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TPlayer> incomingPlayers
+        {
+            get { return _incomingPlayers; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetRooms")]
+    public partial class GetRooms : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GetRoomsResult")]
+    public partial class GetRoomsResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TRoomStub> _rooms = new global::System.Collections.Generic.List<global::sylefen.TRoomStub>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"rooms", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TRoomStub> rooms
+        {
+            get { return _rooms; }
+        }
+
+        private int _userCount = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int userCount
+        {
+            get { return _userCount; }
+            set { _userCount = value; }
+        }
+        private string _boardText = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"boardText", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string boardText
+        {
+            get { return _boardText; }
+            set { _boardText = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GiftItem")]
+    public partial class GiftItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        private int _param1 = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
+        private string _signedData = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"signedData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string signedData
+        {
+            get { return _signedData; }
+            set { _signedData = value; }
+        }
+        private string _signature = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"signature", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string signature
+        {
+            get { return _signature; }
+            set { _signature = value; }
+        }
+        private int _option = -1;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"option", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(-1)]
+        public int option
+        {
+            get { return _option; }
+            set { _option = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _setItemID = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(6, Name=@"setItemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> setItemID
+        {
+            get { return _setItemID; }
+        }
+
+        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"targetID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long targetID { get; set; }
+        private bool _onestore = default(bool);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"onestore", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool onestore
+        {
+            get { return _onestore; }
+            set { _onestore = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GiftItemResult")]
+    public partial class GiftItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private int _itemID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemID
+        {
+            get { return _itemID; }
+            set { _itemID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GiveAsk")]
+    public partial class GiveAsk : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _askType = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"askType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int askType
+        {
+            get { return _askType; }
+            set { _askType = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GiveAsk.AskType")]
+        public enum AskType
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"ASK_TO_ALL", Value=0)]
+            ASK_TO_ALL = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"ACCEPTED", Value=1)]
+            ACCEPTED = 1
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GotQuest")]
+    public partial class GotQuest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TQuest _quest = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"quest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TQuest quest
+        {
+            get { return _quest; }
+            set { _quest = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"GotSkill")]
+    public partial class GotSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TSkill _skill = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TSkill skill
+        {
+            get { return _skill; }
+            set { _skill = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"HitByUnit")]
+    public partial class HitByUnit : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"IncreaseClanMaxPlayers")]
+    public partial class IncreaseClanMaxPlayers : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"IncreaseClanMaxPlayersResult")]
+    public partial class IncreaseClanMaxPlayersResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"IncreaseCustomMapSize")]
+    public partial class IncreaseCustomMapSize : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private bool _increase = default(bool);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"increase", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool increase
+        {
+            get { return _increase; }
+            set { _increase = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"IncreaseCustomMapSizeResult")]
+    public partial class IncreaseCustomMapSizeResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InputCoupon")]
+    public partial class InputCoupon : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _couponID = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"couponID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string couponID
+        {
+            get { return _couponID; }
+            set { _couponID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InputCouponResult")]
+    public partial class InputCouponResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InviteClan")]
+    public partial class InviteClan : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        private string _userName = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userName
+        {
+            get { return _userName; }
+            set { _userName = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InviteClanResult")]
+    public partial class InviteClanResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InviteLineFriend")]
+    public partial class InviteLineFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _targetLineId = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"targetLineId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string targetLineId
+        {
+            get { return _targetLineId; }
+            set { _targetLineId = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"InviteLineFriendResult")]
+    public partial class InviteLineFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private string _invitedLineId = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"invitedLineId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string invitedLineId
+        {
+            get { return _invitedLineId; }
+            set { _invitedLineId = value; }
+        }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"totalInvited", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int totalInvited { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"JoinEvent")]
+    public partial class JoinEvent : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _deviceID = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"deviceID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string deviceID
+        {
+            get { return _deviceID; }
+            set { _deviceID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"JoinEventResult")]
+    public partial class JoinEventResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"JoinRoom")]
+    public partial class JoinRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _roomID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"roomID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long roomID
+        {
+            get { return _roomID; }
+            set { _roomID = value; }
+        }
+        private string _secret = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"secret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string secret
+        {
+            get { return _secret; }
+            set { _secret = value; }
+        }
+        private bool _joinByInvite = default(bool);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"joinByInvite", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool joinByInvite
+        {
+            get { return _joinByInvite; }
+            set { _joinByInvite = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"JoinRoomResult")]
+    public partial class JoinRoomResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TRoom _room = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"room", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TRoom room
+        {
+            get { return _room; }
+            set { _room = value; }
+        }
+        private string _domain = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"domain", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string domain
+        {
+            get { return _domain; }
+            set { _domain = value; }
+        }
+        private string _address = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"address", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string address
+        {
+            get { return _address; }
+            set { _address = value; }
+        }
+        private int _port = default(int);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int port
+        {
+            get { return _port; }
+            set { _port = value; }
+        }
+        private string _token = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string token
+        {
+            get { return _token; }
+            set { _token = value; }
+        }
+        private long _roomID = default(long);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"roomID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long roomID
+        {
+            get { return _roomID; }
+            set { _roomID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"JoinSecretSubRoom")]
+    public partial class JoinSecretSubRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int id { get; set; }
+        private string _secret = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"secret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string secret
+        {
+            get { return _secret; }
+            set { _secret = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"KickedByRoom")]
+    public partial class KickedByRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"KickPlayerVoteStart")]
+    public partial class KickPlayerVoteStart : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LabQueryInfo")]
+    public partial class LabQueryInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LabQueryInfoResult")]
+    public partial class LabQueryInfoResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TLab _lab = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"lab", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TLab lab
+        {
+            get { return _lab; }
+            set { _lab = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
     [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LabRequest")]
     public partial class LabRequest : global::ProtoBuf.IExtensible
     {
@@ -2080,6 +2812,1129 @@ namespace sylefen
             get { return _message; }
             set { _message = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"LoginResult")]
+    public partial class LoginResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        private bool _turnHackDetector = default(bool);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"turnHackDetector", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool turnHackDetector
+        {
+            get { return _turnHackDetector; }
+            set { _turnHackDetector = value; }
+        }
+        private string _customButtonName = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"customButtonName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string customButtonName
+        {
+            get { return _customButtonName; }
+            set { _customButtonName = value; }
+        }
+        private string _customButtonURL = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"customButtonURL", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string customButtonURL
+        {
+            get { return _customButtonURL; }
+            set { _customButtonURL = value; }
+        }
+        private string _noticeText = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"noticeText", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string noticeText
+        {
+            get { return _noticeText; }
+            set { _noticeText = value; }
+        }
+        private global::sylefen.TClan _clan = null;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"clan", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TClan clan
+        {
+            get { return _clan; }
+            set { _clan = value; }
+        }
+        private global::sylefen.TChannel _channel = null;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TChannel channel
+        {
+            get { return _channel; }
+            set { _channel = value; }
+        }
+        private global::sylefen.TNoticeEvent _noticeEvent = null;
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"noticeEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TNoticeEvent noticeEvent
+        {
+            get { return _noticeEvent; }
+            set { _noticeEvent = value; }
+        }
+        private int _dayContinued = default(int);
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"dayContinued", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dayContinued
+        {
+            get { return _dayContinued; }
+            set { _dayContinued = value; }
+        }
+        private string _noticeImage = "";
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"noticeImage", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string noticeImage
+        {
+            get { return _noticeImage; }
+            set { _noticeImage = value; }
+        }
+        private string _ssoToken = "";
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"ssoToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string ssoToken
+        {
+            get { return _ssoToken; }
+            set { _ssoToken = value; }
+        }
+        private string _oldSeasonName = "";
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"oldSeasonName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string oldSeasonName
+        {
+            get { return _oldSeasonName; }
+            set { _oldSeasonName = value; }
+        }
+        private string _currentSeasonName = "";
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"currentSeasonName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string currentSeasonName
+        {
+            get { return _currentSeasonName; }
+            set { _currentSeasonName = value; }
+        }
+        private string _noticeImageLink = "";
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"noticeImageLink", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string noticeImageLink
+        {
+            get { return _noticeImageLink; }
+            set { _noticeImageLink = value; }
+        }
+        private string _exitADLink = "";
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"exitADLink", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string exitADLink
+        {
+            get { return _exitADLink; }
+            set { _exitADLink = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _crossRewardAppIDs = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(18, Name=@"crossRewardAppIDs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> crossRewardAppIDs
+        {
+            get { return _crossRewardAppIDs; }
+        }
+
+        private bool _openLadder = default(bool);
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"openLadder", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool openLadder
+        {
+            get { return _openLadder; }
+            set { _openLadder = value; }
+        }
+        private bool _inviteRoomOption = default(bool);
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"inviteRoomOption", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool inviteRoomOption
+        {
+            get { return _inviteRoomOption; }
+            set { _inviteRoomOption = value; }
+        }
+        private bool _addFriendOption = default(bool);
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"addFriendOption", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool addFriendOption
+        {
+            get { return _addFriendOption; }
+            set { _addFriendOption = value; }
+        }
+        private bool _showNoticeIOS = default(bool);
+        [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"showNoticeIOS", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool showNoticeIOS
+        {
+            get { return _showNoticeIOS; }
+            set { _showNoticeIOS = value; }
+        }
+        private bool _showCouponIOS = default(bool);
+        [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"showCouponIOS", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool showCouponIOS
+        {
+            get { return _showCouponIOS; }
+            set { _showCouponIOS = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TNoticeAD> _otherNoticeADs = new global::System.Collections.Generic.List<global::sylefen.TNoticeAD>();
+        [global::ProtoBuf.ProtoMember(24, Name=@"otherNoticeADs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TNoticeAD> otherNoticeADs
+        {
+            get { return _otherNoticeADs; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::sylefen.TItem> _discountItems = new global::System.Collections.Generic.List<global::sylefen.TItem>();
+        [global::ProtoBuf.ProtoMember(25, Name=@"discountItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TItem> discountItems
+        {
+            get { return _discountItems; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::sylefen.TMode> _modes = new global::System.Collections.Generic.List<global::sylefen.TMode>();
+        [global::ProtoBuf.ProtoMember(26, Name=@"modes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TMode> modes
+        {
+            get { return _modes; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::sylefen.TRotation> _rotationItems = new global::System.Collections.Generic.List<global::sylefen.TRotation>();
+        [global::ProtoBuf.ProtoMember(27, Name=@"rotationItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TRotation> rotationItems
+        {
+            get { return _rotationItems; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::sylefen.TSetItem> _setItems = new global::System.Collections.Generic.List<global::sylefen.TSetItem>();
+        [global::ProtoBuf.ProtoMember(28, Name=@"setItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TSetItem> setItems
+        {
+            get { return _setItems; }
+        }
+
+        private string _xigncodeSeed = "";
+        [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"xigncodeSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string xigncodeSeed
+        {
+            get { return _xigncodeSeed; }
+            set { _xigncodeSeed = value; }
+        }
+        private bool _mineralChargeEvent = default(bool);
+        [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"mineralChargeEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool mineralChargeEvent
+        {
+            get { return _mineralChargeEvent; }
+            set { _mineralChargeEvent = value; }
+        }
+        private bool _gasChargeEvent = default(bool);
+        [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"gasChargeEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool gasChargeEvent
+        {
+            get { return _gasChargeEvent; }
+            set { _gasChargeEvent = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _joinedEvents = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(32, Name=@"joinedEvents", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> joinedEvents
+        {
+            get { return _joinedEvents; }
+        }
+
+        private bool _enableAnniversaryEvent = default(bool);
+        [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"enableAnniversaryEvent", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool enableAnniversaryEvent
+        {
+            get { return _enableAnniversaryEvent; }
+            set { _enableAnniversaryEvent = value; }
+        }
+        private string _loginIp = "";
+        [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"loginIp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string loginIp
+        {
+            get { return _loginIp; }
+            set { _loginIp = value; }
+        }
+        private int _loginPort = default(int);
+        [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"loginPort", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int loginPort
+        {
+            get { return _loginPort; }
+            set { _loginPort = value; }
+        }
+        private string _loginAuthenToken = "";
+        [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"loginAuthenToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string loginAuthenToken
+        {
+            get { return _loginAuthenToken; }
+            set { _loginAuthenToken = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TKeyValue> _keyValues = new global::System.Collections.Generic.List<global::sylefen.TKeyValue>();
+        [global::ProtoBuf.ProtoMember(37, Name=@"keyValues", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TKeyValue> keyValues
+        {
+            get { return _keyValues; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::sylefen.TNotice> _notices = new global::System.Collections.Generic.List<global::sylefen.TNotice>();
+        [global::ProtoBuf.ProtoMember(38, Name=@"notices", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TNotice> notices
+        {
+            get { return _notices; }
+        }
+
+        private int _chatReportCount = default(int);
+        [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"chatReportCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int chatReportCount
+        {
+            get { return _chatReportCount; }
+            set { _chatReportCount = value; }
+        }
+        private bool _changeChannel = default(bool);
+        [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"changeChannel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool changeChannel
+        {
+            get { return _changeChannel; }
+            set { _changeChannel = value; }
+        }
+        private float _hottimeGoldRatio = default(float);
+        [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"hottimeGoldRatio", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float hottimeGoldRatio
+        {
+            get { return _hottimeGoldRatio; }
+            set { _hottimeGoldRatio = value; }
+        }
+        private float _hottimeEXPRatio = default(float);
+        [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"hottimeEXPRatio", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float hottimeEXPRatio
+        {
+            get { return _hottimeEXPRatio; }
+            set { _hottimeEXPRatio = value; }
+        }
+        private string _hottimeComment = "";
+        [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"hottimeComment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string hottimeComment
+        {
+            get { return _hottimeComment; }
+            set { _hottimeComment = value; }
+        }
+        private long _hottimeFrom = default(long);
+        [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"hottimeFrom", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long hottimeFrom
+        {
+            get { return _hottimeFrom; }
+            set { _hottimeFrom = value; }
+        }
+        private long _hottimeTo = default(long);
+        [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"hottimeTo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long hottimeTo
+        {
+            get { return _hottimeTo; }
+            set { _hottimeTo = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _availableStoryModes = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(46, Name=@"availableStoryModes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> availableStoryModes
+        {
+            get { return _availableStoryModes; }
+        }
+
+        private int _openLadderState = default(int);
+        [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"openLadderState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int openLadderState
+        {
+            get { return _openLadderState; }
+            set { _openLadderState = value; }
+        }
+        private int _ladderSeason = default(int);
+        [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"ladderSeason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int ladderSeason
+        {
+            get { return _ladderSeason; }
+            set { _ladderSeason = value; }
+        }
+        private global::sylefen.TCubeSave _cubeSave = null;
+        [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"cubeSave", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TCubeSave cubeSave
+        {
+            get { return _cubeSave; }
+            set { _cubeSave = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MakePublic")]
+    public partial class MakePublic : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MakePublicResult")]
+    public partial class MakePublicResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MoveItemtileRequest")]
+    public partial class MoveItemtileRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private readonly global::System.Collections.Generic.List<float> _direction = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"direction", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> direction
+        {
+            get { return _direction; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MoveItemtileResult")]
+    public partial class MoveItemtileResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private readonly global::System.Collections.Generic.List<float> _direction = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"direction", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> direction
+        {
+            get { return _direction; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"speed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int speed { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MultiUnitJoined")]
+    public partial class MultiUnitJoined : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TUnit> _units = new global::System.Collections.Generic.List<global::sylefen.TUnit>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"units", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TUnit> units
+        {
+            get { return _units; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"MultiUnitMove")]
+    public partial class MultiUnitMove : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<byte[]> _moves = new global::System.Collections.Generic.List<byte[]>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"moves", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<byte[]> moves
+        {
+            get { return _moves; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NameCheck")]
+    public partial class NameCheck : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private int _lang = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"lang", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int lang
+        {
+            get { return _lang; }
+            set { _lang = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NameCheckResult")]
+    public partial class NameCheckResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NpcEnded")]
+    public partial class NpcEnded : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NpcNext")]
+    public partial class NpcNext : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NpcSay")]
+    public partial class NpcSay : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private string _text = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NpcSelect")]
+    public partial class NpcSelect : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<string> _options = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"options", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> options
+        {
+            get { return _options; }
+        }
+
+        private int _selected = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selected", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int selected
+        {
+            get { return _selected; }
+            set { _selected = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"NpcShop")]
+    public partial class NpcShop : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TItem> _items = new global::System.Collections.Generic.List<global::sylefen.TItem>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TItem> items
+        {
+            get { return _items; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"OccupationState")]
+    public partial class OccupationState : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private bool _inBattle = default(bool);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inBattle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool inBattle
+        {
+            get { return _inBattle; }
+            set { _inBattle = value; }
+        }
+        private int _currentTeam = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currentTeam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int currentTeam
+        {
+            get { return _currentTeam; }
+            set { _currentTeam = value; }
+        }
+        private float _redGauge = default(float);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"redGauge", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float redGauge
+        {
+            get { return _redGauge; }
+            set { _redGauge = value; }
+        }
+        private float _blueGauge = default(float);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"blueGauge", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float blueGauge
+        {
+            get { return _blueGauge; }
+            set { _blueGauge = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Packet")]
+    public partial class Packet : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::sylefen.Packet.Type type { get; set; }
+        private long _time = default(long);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        private byte[] _move = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"move", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public byte[] move
+        {
+            get { return _move; }
+            set { _move = value; }
+        }
+        private byte[] _timeStamp = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"timeStamp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public byte[] timeStamp
+        {
+            get { return _timeStamp; }
+            set { _timeStamp = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Packet.Type")]
+        public enum Type
+        {
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetAction")]
+    public enum PetAction
+    {
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetNameColor")]
+    public partial class PetNameColor : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int unitID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetNameColorResult")]
+    public partial class PetNameColorResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        private int _colorID = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"colorID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int colorID
+        {
+            get { return _colorID; }
+            set { _colorID = value; }
+        }
+        private string _colorCode = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"colorCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string colorCode
+        {
+            get { return _colorCode; }
+            set { _colorCode = value; }
+        }
+        private int _unitID = default(int);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetRename")]
+    public partial class PetRename : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int unitID { get; set; }
+        private string _name = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetRenameResult")]
+    public partial class PetRenameResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetRequest")]
+    public partial class PetRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private int _param1 = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetRequest.Type")]
+        public enum Type
+        {
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetResult")]
+    public partial class PetResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private int _param1 = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PetUpdated")]
+    public partial class PetUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TPet _pet = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"pet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPet pet
+        {
+            get { return _pet; }
+            set { _pet = value; }
+        }
+        private int _action = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"action", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int action
+        {
+            get { return _action; }
+            set { _action = value; }
+        }
+        private string _dialog = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dialog", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string dialog
+        {
+            get { return _dialog; }
+            set { _dialog = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Ping")]
+    public partial class Ping : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private float _time = default(float);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PlayerJoinedRoom")]
+    public partial class PlayerJoinedRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PlayerLeftRoom")]
+    public partial class PlayerLeftRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PlayerPingUpdated")]
+    public partial class PlayerPingUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<long> _playerID = new global::System.Collections.Generic.List<long>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<long> playerID
+        {
+            get { return _playerID; }
+        }
+
+        private readonly global::System.Collections.Generic.List<int> _ping = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"ping", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> ping
+        {
+            get { return _ping; }
+        }
+
+        private float _time = default(float);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PlayerUpdated")]
+    public partial class PlayerUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PutItemTile")]
+    public partial class PutItemTile : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _x = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"x", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int x
+        {
+            get { return _x; }
+            set { _x = value; }
+        }
+        private int _y = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"y", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int y
+        {
+            get { return _y; }
+            set { _y = value; }
+        }
+        private int _tileID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"tileID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int tileID
+        {
+            get { return _tileID; }
+            set { _tileID = value; }
+        }
+        private int _scaleX = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"scaleX", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int scaleX
+        {
+            get { return _scaleX; }
+            set { _scaleX = value; }
+        }
+        private int _scaleY = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"scaleY", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int scaleY
+        {
+            get { return _scaleY; }
+            set { _scaleY = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"PutMultiItemTiles")]
+    public partial class PutMultiItemTiles : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TItemTile> _itemTiles = new global::System.Collections.Generic.List<global::sylefen.TItemTile>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"itemTiles", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TItemTile> itemTiles
+        {
+            get { return _itemTiles; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryBuyItem")]
+    public partial class QueryBuyItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _itemID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemID
+        {
+            get { return _itemID; }
+            set { _itemID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryBuyItemResult")]
+    public partial class QueryBuyItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private int _itemID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemID
+        {
+            get { return _itemID; }
+            set { _itemID = value; }
+        }
+        private int _price = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int price
+        {
+            get { return _price; }
+            set { _price = value; }
+        }
+        private int _nextLevel = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"nextLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int nextLevel
+        {
+            get { return _nextLevel; }
+            set { _nextLevel = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryInvitedLineFriends")]
+    public partial class QueryInvitedLineFriends : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryInvitedLineFriendsResult")]
+    public partial class QueryInvitedLineFriendsResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private readonly global::System.Collections.Generic.List<string> _ids = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"ids", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> ids
+        {
+            get { return _ids; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"totalInvited", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int totalInvited { get; set; }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
