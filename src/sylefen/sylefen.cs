@@ -3938,4 +3938,1519 @@ namespace sylefen
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryPlayer")]
+    public partial class QueryPlayer : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private string _value = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        private int _accountType = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"accountType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int accountType
+        {
+            get { return _accountType; }
+            set { _accountType = value; }
+        }
+        private int _lang = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"lang", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int lang
+        {
+            get { return _lang; }
+            set { _lang = value; }
+        }
+        private int _clientVersion = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"clientVersion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int clientVersion
+        {
+            get { return _clientVersion; }
+            set { _clientVersion = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryPlayer.Type")]
+        public enum Type
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT", Value=1)]
+            ACCOUNT = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"UUID", Value=2)]
+            UUID = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"LOGIN", Value=3)]
+            LOGIN = 3
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QueryPlayerResult")]
+    public partial class QueryPlayerResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QuestCompleted")]
+    public partial class QuestCompleted : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"QuestUpdated")]
+    public partial class QuestUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TQuest _quest = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"quest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TQuest quest
+        {
+            get { return _quest; }
+            set { _quest = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RemoveFriend")]
+    public partial class RemoveFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RemoveFriendResult")]
+    public partial class RemoveFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RemoveSkillAndAllEffect")]
+    public partial class RemoveSkillAndAllEffect : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long unitID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Rename")]
+    public partial class Rename : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _name = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RenameResult")]
+    public partial class RenameResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ReportPlayer")]
+    public partial class ReportPlayer : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        private int _reason = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int reason
+        {
+            get { return _reason; }
+            set { _reason = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ReportPlayerResult")]
+    public partial class ReportPlayerResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestGetPost")]
+    public partial class RequestGetPost : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"postID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int postID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestGetPostResult")]
+    public partial class RequestGetPostResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private int _postID = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"postID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int postID
+        {
+            get { return _postID; }
+            set { _postID = value; }
+        }
+        private int _gachaSkinID = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gachaSkinID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int gachaSkinID
+        {
+            get { return _gachaSkinID; }
+            set { _gachaSkinID = value; }
+        }
+        private int _gachaSkinDayCount = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"gachaSkinDayCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int gachaSkinDayCount
+        {
+            get { return _gachaSkinDayCount; }
+            set { _gachaSkinDayCount = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestKickPlayer")]
+    public partial class RequestKickPlayer : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestPostbox")]
+    public partial class RequestPostbox : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestPostboxResult")]
+    public partial class RequestPostboxResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TPost> _posts = new global::System.Collections.Generic.List<global::sylefen.TPost>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"posts", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TPost> posts
+        {
+            get { return _posts; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestSelectCubeSkin")]
+    public partial class RequestSelectCubeSkin : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int itemID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestValidateApk")]
+    public partial class RequestValidateApk : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _cookie = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cookie", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string cookie
+        {
+            get { return _cookie; }
+            set { _cookie = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestValidateApkResult")]
+    public partial class RequestValidateApkResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RequestXigncodeSeed")]
+    public partial class RequestXigncodeSeed : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ResponseLineInvite")]
+    public partial class ResponseLineInvite : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long playerId { get; set; }
+        private string _myLineId = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"myLineId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string myLineId
+        {
+            get { return _myLineId; }
+            set { _myLineId = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ResponseLineInviteResult")]
+    public partial class ResponseLineInviteResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ResultSelectCubeSkin")]
+    public partial class ResultSelectCubeSkin : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ResultXigncodeSeed")]
+    public partial class ResultXigncodeSeed : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _seed = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string seed
+        {
+            get { return _seed; }
+            set { _seed = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RideRequest")]
+    public partial class RideRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private int _itemID = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"itemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int itemID
+        {
+            get { return _itemID; }
+            set { _itemID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RideRequest.Type")]
+        public enum Type
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_10", Value=1)]
+            enum_10 = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_20", Value=2)]
+            enum_20 = 2
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RideResult")]
+    public partial class RideResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RoomPlayerUpdated")]
+    public partial class RoomPlayerUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RoomReport")]
+    public partial class RoomReport : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"myUserID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long myUserID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"roomID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long roomID { get; set; }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type { get; set; }
+        private string _comment = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"comment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string comment
+        {
+            get { return _comment; }
+            set { _comment = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RoomReport.Type")]
+        public enum Type
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_10", Value=1)]
+            enum_10 = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_20", Value=2)]
+            enum_20 = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_30", Value=3)]
+            enum_30 = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"enum_40", Value=4)]
+            enum_40 = 4
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RoomStateChanged")]
+    public partial class RoomStateChanged : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TRoom _room = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"room", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TRoom room
+        {
+            get { return _room; }
+            set { _room = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"RoomSummaryChanged")]
+    public partial class RoomSummaryChanged : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _summary = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string summary
+        {
+            get { return _summary; }
+            set { _summary = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"Say")]
+    public partial class Say : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _type = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private uint _color = default(uint);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint color
+        {
+            get { return _color; }
+            set { _color = value; }
+        }
+        private string _text = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        private int _unitID = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        private string _unitName = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"unitName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string unitName
+        {
+            get { return _unitName; }
+            set { _unitName = value; }
+        }
+        private string _emoticonName = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"emoticonName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string emoticonName
+        {
+            get { return _emoticonName; }
+            set { _emoticonName = value; }
+        }
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        private string _targetName = "";
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"targetName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string targetName
+        {
+            get { return _targetName; }
+            set { _targetName = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SceneChange")]
+    public partial class SceneChange : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int scene { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SceneChange.Type")]
+        public enum Type
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"DEVELOP", Value=1)]
+            DEVELOP = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"SERVER_SELECT", Value=2)]
+            SERVER_SELECT = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"OPEN_TITLE", Value=3)]
+            OPEN_TITLE = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"PLAY_TITLE", Value=4)]
+            PLAY_TITLE = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"BEGIN_BATTLE", Value=5)]
+            BEGIN_BATTLE = 5,
+            [global::ProtoBuf.ProtoEnum(Name=@"END_BATTLE", Value=6)]
+            END_BATTLE = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"STATUS", Value=7)]
+            STATUS = 7,
+            [global::ProtoBuf.ProtoEnum(Name=@"CREATE_CHARACTOR", Value=8)]
+            CREATE_CHARACTOR = 8,
+            [global::ProtoBuf.ProtoEnum(Name=@"GAME_MAIN", Value=9)]
+            GAME_MAIN = 9,
+            [global::ProtoBuf.ProtoEnum(Name=@"SET_ASSETBUNDLE", Value=10)]
+            SET_ASSETBUNDLE = 10,
+            [global::ProtoBuf.ProtoEnum(Name=@"GO_ROOM", Value=11)]
+            GO_ROOM = 11,
+            [global::ProtoBuf.ProtoEnum(Name=@"GO_MAP_ROOM", Value=12)]
+            GO_MAP_ROOM = 12,
+            [global::ProtoBuf.ProtoEnum(Name=@"GO_BC_ROOM", Value=13)]
+            GO_BC_ROOM = 13,
+            [global::ProtoBuf.ProtoEnum(Name=@"SET_BC_ASSETBUNDLE", Value=14)]
+            SET_BC_ASSETBUNDLE = 14
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SelectCustomMap")]
+    public partial class SelectCustomMap : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _idx = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int idx
+        {
+            get { return _idx; }
+            set { _idx = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SelectCustomMapResult")]
+    public partial class SelectCustomMapResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SelfAttacked")]
+    public partial class SelfAttacked : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int skillID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"AttackedID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long AttackedID { get; set; }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"AttackerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long AttackerID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SellItem")]
+    public partial class SellItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _idx = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int idx
+        {
+            get { return _idx; }
+            set { _idx = value; }
+        }
+        private int _count = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int count
+        {
+            get { return _count; }
+            set { _count = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SellItemResult")]
+    public partial class SellItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendConfession")]
+    public partial class SendConfession : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long playerID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendConfessionResult")]
+    public partial class SendConfessionResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendInviteRoom")]
+    public partial class SendInviteRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _playerID = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long playerID
+        {
+            get { return _playerID; }
+            set { _playerID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendInviteRoomResult")]
+    public partial class SendInviteRoomResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendSelectBestFriend")]
+    public partial class SendSelectBestFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long playerID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendSelectBestFriendResult")]
+    public partial class SendSelectBestFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendSingleModeInfo")]
+    public partial class SendSingleModeInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TSingleModeInfo _singleModeInfo = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"singleModeInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TSingleModeInfo singleModeInfo
+        {
+            get { return _singleModeInfo; }
+            set { _singleModeInfo = value; }
+        }
+        private int _useType = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"useType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int useType
+        {
+            get { return _useType; }
+            set { _useType = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendSingleModeInfo.UseType")]
+        public enum UseType
+        {
+
+            [global::ProtoBuf.ProtoEnum(Name=@"None", Value=0)]
+            None = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"SingleMode", Value=1)]
+            SingleMode = 1
+        }
+
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SendStopDash")]
+    public partial class SendStopDash : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long unitID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SessionKey")]
+    public partial class SessionKey : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private byte[] _key = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public byte[] key
+        {
+            get { return _key; }
+            set { _key = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetClanComment")]
+    public partial class SetClanComment : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _comment = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"comment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string comment
+        {
+            get { return _comment; }
+            set { _comment = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetClanCommentResult")]
+    public partial class SetClanCommentResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetClanMemberAs")]
+    public partial class SetClanMemberAs : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        private int _permission = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"permission", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int permission
+        {
+            get { return _permission; }
+            set { _permission = value; }
+        }
+        private string _userName = "";
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"userName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userName
+        {
+            get { return _userName; }
+            set { _userName = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetClanMemberAsResult")]
+    public partial class SetClanMemberAsResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetCustomSetting")]
+    public partial class SetCustomSetting : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _desc = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string desc
+        {
+            get { return _desc; }
+            set { _desc = value; }
+        }
+        private int _maxPlayers = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"maxPlayers", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int maxPlayers
+        {
+            get { return _maxPlayers; }
+            set { _maxPlayers = value; }
+        }
+        private int _humanSight = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"humanSight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int humanSight
+        {
+            get { return _humanSight; }
+            set { _humanSight = value; }
+        }
+        private bool _allowArrow = default(bool);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"allowArrow", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool allowArrow
+        {
+            get { return _allowArrow; }
+            set { _allowArrow = value; }
+        }
+        private int _gameMode = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"gameMode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int gameMode
+        {
+            get { return _gameMode; }
+            set { _gameMode = value; }
+        }
+        private int _gameTime = default(int);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gameTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int gameTime
+        {
+            get { return _gameTime; }
+            set { _gameTime = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetFriendComment")]
+    public partial class SetFriendComment : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _text = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetFriendCommentResult")]
+    public partial class SetFriendCommentResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetGameSetting")]
+    public partial class SetGameSetting : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _map = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"map", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int map
+        {
+            get { return _map; }
+            set { _map = value; }
+        }
+        private int _round = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int round
+        {
+            get { return _round; }
+            set { _round = value; }
+        }
+        private bool _isPractice = default(bool);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"isPractice", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool isPractice
+        {
+            get { return _isPractice; }
+            set { _isPractice = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetGameSettingResult")]
+    public partial class SetGameSettingResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int status { get; set; }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TSingleModeInfo _singleModeInfo = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"singleModeInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TSingleModeInfo singleModeInfo
+        {
+            get { return _singleModeInfo; }
+            set { _singleModeInfo = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetRecommendFriend")]
+    public partial class SetRecommendFriend : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _userID = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SetRecommendFriendResult")]
+    public partial class SetRecommendFriendResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShotMultiSkill")]
+    public partial class ShotMultiSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TShotSkill> _skills = new global::System.Collections.Generic.List<global::sylefen.TShotSkill>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"skills", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TShotSkill> skills
+        {
+            get { return _skills; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShotSkill")]
+    public partial class ShotSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int skillID { get; set; }
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private readonly global::System.Collections.Generic.List<float> _direction = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"direction", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> direction
+        {
+            get { return _direction; }
+        }
+
+        private int _arrowSkinID = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"arrowSkinID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int arrowSkinID
+        {
+            get { return _arrowSkinID; }
+            set { _arrowSkinID = value; }
+        }
+        private bool _special = default(bool);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"special", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool special
+        {
+            get { return _special; }
+            set { _special = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShowCenterLabel")]
+    public partial class ShowCenterLabel : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _text = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        private int _size = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"size", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int size
+        {
+            get { return _size; }
+            set { _size = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShowDamage")]
+    public partial class ShowDamage : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int value { get; set; }
+        private bool _critical = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"critical", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool critical
+        {
+            get { return _critical; }
+            set { _critical = value; }
+        }
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShowEffect")]
+    public partial class ShowEffect : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<global::sylefen.TEffect> _effects = new global::System.Collections.Generic.List<global::sylefen.TEffect>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"effects", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TEffect> effects
+        {
+            get { return _effects; }
+        }
+
+        private string _sound = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string sound
+        {
+            get { return _sound; }
+            set { _sound = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"ShowMissionMessage")]
+    public partial class ShowMissionMessage : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _mission = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mission", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string mission
+        {
+            get { return _mission; }
+            set { _mission = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SkillAttacked")]
+    public partial class SkillAttacked : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int skillID { get; set; }
+        private readonly global::System.Collections.Generic.List<long> _unitIDs = new global::System.Collections.Generic.List<long>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"unitIDs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<long> unitIDs
+        {
+            get { return _unitIDs; }
+        }
+
+        private readonly global::System.Collections.Generic.List<int> _directions = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"directions", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> directions
+        {
+            get { return _directions; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SpecialAction")]
+    public partial class SpecialAction : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long unitID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"actionItemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int actionItemID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SpecialActionRequest")]
+    public partial class SpecialActionRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"actionItemID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int actionItemID { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"StartGame")]
+    public partial class StartGame : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _fieldName = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"fieldName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public string fieldName
+        {
+            get { return _fieldName; }
+            set { _fieldName = value; }
+        }
+        private bool _isSingleStart = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"isSingleStart", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool isSingleStart
+        {
+            get { return _isSingleStart; }
+            set { _isSingleStart = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"StopSkill")]
+    public partial class StopSkill : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int skillID { get; set; }
+        private long _unitID = default(long);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"unitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long unitID
+        {
+            get { return _unitID; }
+            set { _unitID = value; }
+        }
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private readonly global::System.Collections.Generic.List<float> _direction = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"direction", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> direction
+        {
+            get { return _direction; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SyncPing")]
+    public partial class SyncPing : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private long _time = default(long);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"SyncPong")]
+    public partial class SyncPong : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
 }
