@@ -5453,4 +5453,481 @@ namespace sylefen
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnequipItem")]
+    public partial class UnequipItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnequipItemResult")]
+    public partial class UnequipItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitAttacked")]
+    public partial class UnitAttacked : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _attackerID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"attackerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int attackerID
+        {
+            get { return _attackerID; }
+            set { _attackerID = value; }
+        }
+        private bool _knockback = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"knockback", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool knockback
+        {
+            get { return _knockback; }
+            set { _knockback = value; }
+        }
+        private readonly global::System.Collections.Generic.List<float> _position = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> position
+        {
+            get { return _position; }
+        }
+
+        private int _attackedID = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"attackedID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int attackedID
+        {
+            get { return _attackedID; }
+            set { _attackedID = value; }
+        }
+        private int _skillID = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"skillID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int skillID
+        {
+            get { return _skillID; }
+            set { _skillID = value; }
+        }
+        private bool _backAttacked = default(bool);
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"backAttacked", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool backAttacked
+        {
+            get { return _backAttacked; }
+            set { _backAttacked = value; }
+        }
+        private readonly global::System.Collections.Generic.List<float> _direction = new global::System.Collections.Generic.List<float>();
+        [global::ProtoBuf.ProtoMember(7, Name=@"direction", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        public global::System.Collections.Generic.List<float> direction
+        {
+            get { return _direction; }
+        }
+
+        private bool _isCritical = default(bool);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"isCritical", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool isCritical
+        {
+            get { return _isCritical; }
+            set { _isCritical = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitJoined")]
+    public partial class UnitJoined : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TUnit _unit = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit unit
+        {
+            get { return _unit; }
+            set { _unit = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitLeft")]
+    public partial class UnitLeft : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TUnit _unit = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit unit
+        {
+            get { return _unit; }
+            set { _unit = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitMove")]
+    public partial class UnitMove : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TUnit _unit = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit unit
+        {
+            get { return _unit; }
+            set { _unit = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitMoveShort")]
+    public partial class UnitMoveShort : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TMove _move = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"move", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TMove move
+        {
+            get { return _move; }
+            set { _move = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitSpawned")]
+    public partial class UnitSpawned : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TUnit _unit = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit unit
+        {
+            get { return _unit; }
+            set { _unit = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnitUpdated")]
+    public partial class UnitUpdated : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TUnit _unit = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit unit
+        {
+            get { return _unit; }
+            set { _unit = value; }
+        }
+        private bool _fixPosition = default(bool);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"fixPosition", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool fixPosition
+        {
+            get { return _fixPosition; }
+            set { _fixPosition = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnregisterClan")]
+    public partial class UnregisterClan : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UnregisterClanResult")]
+    public partial class UnregisterClanResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UpdatedGameOptions")]
+    public partial class UpdatedGameOptions : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TGameOptions _options = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"options", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TGameOptions options
+        {
+            get { return _options; }
+            set { _options = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UpdateInfo")]
+    public partial class UpdateInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UpdatePushToken")]
+    public partial class UpdatePushToken : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private string _pushToken = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"pushToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string pushToken
+        {
+            get { return _pushToken; }
+            set { _pushToken = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UpdateQuickSlot")]
+    public partial class UpdateQuickSlot : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private readonly global::System.Collections.Generic.List<int> _slots = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"slots", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> slots
+        {
+            get { return _slots; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UseClosetEffect")]
+    public partial class UseClosetEffect : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"UnitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int UnitID { get; set; }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Set", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Set { get; set; }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UseItem")]
+    public partial class UseItem : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"UseItemResult")]
+    public partial class UseItemResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        private global::sylefen.TPlayer _player = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TPlayer player
+        {
+            get { return _player; }
+            set { _player = value; }
+        }
+        private int _dataID = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int dataID
+        {
+            get { return _dataID; }
+            set { _dataID = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _param1 = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> param1
+        {
+            get { return _param1; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"VoteCustomMap")]
+    public partial class VoteCustomMap : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private bool _value = default(bool);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"VoteCustomMapResult")]
+    public partial class VoteCustomMapResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private string _message = "";
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"WeaponUpgrade")]
+    public partial class WeaponUpgrade : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"WeaponUpgradeResult")]
+    public partial class WeaponUpgradeResult : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int result { get; set; }
+        private int _status = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"WelcomeField")]
+    public partial class WelcomeField : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TField _field = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"field", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TField field
+        {
+            get { return _field; }
+            set { _field = value; }
+        }
+        private readonly global::System.Collections.Generic.List<global::sylefen.TUnit> _units = new global::System.Collections.Generic.List<global::sylefen.TUnit>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"units", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::sylefen.TUnit> units
+        {
+            get { return _units; }
+        }
+
+        private global::sylefen.TUnit _me = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"me", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TUnit me
+        {
+            get { return _me; }
+            set { _me = value; }
+        }
+        private bool _observation = default(bool);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"observation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool observation
+        {
+            get { return _observation; }
+            set { _observation = value; }
+        }
+        private int _level = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [global::System.Serializable(), global::ProtoBuf.ProtoContract(Name=@"WelcomeRoom")]
+    public partial class WelcomeRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        private global::sylefen.TRoom _room = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"room", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::sylefen.TRoom room
+        {
+            get { return _room; }
+            set { _room = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
 }
