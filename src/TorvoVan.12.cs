@@ -6,6 +6,33 @@ using ProtoBuf.Meta;
 public sealed partial class TorvoVan : TypeModel
 {
     /// <summary>
+    /// Writes the fields that Read takes. The type goes through the Packet.Type writer, which
+    /// writes its own field 1 header and refuses a code outside the listed set, so even a packet
+    /// whose type was never set is refused.
+    /// </summary>
+    private static void Write(Packet packet, ProtoWriter dest)
+    {
+        if (packet.GetType() != typeof(Packet)) ThrowUnexpectedSubtype(typeof(Packet), packet.GetType());
+        Write(packet.type, dest);
+        if (packet.time != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt64(packet.time, dest);
+        }
+        if (packet.move != null)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteBytes(packet.move, dest);
+        }
+        if (packet.timeStamp != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteBytes(packet.timeStamp, dest);
+        }
+        ProtoWriter.AppendExtensionData(packet, dest);
+    }
+
+    /// <summary>
     /// Fills the packet passed in, or creates one when it is null, from fields until the reader
     /// reports the end of the message. Fields may arrive in any order and may repeat. Scalars keep
     /// the last value read, and the byte fields grow by appending. The method never returns null.

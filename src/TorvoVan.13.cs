@@ -3,6 +3,20 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class TorvoVan : TypeModel
 {
+  /// <summary>
+  /// Writes its own field 1 header, then the code. It accepts the same codes as the reader below
+  /// (100-114, 120-128, 131, 134-298 and 300-337); any other value throws.
+  /// </summary>
+  private static void Write(sylefen.Packet.Type @this, ProtoWriter dest)
+  {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    int num = (int)@this;
+    if ((num >= 100 && num <= 114) || (num >= 120 && num <= 128) || num == 131 || (num >= 134 && num <= 298) || (num >= 300 && num <= 337))
+      ProtoWriter.WriteInt32(num, dest);
+    else
+      ProtoWriter.ThrowEnumException(dest, @this);
+  }
+
   private static sylefen.Packet.Type Read(sylefen.Packet.Type @this, ProtoReader source)
   {
     // This keeps its default only until a branch assigns it, because an unlisted code throws
@@ -480,7 +494,7 @@ public sealed partial class TorvoVan : TypeModel
   /// </summary>
   private static void Write(sylefen.PetAction @this, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     if (@this == (sylefen.PetAction)1)
       ProtoWriter.WriteInt32(1, dest);
     else if (@this == (sylefen.PetAction)2)
@@ -530,7 +544,7 @@ public sealed partial class TorvoVan : TypeModel
     int num1 = @this.unitID;
     // unitID is always written, even when 0. The field 1 varint header is the byte 0x08, so unitID
     // 0 costs 2 bytes (0x08 0x00) and 300 costs 3 (0x08 0xAC 0x02).
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     // Unknown fields kept by Read are re-emitted after the known field.
     ProtoWriter.AppendExtensionData(@this, dest);
@@ -589,7 +603,7 @@ public sealed partial class TorvoVan : TypeModel
     int num1 = @this.status;
     // status is always written, even when 0, unlike the optional fields after it. 0 encodes as
     // 0x08 0x00.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     string str1 = @this.message;
     // Null and "" both omit field 2, so a reader cannot tell them apart. When present, the header
@@ -619,7 +633,7 @@ public sealed partial class TorvoVan : TypeModel
     // instance's own default.
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
     string str2 = @this.colorCode;
@@ -637,7 +651,7 @@ public sealed partial class TorvoVan : TypeModel
     // varint by WriteInt32.
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num3, dest);
     }
     // Unknown fields kept by Read are re-emitted after field 6.

@@ -5,6 +5,311 @@ using System;
 using System.Collections.Generic;
 public sealed partial class TorvoVan : TypeModel
 {
+	private static void Write(TPlayerPrivate obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(TPlayerPrivate))
+		{
+			ThrowUnexpectedSubtype(typeof(TPlayerPrivate), obj.GetType());
+		}
+		int num = obj.gameMoney;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num, writer);
+		}
+		int num2 = obj.cashMoney;
+		if (num2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num2, writer);
+		}
+		int num3 = obj.exp;
+		if (num3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num3, writer);
+		}
+		int num4 = obj.oniKill;
+		if (num4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num4, writer);
+		}
+		int num5 = obj.humanKill;
+		if (num5 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num5, writer);
+		}
+		int num6 = obj.rank;
+		if (num6 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num6, writer);
+		}
+		int num7 = obj.baseEXP;
+		if (num7 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num7, writer);
+		}
+		int num8 = obj.maxEXP;
+		if (num8 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num8, writer);
+		}
+		int num9 = obj.survival;
+		if (num9 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num9, writer);
+		}
+		int num10 = obj.oniAvatarID;
+		if (num10 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num10, writer);
+		}
+		int num11 = obj.humanAvatarID;
+		if (num11 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num11, writer);
+		}
+		long num12 = obj.oniAvatarEndAt;
+		if (num12 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(num12, writer);
+		}
+		long num13 = obj.humanAvatarEndAt;
+		if (num13 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(num13, writer);
+		}
+		int num14 = obj.ladderScore;
+		if (num14 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num14, writer);
+		}
+		int num15 = obj.ladderRank;
+		if (num15 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num15, writer);
+		}
+		List<TItem> items = obj.items;
+		if (items != null)
+		{
+			foreach (TItem item in items)
+			{
+				ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int num16 = obj.expBonusLevel;
+		if (num16 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num16, writer);
+		}
+		int num17 = obj.mineralBonusLevel;
+		if (num17 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num17, writer);
+		}
+		int num18 = obj.criticalBonusLevel;
+		if (num18 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num18, writer);
+		}
+		int num19 = obj.arrowAvatarID;
+		if (num19 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num19, writer);
+		}
+		int num20 = obj.oldLadderScore;
+		if (num20 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num20, writer);
+		}
+		int num21 = obj.oldLadderRank;
+		if (num21 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num21, writer);
+		}
+		int num22 = obj.cumuLadderScore;
+		if (num22 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num22, writer);
+		}
+		int num23 = obj.oldLadderMarkID;
+		if (num23 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num23, writer);
+		}
+		List<int> avatarIDs = obj.avatarIDs;
+		if (avatarIDs != null)
+		{
+			foreach (int item in avatarIDs)
+			{
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(item, writer);
+			}
+		}
+		List<long> avatarEndAts = obj.avatarEndAts;
+		if (avatarEndAts != null)
+		{
+			foreach (long item in avatarEndAts)
+			{
+				ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(item, writer);
+			}
+		}
+		List<TEmblem> emblems = obj.emblems;
+		if (emblems != null)
+		{
+			foreach (TEmblem item in emblems)
+			{
+				ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		TEmblem tEmblem = obj.currentEmblem;
+		if (tEmblem != null)
+		{
+			ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
+			SubItemToken token3 = ProtoWriter.StartSubItem(tEmblem, writer);
+			Write(tEmblem, writer);
+			ProtoWriter.EndSubItem(token3, writer);
+		}
+		int num24 = obj.chatMacroSlotLevel;
+		if (num24 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num24, writer);
+		}
+		int num25 = obj.weekLadderScore;
+		if (num25 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num25, writer);
+		}
+		int num26 = obj.weekLadderRank;
+		if (num26 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num26, writer);
+		}
+		string text = obj.bestFriendName;
+		if (text != null && text != "")
+		{
+			ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
+		}
+		int num27 = obj.bestFriendPresent;
+		if (num27 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num27, writer);
+		}
+		int num28 = obj.bestFriendPlayTime;
+		if (num28 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num28, writer);
+		}
+		List<TPet> pets = obj.pets;
+		if (pets != null)
+		{
+			foreach (TPet item in pets)
+			{
+				ProtoWriter.WriteFieldHeader(35, WireType.String, writer);
+				SubItemToken token4 = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token4, writer);
+			}
+		}
+		List<TEventItem> eventItems = obj.eventItems;
+		if (eventItems != null)
+		{
+			foreach (TEventItem item in eventItems)
+			{
+				ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
+				SubItemToken token5 = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token5, writer);
+			}
+		}
+		int num29 = obj.customRoomSlotCount;
+		if (num29 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num29, writer);
+		}
+		int num30 = obj.customRoomSize;
+		if (num30 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num30, writer);
+		}
+		int num31 = obj.closetSlotLevel;
+		if (num31 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num31, writer);
+		}
+		List<TCloset> closets = obj.closets;
+		if (closets != null)
+		{
+			foreach (TCloset item in closets)
+			{
+				ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
+				SubItemToken token6 = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token6, writer);
+			}
+		}
+		List<TRide> rides = obj.rides;
+		if (rides != null)
+		{
+			foreach (TRide item in rides)
+			{
+				ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
+				SubItemToken token7 = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token7, writer);
+			}
+		}
+		int num32 = obj.eventValue;
+		if (num32 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num32, writer);
+		}
+		int num33 = obj.mileage;
+		if (num33 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num33, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	/// <summary>
 	/// Builds a TPlayerPrivate from the reader, or fills the one passed in. The object is created
 	/// lazily on the first field and registered with NoteObject so that reference tracking can see

@@ -209,7 +209,7 @@ public sealed partial class TorvoVan : proto.TypeModel
 	/// Dispatches on the key from GetKeyImpl to the matching Write overload. Keys run 0 to 313 with
 	/// no gaps, and nested types such as AskQuestion.AnswerType have keys of their own.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		// Each case casts value to the type for its key. A value whose type does not match the key
 		// throws at that cast before anything is written.

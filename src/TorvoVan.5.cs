@@ -44,7 +44,7 @@ public sealed partial class TorvoVan : TypeModel {
         // Field 1 is written even when its value is zero, unlike the optional field below, so it
         // is always present on the wire.
         int num = (int)@object.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string value = @object.value;
         // Null and empty strings are both omitted. On reading, an absent field 2 leaves value as
@@ -112,7 +112,7 @@ public sealed partial class TorvoVan : TypeModel {
     /// This enum writer emits its own field-1 header before the value.
     /// </summary>
     private static void Write(DrawingModeRequest.Type value, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The mapping is explicit: Brush goes out as 1 and Sticker as 2. Any other value,
         // including an undefined numeric cast, throws instead of writing a number the reader would
         // reject.
@@ -149,7 +149,7 @@ public sealed partial class TorvoVan : TypeModel {
     }
 
     private static void Write(EAccountType value, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // NEW, NORMAL and NPC map to 1, 2 and 3; anything else throws.
         bool flag = value == EAccountType.NEW;
         if(flag)
@@ -231,7 +231,7 @@ public sealed partial class TorvoVan : TypeModel {
         // sign-extends to 64 bits.
         bool flag2 = emblemID != 0;
         if(flag2) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(emblemID, dest);
         }
 
@@ -240,7 +240,7 @@ public sealed partial class TorvoVan : TypeModel {
         // unequip false encodes to nothing but its extension data.
         bool flag3 = unequip;
         if(flag3) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(unequip, dest);
         }
 
@@ -296,7 +296,7 @@ public sealed partial class TorvoVan : TypeModel {
         // status is written unconditionally, so a zero status is still sent as two bytes: header
         // 8, then 0.
         int status = @object.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(status, dest);
         string message = @object.message;
         if(message != null && message != "") {
@@ -361,19 +361,19 @@ public sealed partial class TorvoVan : TypeModel {
         // default rather than as an explicit value.
         bool flag2 = slot != 0;
         if(flag2) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(slot, dest);
         }
         int skillID = @object.skillID;
         bool flag3 = skillID != 0;
         if(flag3) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(skillID, dest);
         }
         int count = @object.count;
         bool flag4 = count != 0;
         if(flag4) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
         }
         ProtoWriter.AppendExtensionData(@object, dest);
@@ -457,7 +457,7 @@ public sealed partial class TorvoVan : TypeModel {
         int fieldID = @object.fieldID;
         bool flag4 = fieldID != 0;
         if(flag4) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldID, dest);
         }
         ProtoWriter.AppendExtensionData(@object, dest);
@@ -608,7 +608,7 @@ public sealed partial class TorvoVan : TypeModel {
         int type = @object.type;
         bool flag2 = type != 0;
         if(flag2) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
         List<int> @params = @object.@params;
@@ -617,7 +617,7 @@ public sealed partial class TorvoVan : TypeModel {
             // Parameters are written unpacked as one varint per element, and a negative parameter
             // takes ten bytes.
             foreach(int num in @params) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -659,7 +659,7 @@ public sealed partial class TorvoVan : TypeModel {
                         while(source.TryReadFieldHeader(field));
                     } else {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                             @params.Add((int)source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     }
@@ -752,12 +752,12 @@ public sealed partial class TorvoVan : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(FixedDirection), @object.GetType());
         // unitID is written even when zero, so field 1 is always present.
         long unitID = @object.unitID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(unitID, dest);
         bool set = @object.set;
         bool flag2 = set;
         if(flag2) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(set, dest);
         }
         float directionX = @object.directionX;
@@ -851,7 +851,7 @@ public sealed partial class TorvoVan : TypeModel {
         // so a negative ID takes ten bytes.
         bool flag2 = playerID != 0L;
         if(flag2) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(playerID, dest);
         }
 

@@ -8,7 +8,6 @@ using ProtoBuf;
 
 
 public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel {
-    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
 
 

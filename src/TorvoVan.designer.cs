@@ -31,13 +31,13 @@ public sealed partial class TorvoVan : TypeModel
         int type = (int)value.type;
         if (type != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         uint color = (uint)value.color;
         if (color != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(color, dest);
         }
         string text = value.text;
@@ -49,7 +49,7 @@ public sealed partial class TorvoVan : TypeModel
         int unitID = (int)value.unitID;
         if (unitID != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(unitID, dest);
         }
         string unitName = value.unitName;
@@ -67,7 +67,7 @@ public sealed partial class TorvoVan : TypeModel
         long playerID = (long)value.playerID;
         if (playerID != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
         }
         string targetName = value.targetName;
@@ -146,7 +146,7 @@ public sealed partial class TorvoVan : TypeModel
     {
         if (value.GetType() != typeof(sylefen.SceneChange)) ThrowUnexpectedSubtype(typeof(sylefen.SceneChange),value.GetType());
         int scene = (int)value.scene;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(scene, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -172,7 +172,7 @@ public sealed partial class TorvoVan : TypeModel
     }
     private static void Write(sylefen.SceneChange.Type value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case sylefen.SceneChange.Type.DEVELOP:
@@ -267,7 +267,7 @@ public sealed partial class TorvoVan : TypeModel
         int idx = (int)value.idx;
         if (idx != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -299,7 +299,7 @@ public sealed partial class TorvoVan : TypeModel
         int status = (int)value.status;
         if (status != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
         string message = value.message;
@@ -342,13 +342,13 @@ public sealed partial class TorvoVan : TypeModel
     {
         if (value.GetType() != typeof(sylefen.SelfAttacked)) ThrowUnexpectedSubtype(typeof(sylefen.SelfAttacked),value.GetType());
         int skillID = (int)value.skillID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(skillID, dest);
         long attackedID = (long)value.AttackedID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(attackedID, dest);
         long attackerID = (long)value.AttackerID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(attackerID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -386,13 +386,13 @@ public sealed partial class TorvoVan : TypeModel
         int idx = (int)value.idx;
         if (idx != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
         int count = (int)value.count;
         if (count != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -429,7 +429,7 @@ public sealed partial class TorvoVan : TypeModel
         int status = (int)value.status;
         if (status != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
         string message = value.message;
@@ -472,7 +472,7 @@ public sealed partial class TorvoVan : TypeModel
     {
         if (value.GetType() != typeof(sylefen.SendConfession)) ThrowUnexpectedSubtype(typeof(sylefen.SendConfession),value.GetType());
         long playerID = (long)value.playerID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -500,7 +500,7 @@ public sealed partial class TorvoVan : TypeModel
     {
         if (value.GetType() != typeof(sylefen.SendConfessionResult)) ThrowUnexpectedSubtype(typeof(sylefen.SendConfessionResult),value.GetType());
         int status = (int)value.status;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         string message = value.message;
         if ((message != null) && (message != ""))
@@ -544,7 +544,7 @@ public sealed partial class TorvoVan : TypeModel
         long playerID = (long)value.playerID;
         if (playerID != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -575,7 +575,7 @@ public sealed partial class TorvoVan : TypeModel
         int status = (int)value.status;
         if (status != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
         string message = value.message;

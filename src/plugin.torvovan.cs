@@ -344,31 +344,31 @@ public sealed partial class TorvoVan : TypeModel
     {
       // Negative int32 values are sign-extended as varints and take 10 bytes. A level of 1 takes 1
       // byte, while -1 takes 10.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
     }
     int exp = instance.exp;
     if (exp != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(exp, dest);
     }
     int weaponLevel = instance.weaponLevel;
     if (weaponLevel != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(weaponLevel, dest);
     }
     int baseExp = instance.baseExp;
     if (baseExp != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(baseExp, dest);
     }
     int maxExp = instance.maxExp;
     if (maxExp != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(maxExp, dest);
     }
     // Extension data goes out after all known fields, so stored unknown fields always follow field
@@ -463,7 +463,7 @@ public sealed partial class TorvoVan : TypeModel
     int postId = instance.postID;
     // postID is the only field here written even when zero, so field 1 is always present on the
     // wire. A post with postID 0 still costs two bytes: header 0x08, then value 0x00.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(postId, dest);
     string message = instance.message;
     // Null and empty strings are both omitted, so the reader cannot tell them apart. A missing
@@ -478,43 +478,43 @@ public sealed partial class TorvoVan : TypeModel
     // is not sent at all.
     if (untilAt != 0L)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(untilAt, dest);
     }
     int gold = instance.gold;
     if (gold != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(gold, dest);
     }
     int cash = instance.cash;
     if (cash != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(cash, dest);
     }
     int itemId = instance.itemID;
     if (itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(itemId, dest);
     }
     int itemCount = instance.itemCount;
     if (itemCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(itemCount, dest);
     }
     int type = instance.type;
     if (type != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(type, dest);
     }
     long fromPlayerId = instance.fromPlayerID;
     if (fromPlayerId != 0L)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt64(fromPlayerId, dest);
     }
     string fromPlayerName = instance.fromPlayerName;
@@ -697,7 +697,7 @@ public sealed partial class TorvoVan : TypeModel
   {
     // The header is written before the value is checked, so an out-of-range enum throws after
     // field 1's header is already in the output.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (instance)
     {
       case TPost.Type.TPostAdmin:
@@ -844,13 +844,13 @@ public sealed partial class TorvoVan : TypeModel
     int dataId = instance.dataID;
     if (dataId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(dataId, dest);
     }
     int completed = instance.completed;
     if (completed != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(completed, dest);
     }
     List<TQuestMission> missions = instance.missions;

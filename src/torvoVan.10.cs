@@ -1,6 +1,71 @@
 public sealed partial class TorvoVan
 	: global::ProtoBuf.Meta.TypeModel
 {
+	private static void Write(sylefen.LoginResult obj, global::ProtoBuf.ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(sylefen.LoginResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginResult), ((object)obj).GetType());
+if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.status,writer); }
+if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.message,writer); }
+if (obj.player != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, writer); TorvoVan.Write(obj.player, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.turnHackDetector) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.turnHackDetector,writer); }
+if (!string.IsNullOrEmpty(obj.customButtonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.customButtonName,writer); }
+if (!string.IsNullOrEmpty(obj.customButtonURL)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.customButtonURL,writer); }
+if (!string.IsNullOrEmpty(obj.noticeText)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeText,writer); }
+if (obj.clan != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.clan, writer); TorvoVan.Write(obj.clan, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.channel != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.channel, writer); TorvoVan.Write(obj.channel, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.noticeEvent != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.noticeEvent, writer); TorvoVan.Write(obj.noticeEvent, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.dayContinued != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.dayContinued,writer); }
+if (!string.IsNullOrEmpty(obj.noticeImage)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeImage,writer); }
+if (!string.IsNullOrEmpty(obj.ssoToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)13,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.ssoToken,writer); }
+if (!string.IsNullOrEmpty(obj.oldSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)14,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.oldSeasonName,writer); }
+if (!string.IsNullOrEmpty(obj.currentSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)15,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.currentSeasonName,writer); }
+if (!string.IsNullOrEmpty(obj.noticeImageLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)16,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeImageLink,writer); }
+if (!string.IsNullOrEmpty(obj.exitADLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)17,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.exitADLink,writer); }
+var list = obj.crossRewardAppIDs;
+		if (list != null) { foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)18,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)item,writer); } }
+if (obj.openLadder) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)19,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.openLadder,writer); }
+if (obj.inviteRoomOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)20,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.inviteRoomOption,writer); }
+if (obj.addFriendOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)21,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.addFriendOption,writer); }
+if (obj.showNoticeIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)22,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.showNoticeIOS,writer); }
+if (obj.showCouponIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)23,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.showCouponIOS,writer); }
+var list2 = obj.otherNoticeADs;
+		if (list2 != null) { foreach(var item in list2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)24,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+var list3 = obj.discountItems;
+		if (list3 != null) { foreach(var item in list3) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)25,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+var list4 = obj.modes;
+		if (list4 != null) { foreach(var item in list4) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)26,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+var list5 = obj.rotationItems;
+		if (list5 != null) { foreach(var item in list5) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)27,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+var list6 = obj.setItems;
+		if (list6 != null) { foreach(var item in list6) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)28,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+if (!string.IsNullOrEmpty(obj.xigncodeSeed)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)29,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.xigncodeSeed,writer); }
+if (obj.mineralChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)30,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.mineralChargeEvent,writer); }
+if (obj.gasChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)31,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.gasChargeEvent,writer); }
+var list7 = obj.joinedEvents;
+		if (list7 != null) { foreach(var item in list7) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)32,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)item,writer); } }
+if (obj.enableAnniversaryEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)33,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.enableAnniversaryEvent,writer); }
+if (!string.IsNullOrEmpty(obj.loginIp)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)34,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.loginIp,writer); }
+if (obj.loginPort != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)35,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.loginPort,writer); }
+if (!string.IsNullOrEmpty(obj.loginAuthenToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)36,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.loginAuthenToken,writer); }
+var list8 = obj.keyValues;
+		if (list8 != null) { foreach(var item in list8) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)37,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+var list9 = obj.notices;
+		if (list9 != null) { foreach(var item in list9) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)38,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+if (obj.chatReportCount != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)39,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.chatReportCount,writer); }
+if (obj.changeChannel) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)40,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.changeChannel,writer); }
+if (obj.hottimeGoldRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)41,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)obj.hottimeGoldRatio,writer); }
+if (obj.hottimeEXPRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)42,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)obj.hottimeEXPRatio,writer); }
+if (!string.IsNullOrEmpty(obj.hottimeComment)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)43,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.hottimeComment,writer); }
+if (obj.hottimeFrom != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)44,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)obj.hottimeFrom,writer); }
+if (obj.hottimeTo != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)45,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)obj.hottimeTo,writer); }
+var list10 = obj.availableStoryModes;
+		if (list10 != null) { foreach(var item in list10) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)46,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)item,writer); } }
+if (obj.openLadderState != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)47,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.openLadderState,writer); }
+if (obj.ladderSeason != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)48,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.ladderSeason,writer); }
+if (obj.cubeSave != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)49,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cubeSave, writer); TorvoVan.Write(obj.cubeSave, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	private static sylefen.LoginResult Read(sylefen.LoginResult obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int field;

@@ -15,7 +15,7 @@ public sealed partial class TorvoVan : TypeModel
 		// already held. For example, 300 goes out as the header byte 0x08 followed by the varint
 		// 0xAC 0x02.
 		if (chk_playerID != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64 (chk_playerID, dest);
 		}
 		// Fields this model does not know but were read into the object are written back last, so
@@ -59,7 +59,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RemoveFriendResult), obj.GetType ());
 		var chk_status = obj.status;
 		if (chk_status != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			// A negative status is still sent as a varint. For example, -1 takes ten bytes,
 			// because int32 negatives are sign-extended to 64 bits.
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_status, dest);
@@ -108,7 +108,7 @@ public sealed partial class TorvoVan : TypeModel
 		var chk_unitID = obj.unitID;
 		// Unlike most fields here, unitID is sent even when it is zero, so a reader always
 		// receives it.
-		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64 (chk_unitID, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
 	}
@@ -171,7 +171,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RenameResult), obj.GetType ());
 		var chk_status = obj.status;
 		if (chk_status != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_status, dest);
 		}
 		var chk_message = obj.message;
@@ -236,12 +236,12 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.ReportPlayer), obj.GetType ());
 		var chk_playerID = obj.playerID;
 		if (chk_playerID != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64 (chk_playerID, dest);
 		}
 		var chk_reason = obj.reason;
 		if (chk_reason != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_reason, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
@@ -276,7 +276,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.ReportPlayerResult), obj.GetType ());
 		var chk_status = obj.status;
 		if (chk_status != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_status, dest);
 		}
 		var chk_message = obj.message;
@@ -318,7 +318,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RequestGetPost), obj.GetType ());
 		var chk_postID = obj.postID;
 		// postID is written even when it is zero.
-		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_postID, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
 	}
@@ -349,7 +349,7 @@ public sealed partial class TorvoVan : TypeModel
 		var chk_status = obj.status;
 		// status is always written, including zero, while message below is written only when
 		// non-empty.
-		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_status, dest);
 		var chk_message = obj.message;
 		if (chk_message != null && chk_message != "") {
@@ -360,17 +360,17 @@ public sealed partial class TorvoVan : TypeModel
 		// In this result postID is left out at zero, unlike RequestGetPost where it is always
 		// sent.
 		if (chk_postID != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_postID, dest);
 		}
 		var chk_gachaSkinID = obj.gachaSkinID;
 		if (chk_gachaSkinID != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_gachaSkinID, dest);
 		}
 		var chk_gachaSkinDayCount = obj.gachaSkinDayCount;
 		if (chk_gachaSkinDayCount != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_gachaSkinDayCount, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
@@ -419,7 +419,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RequestKickPlayer), obj.GetType ());
 		var chk_playerID = obj.playerID;
 		if (chk_playerID != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64 (chk_playerID, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
@@ -473,7 +473,7 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj.GetType () != typeof (sylefen.RequestPostboxResult))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RequestPostboxResult), obj.GetType ());
 		var chk_status = obj.status;
-		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_status, dest);
 		var chk_message = obj.message;
 		if (chk_message != null && chk_message != "") {
@@ -542,7 +542,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RequestSelectCubeSkin), obj.GetType ());
 		var chk_itemID = obj.itemID;
 		// itemID is always written, so zero reaches the reader as an explicit value.
-		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_itemID, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
 	}

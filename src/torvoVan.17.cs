@@ -11,7 +11,7 @@ public sealed partial class TorvoVan : TypeModel
 		// Status is always written, even when zero, so the field is always present on the wire.
 		// With field 1 and the varint wire type the header is the byte (1 << 3) | 0 = 0x08.
 		int num = obj.status;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string messageText = obj.message;
 		// Null and empty text are both left out. A reader then keeps whatever message the instance
@@ -114,7 +114,7 @@ public sealed partial class TorvoVan : TypeModel
 		// Always written. A varint takes 7 bits per byte: 300 is written as the two bytes 0xAC
 		// 0x02, and any negative value takes ten bytes.
 		long num = obj.playerId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num, writer);
 		string myLineId = obj.myLineId;
 		// Only null is skipped here, so an empty myLineId is still written, as a zero-length
@@ -177,7 +177,7 @@ public sealed partial class TorvoVan : TypeModel
 	{
 		if (((object)obj).GetType() != typeof(sylefen.ResponseLineInviteResult)) ThrowUnexpectedSubtype(typeof(sylefen.ResponseLineInviteResult), ((object)obj).GetType());
 		int num = obj.status;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string messageText = obj.message;
 		if(messageText != null && messageText != "")
@@ -238,7 +238,7 @@ public sealed partial class TorvoVan : TypeModel
 	{
 		if (((object)obj).GetType() != typeof(sylefen.ResultSelectCubeSkin)) ThrowUnexpectedSubtype(typeof(sylefen.ResultSelectCubeSkin), ((object)obj).GetType());
 		int num = obj.status;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		sylefen.TPlayer player = obj.player;
 		if(player != null)
@@ -390,14 +390,14 @@ public sealed partial class TorvoVan : TypeModel
 		// survives a round trip if the instance already holds zero.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.itemID;
 		// Same rule as type: an itemID of zero is not written.
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -450,7 +450,7 @@ public sealed partial class TorvoVan : TypeModel
 	/// </summary>
 	private static void Write(sylefen.RideRequest.Type enm, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Values are compared against the named members one by one, so the wire numbers do not
 		// depend on the enum's underlying integers.
 		if (enm == sylefen.RideRequest.Type.enum_10)
@@ -496,13 +496,13 @@ public sealed partial class TorvoVan : TypeModel
 		// numbers.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.status;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		string messageText = obj.message;
@@ -663,13 +663,13 @@ public sealed partial class TorvoVan : TypeModel
 		// All three numbers are written unconditionally, so a zero user id, room id or type is
 		// still present on the wire.
 		long myUserID = obj.myUserID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(myUserID, writer);
 		long roomID = obj.roomID;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(roomID, writer);
 		int num = obj.type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string comment = obj.comment;
 		// The comment follows the same null-or-empty omission as message.
@@ -753,7 +753,7 @@ public sealed partial class TorvoVan : TypeModel
 	/// </summary>
 	private static void Write(sylefen.RoomReport.Type enm, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (enm == sylefen.RoomReport.Type.enum_10)
 		{
 			ProtoWriter.WriteInt32(1, writer);

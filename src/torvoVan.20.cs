@@ -46,7 +46,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 						// false at that boundary, and EndSubItem checks that exactly that many
 						// bytes were used.
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true)) {
+						while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true)) {
 							unitIDs.Add(reader.ReadInt64());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -70,7 +70,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 					}
 					else {
 						ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true)) {
+						while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true)) {
 							directions.Add(reader.ReadInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(token0, reader);
@@ -106,10 +106,10 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		// unitID and actionItemID are written even when they are 0, so the peer always sees both
 		// fields. Field 1 as a varint starts with header byte 0x08, and field 2 with 0x10.
 		long val0 = obj.unitID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
 		int val1 = obj.actionItemID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -156,7 +156,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SpecialActionRequest), val.GetType());
 		}
 		int val0 = obj.actionItemID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -207,7 +207,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		// Only true is written. A false isSingleStart takes no bytes and reads back as the type's
 		// default.
 		if ((val1 != default(bool))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(val1, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -260,11 +260,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		// skillID is always written. unitID is written only when it is non-zero.
 		int val0 = obj.skillID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		long val1 = obj.unitID;
 		if ((val1 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 		}
 		// position and direction are separate repeated fields (3 and 4). Neither list is required
@@ -390,7 +390,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		// A time of 0 is left out and reads back as 0. A receiver cannot tell that apart from a
 		// message that lacked the field.
 		if ((val0 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -462,7 +462,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		// The type is omitted when 0. A negative int32 is still written as a 10-byte varint,
 		// because it is sign-extended to 64 bits.
 		if ((val0 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		}
 		string val1 = obj.name;
@@ -474,7 +474,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		int val2 = obj.serverID;
 		if ((val2 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -537,7 +537,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		// userID is always written, even when it is 0.
 		long val0 = obj.userID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
 		string val1 = obj.nickname;
 		// Unlike message below, an empty nickname is still written as a zero-length string (header
@@ -555,12 +555,12 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		long val3 = obj.timestamp;
 		if ((val3 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
 		}
 		int val4 = obj.type;
 		if ((val4 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -641,7 +641,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		long val0 = obj.id;
 		if ((val0 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
 		}
 		string val1 = obj.name;
@@ -655,7 +655,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		// sent as a real ID.
 		long val2 = obj.ownerID;
 		if ((val2 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
 		}
 		// Each player is written as a length-prefixed nested message under field 4 (header byte
@@ -673,22 +673,22 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		long val4 = obj.subOwnerID;
 		if ((val4 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val4, dest);
 		}
 		int val5 = obj.maxPlayers;
 		if ((val5 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 		}
 		int val6 = obj.oldLadderScore;
 		if ((val6 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 		}
 		int val7 = obj.oldLadderRank;
 		if ((val7 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
 		}
 		string val8 = obj.comment;
@@ -700,52 +700,52 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		}
 		int val9 = obj.rank;
 		if ((val9 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
 		}
 		int val10 = obj.score;
 		if ((val10 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
 		}
 		int val11 = obj.level;
 		if ((val11 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
 		}
 		int val12 = obj.gameMoney;
 		if ((val12 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
 		}
 		int val13 = obj.mark0ID;
 		if ((val13 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
 		}
 		long val14 = obj.mark0Color;
 		if ((val14 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val14, dest);
 		}
 		int val15 = obj.mark1ID;
 		if ((val15 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
 		}
 		long val16 = obj.mark1Color;
 		if ((val16 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val16, dest);
 		}
 		int val17 = obj.nextGameMoney;
 		if ((val17 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
 		}
 		int val18 = obj.ladderMarkID;
 		if ((val18 != default(int))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
 		}
 		// Each subOwnerID is written unpacked, with its own field-20 header. Field numbers above
@@ -753,28 +753,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		global::System.Collections.Generic.List<long> vals0 = obj.subOwnerIDs;
 		if ((vals0 != null)) {
 			foreach (long current0 in vals0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(current0, dest);
 			}
 		}
 		long val20 = obj.aceID;
 		if ((val20 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val20, dest);
 		}
 		long val21 = obj.championID;
 		if ((val21 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val21, dest);
 		}
 		long val22 = obj.noblessID;
 		if ((val22 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val22, dest);
 		}
 		long val23 = obj.veteranID;
 		if ((val23 != default(long))) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val23, dest);
 		}
 		// Fields kept from an earlier read go last, after every known field. Field order does not

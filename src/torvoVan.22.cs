@@ -12,23 +12,23 @@ public sealed partial class TorvoVan
 		// level and status are always written, even when zero. A zero level costs two bytes (0x08
 		// 0x00), so the reader always sees both fields on the wire.
 		int value = instance.level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		int value2 = instance.status;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		// completeTime is left off the wire when zero. A reader then keeps whatever value its
 		// instance already had, usually the default 0.
 		int value3 = instance.completeTime;
 		if (value3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		}
 		int value4 = instance.itemID;
 		if (value4 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
 		}
 		float value5 = instance.discount;
@@ -45,7 +45,7 @@ public sealed partial class TorvoVan
 		bool value6 = instance.condition;
 		if (value6)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(value6, writer);
 		}
 		string value7 = instance.conditionDesc;
@@ -59,13 +59,13 @@ public sealed partial class TorvoVan
 		int value8 = instance.reresearchCount;
 		if (value8 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value8, writer);
 		}
 		int value9 = instance.reresearchPrice;
 		if (value9 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value9, writer);
 		}
 		// Unknown fields captured by the matching Read are re-emitted after the known fields, so
@@ -242,7 +242,7 @@ public sealed partial class TorvoVan
 	/// </summary>
 	private static void Write(global::sylefen.TLab.Status value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		if (value == global::sylefen.TLab.Status.OPEN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -315,31 +315,31 @@ public sealed partial class TorvoVan
 		int value = instance.currentLadderScore;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
 		int value2 = instance.currentLadderMark;
 		if (value2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		}
 		int value3 = instance.currentLadderRank;
 		if (value3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
 		}
 		int value4 = instance.oldLadderScore;
 		if (value4 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
 		}
 		int value5 = instance.oldLadderRank;
 		if (value5 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value5, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -446,13 +446,13 @@ public sealed partial class TorvoVan
 		// inspection, useBox and campMode are left out when empty or false. A false block still
 		// emits 0x18 0x00.
 		int value = instance.modeId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		int value2 = instance.sort;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		bool value3 = instance.block;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(value3, writer);
 		string value4 = instance.inspection;
 		if (value4 != null && value4 != "")
@@ -461,18 +461,18 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteString(value4, writer);
 		}
 		bool value5 = instance.useDash;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(value5, writer);
 		bool value6 = instance.useBox;
 		if (value6)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(value6, writer);
 		}
 		bool value7 = instance.campMode;
 		if (value7)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(value7, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -616,7 +616,7 @@ public sealed partial class TorvoVan
 		long value = instance.id;
 		if (value != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 		}
 		// Each non-zero coordinate costs five bytes: a one-byte header and four fixed bytes. A
@@ -648,7 +648,7 @@ public sealed partial class TorvoVan
 		int value6 = instance.fieldID;
 		if (value6 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value6, writer);
 		}
 		// state and moveSpeed are plain 32-bit varints. A negative value such as -1 is
@@ -656,13 +656,13 @@ public sealed partial class TorvoVan
 		int value7 = instance.state;
 		if (value7 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value7, writer);
 		}
 		int value8 = instance.moveSpeed;
 		if (value8 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value8, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -811,7 +811,7 @@ public sealed partial class TorvoVan
 		int value = instance.colorID;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
 		string value2 = instance.colorCode;
@@ -893,7 +893,7 @@ public sealed partial class TorvoVan
 		int value = instance.noticeType;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
 		string value2 = instance.text;
@@ -918,7 +918,7 @@ public sealed partial class TorvoVan
 		int value5 = instance.imageSeq;
 		if (value5 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value5, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -1038,7 +1038,7 @@ public sealed partial class TorvoVan
 	/// </summary>
 	private static void Write(global::sylefen.TNotice.Type value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		if (value == global::sylefen.TNotice.Type.NONE)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);

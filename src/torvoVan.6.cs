@@ -14,7 +14,7 @@
             // "not sent" cannot be told apart.
             if(obj.status != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.status, dest);
             }
             { string tmp = obj.message; if(tmp != null && tmp != "")
@@ -24,19 +24,19 @@
             }}
             if(obj.roomID != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // Negative values are varint-encoded as ten bytes; roomID -1 becomes FF FF FF FF
                 // FF FF FF FF FF 01.
                 global::ProtoBuf.ProtoWriter.WriteInt64(obj.roomID, dest);
             }
             if(obj.hasSecret != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(obj.hasSecret, dest);
             }
             if(obj.mode != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.mode, dest);
             }
             // Unknown fields kept on read are written again after the known ones. A message
@@ -123,7 +123,7 @@
         {
             if(obj.status != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.status, dest);
             }
             { string tmp = obj.message; if(tmp != null && tmp != "")
@@ -186,7 +186,7 @@
             {int tmp = obj.unitID;
                 // unitID has no default check, so it is always sent; unitID 0 goes out as 08 00
                 // rather than being omitted like the other scalar fields in this file.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -222,7 +222,7 @@
                 global::System.Collections.Generic.List<int> tmp = obj.emblemIDs;
                 foreach(int tmpItem in tmp)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmpItem, dest);
                 }
             }
@@ -250,7 +250,7 @@
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue turns false once the packed payload's declared length is
                         // used up, so the loop reads exactly the bytes inside that field.
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             tmpList.Add(source.ReadInt32());
                         }
@@ -313,7 +313,7 @@
         {
             if(obj.status != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.status, dest);
             }
             { string tmp = obj.message; if(tmp != null && tmp != "")
@@ -348,7 +348,7 @@
             }}
             if(obj.showRecommendFriend != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(obj.showRecommendFriend, dest);
             }
             if (obj.incomingPlayers != null)
@@ -489,7 +489,7 @@
             // A userCount of 0 is omitted, so the receiver keeps whatever value it already had.
             if(obj.userCount != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.userCount, dest);
             }
             { string tmp = obj.boardText; if(tmp != null && tmp != "")
@@ -550,12 +550,12 @@
         {
             if(obj.dataID != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.dataID, dest);
             }
             if(obj.param1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.param1, dest);
             }
             { string tmp = obj.signedData; if(tmp != null && tmp != "")
@@ -572,7 +572,7 @@
             // 00 (field 5, varint), so 0 and "absent" stay distinct on the wire.
             if(obj.option != (0-1))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.option, dest);
             }
             // setItemID is written unpacked: [5, 7] becomes 30 05 30 07. An empty or null list
@@ -582,20 +582,20 @@
                 global::System.Collections.Generic.List<int> tmp = obj.setItemID;
                 foreach(int tmpItem in tmp)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmpItem, dest);
                 }
             }
             {long tmp = obj.targetID;
                 // targetID is written every time, even when zero; a targetID of 0 costs the two
                 // bytes 38 00, so field 7 is always present in a GiftItem.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
             }
             // onestore is sent only when true; false and absent are the same on the wire.
             if(obj.onestore != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(obj.onestore, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

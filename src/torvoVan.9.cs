@@ -621,6 +621,30 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
     }
+    private static sylefen.LoginGameResult Read(sylefen.LoginGameResult _, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    _.status = source.ReadInt32();
+                    continue;
+                case 2:
+                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    _.message = source.ReadString();
+                    continue;
+                default:
+                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    source.AppendExtensionData(_);
+                    continue;
+            }
+        }
+        if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+        return _;
+    }
 }
 
 #pragma warning restore CS1591, CS0612

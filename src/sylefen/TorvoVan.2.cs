@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace sylefen
-{
 
     public sealed partial class TorvoVan : TypeModel
     {
@@ -124,7 +122,7 @@ namespace sylefen
             // varint, because int32 values are sign-extended to 64 bits on the wire.
             if (num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.message;
@@ -349,7 +347,7 @@ namespace sylefen
                 while (enumerator.MoveNext())
                 {
                     int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -403,7 +401,7 @@ namespace sylefen
                             // HasSubValue stops once the length given in the packed prefix is used
                             // up, so the loop ends exactly at the end of the block. EndSubItem
                             // then restores the outer message's limit.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 slots.Add(source.ReadInt32());
                             }
@@ -430,10 +428,10 @@ namespace sylefen
             // UnitID and Set are written even when zero, unlike the optional fields elsewhere in
             // this file. With both at zero this still produces four bytes: 08 00 10 00.
             int num = instance.UnitID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.Set;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -491,7 +489,7 @@ namespace sylefen
             int num = instance.dataID;
             if (num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -540,7 +538,7 @@ namespace sylefen
             int num = instance.status;
             if (num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.message;
@@ -562,7 +560,7 @@ namespace sylefen
             int num2 = instance.dataID;
             if (num2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             // param1 is written unpacked under field 5, one header per value. A null or empty list
@@ -574,7 +572,7 @@ namespace sylefen
                 while (enumerator.MoveNext())
                 {
                     int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -660,7 +658,7 @@ namespace sylefen
                         else
                         {
                             SubItemToken listToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 param1.Add(source.ReadInt32());
                             }
@@ -689,7 +687,7 @@ namespace sylefen
             // message, and the reader keeps whatever value the target already had.
             if (value)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(value, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -738,7 +736,7 @@ namespace sylefen
             int num = instance.status;
             if (num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             string str = instance.message;
@@ -837,12 +835,12 @@ namespace sylefen
             // result is always written, even when 0, while status below is written only when
             // non-zero. A result of 0 with status 0 gives the two bytes 08 00.
             int num = instance.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.status;
             if (num2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -945,13 +943,13 @@ namespace sylefen
             // the defaults of the object it reads into.
             if (observation)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(observation, dest);
             }
             int num = instance.level;
             if (num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -959,4 +957,3 @@ namespace sylefen
 
     }
 
-}

@@ -961,7 +961,9 @@ namespace sylefen
             [global::ProtoBuf.ProtoEnum(Name=@"COMPLETE", Value=2)]
             COMPLETE = 2,
             [global::ProtoBuf.ProtoEnum(Name=@"REWARD", Value=3)]
-            REWARD = 3
+            REWARD = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"REOPEN", Value=4)]
+            REOPEN = 4
         }
 
     }
@@ -1222,7 +1224,9 @@ namespace sylefen
         {
 
             [global::ProtoBuf.ProtoEnum(Name=@"NONE", Value=1)]
-            NONE = 1
+            NONE = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"SEQUENCE", Value=2)]
+            SEQUENCE = 2
         }
 
     }
