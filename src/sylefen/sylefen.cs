@@ -486,6 +486,9 @@ namespace sylefen
             get { return _signature; }
             set { _signature = value; }
         }
+        /// <summary>
+        /// -1 is the unset value and is left off the wire; 0 is written.
+        /// </summary>
         private int _option = -1;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"option", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(-1)]
@@ -1910,6 +1913,9 @@ namespace sylefen
             get { return _signature; }
             set { _signature = value; }
         }
+        /// <summary>
+        /// -1 is the unset value and is left off the wire; 0 is written.
+        /// </summary>
         private int _option = -1;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"option", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(-1)]
@@ -3465,6 +3471,10 @@ namespace sylefen
     public partial class Packet : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension __pbn__extensionData;
+        /// <summary>
+        /// Always written. The serializer takes only the codes 100-114, 120-128, 131, 134-298 and
+        /// 300-337, so an unset type (0) is refused on write.
+        /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::sylefen.Packet.Type type { get; set; }
         private long _time = default(long);
