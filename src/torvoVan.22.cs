@@ -1089,8 +1089,8 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TNoticeAD), instance.GetType());
 		}
 		// eventID is written whenever it is non-null, so an empty string still goes out as a
-		// present field (header 0x0A, length 0x00). The three text fields after it are skipped
-		// when empty.
+		// present field (header 0x0A, length 0x00). The three required text fields after it are
+		// always written.
 		string value = instance.eventID;
 		if (value != null)
 		{
@@ -1104,23 +1104,14 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteString(value2, writer);
 		}
 		string value3 = instance.imageURL;
-		if (value3 != null && value3 != "")
-		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(value3, writer);
-		}
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+		global::ProtoBuf.ProtoWriter.WriteString(value3, writer);
 		string value4 = instance.linkURL;
-		if (value4 != null && value4 != "")
-		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(value4, writer);
-		}
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+		global::ProtoBuf.ProtoWriter.WriteString(value4, writer);
 		string value5 = instance.buttonText;
-		if (value5 != null && value5 != "")
-		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(value5, writer);
-		}
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+		global::ProtoBuf.ProtoWriter.WriteString(value5, writer);
 		// Unknown fields previously read into this instance are appended last, after field 5.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}

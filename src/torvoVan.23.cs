@@ -116,35 +116,23 @@ public sealed partial class TorvoVan : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TNoticeEvent), obj.GetType());
         }
         string id = obj.id;
-        // Empty strings are skipped the same way as null. The getter never returns null, so only
-        // "" is actually filtered here. A reader then gets "" through the getter, so an empty
-        // value and an absent one come out the same.
-        if (id != null && id != "") {
-            // The header for field 1 with a length-delimited value is the single byte 0x0A. Field
-            // 5 uses 0x2A.
-            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(id, writer);
-        }
+        // Every field is required and always written, an empty string as a zero-length value.
+        // The getters never return null. The header for field 1 with a length-delimited value is
+        // the single byte 0x0A. Field 5 uses 0x2A.
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        ProtoWriter.WriteString(id, writer);
         string linkURL = obj.linkURL;
-        if (linkURL != null && linkURL != "") {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(linkURL, writer);
-        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        ProtoWriter.WriteString(linkURL, writer);
         string imageURL = obj.imageURL;
-        if (imageURL != null && imageURL != "") {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(imageURL, writer);
-        }
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        ProtoWriter.WriteString(imageURL, writer);
         string buttonLabel = obj.buttonLabel;
-        if (buttonLabel != null && buttonLabel != "") {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(buttonLabel, writer);
-        }
+        ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+        ProtoWriter.WriteString(buttonLabel, writer);
         string packageID = obj.packageID;
-        if (packageID != null && packageID != "") {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString(packageID, writer);
-        }
+        ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+        ProtoWriter.WriteString(packageID, writer);
         // Unknown fields stored while reading go out after the known fields, so the field order
         // changes on a round trip even though the content is kept.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -247,12 +235,9 @@ public sealed partial class TorvoVan : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.ToggleAddFriendOption), obj.GetType());
         }
         bool enabled = obj.enabled;
-        // false is omitted; true is written as 0x08 0x01. A reader that finds no tag 1 leaves
-        // enabled at false, so both cases round-trip.
-        if (enabled != false) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(enabled, writer);
-        }
+        // enabled is required and always written: true as 0x08 0x01, false as 0x08 0x00.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(enabled, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static sylefen.ToggleAddFriendOption Read(sylefen.ToggleAddFriendOption obj, ProtoReader reader) {
@@ -289,10 +274,8 @@ public sealed partial class TorvoVan : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.ToggleInviteRoomOption), obj.GetType());
         }
         bool enabled = obj.enabled;
-        if (enabled != false) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(enabled, writer);
-        }
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(enabled, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static sylefen.ToggleInviteRoomOption Read(sylefen.ToggleInviteRoomOption obj, ProtoReader reader) {
@@ -336,10 +319,8 @@ public sealed partial class TorvoVan : TypeModel {
             ProtoWriter.WriteInt32(type, writer);
         }
         bool enabled = obj.enabled;
-        if (enabled != false) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(enabled, writer);
-        }
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(enabled, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static sylefen.ToggleOption Read(sylefen.ToggleOption obj, ProtoReader reader) {
@@ -381,13 +362,13 @@ public sealed partial class TorvoVan : TypeModel {
         return obj;
     }
     /// <summary>
-    /// Writes tag 1 and then the enum code. Only ToggleOption_Type_AllOff (0) is mapped; every
-    /// other member, codes 1 to 24 included, goes to ThrowEnumException.
+    /// Writes tag 1 and then the enum code. Each of the 25 members, AllOff (0) to NoticePopup_17
+    /// (24), goes out as its own value; any other value goes to ThrowEnumException.
     /// </summary>
     private static void Write(sylefen.ToggleOption.Type value, ProtoWriter writer) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value) {
-            case sylefen.ToggleOption.Type.ToggleOption_Type_AllOff:
+            case >= sylefen.ToggleOption.Type.ToggleOption_Type_AllOff and <= sylefen.ToggleOption.Type.ToggleOption_Type_NoticePopup_17:
                 ProtoWriter.WriteInt32((int)value, writer);
                 break;
             default:
@@ -396,15 +377,15 @@ public sealed partial class TorvoVan : TypeModel {
         }
     }
     /// <summary>
-    /// Mirror of the writer. A wire value of 0 becomes AllOff, and any other number throws with the
-    /// enum type and the value read.
+    /// Mirror of the writer. A wire value from 0 to 24 becomes the member with that value, and any
+    /// other number throws with the enum type and the value read.
     /// </summary>
     private static sylefen.ToggleOption.Type Read(sylefen.ToggleOption.Type value, ProtoReader reader) {
         sylefen.ToggleOption.Type result = default(sylefen.ToggleOption.Type);
         int num = reader.ReadInt32();
         switch (num) {
-            case 0:
-                result = sylefen.ToggleOption.Type.ToggleOption_Type_AllOff;
+            case >= 0 and <= 24:
+                result = (sylefen.ToggleOption.Type)num;
                 break;
             default:
                 reader.ThrowEnumException(typeof(sylefen.ToggleOption.Type), num);
