@@ -573,9 +573,9 @@ namespace sylefen
     public partial class TField : global::ProtoBuf.IExtensible
     {
         private int _id = default(int);
-        private string _name;
+        private string _name = "";
         private int _dataID = default(int);
-        private string _fileName;
+        private string _fileName = "";
         private int _flags = default(int);
         private readonly global::System.Collections.Generic.List<int> _itemTiles = new global::System.Collections.Generic.List<int>();
         private byte[] _itemTileBytes = null;
@@ -587,10 +587,11 @@ namespace sylefen
             get { return _id; }
             set { _id = value; }
         }
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
         public string name
         {
-            get { return _name ?? ""; }
+            get { return _name; }
             set { _name = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dataID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -600,10 +601,11 @@ namespace sylefen
             get { return _dataID; }
             set { _dataID = value; }
         }
-        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"fileName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"fileName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
         public string fileName
         {
-            get { return _fileName ?? ""; }
+            get { return _fileName; }
             set { _fileName = value; }
         }
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"flags", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -749,7 +751,7 @@ namespace sylefen
         private int _dataID = default(int);
         private int _count = default(int);
         private long _untilAt = default(long);
-        private string _desc;
+        private string _desc = "";
         private int _price = default(int);
         private int _cashPrice = default(int);
         private global::ProtoBuf.IExtension __pbn__extensionData;
@@ -781,10 +783,11 @@ namespace sylefen
             get { return _untilAt; }
             set { _untilAt = value; }
         }
-        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
         public string desc
         {
-            get { return _desc ?? ""; }
+            get { return _desc; }
             set { _desc = value; }
         }
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -856,19 +859,21 @@ namespace sylefen
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TKeyValue")]
     public partial class TKeyValue : global::ProtoBuf.IExtensible
     {
-        private string _key;
-        private string _value;
+        private string _key = "";
+        private string _value = "";
         private global::ProtoBuf.IExtension __pbn__extensionData;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
         public string key
         {
-            get { return _key ?? ""; }
+            get { return _key; }
             set { _key = value; }
         }
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
         public string value
         {
-            get { return _value ?? ""; }
+            get { return _value; }
             set { _value = value; }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
