@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pm=ProtoBuf.Meta;
 
 public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
   private static sylefen.CashLimit Read(sylefen.CashLimit obj,ProtoReader source) {

@@ -1,7 +1,6 @@
 using System;
-using proto = ProtoBuf.Meta;
 
-public sealed partial class TorvoVan : proto.TypeModel
+public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads a WelcomeField from the reader's current position. It fills `field` from 1, `units`
