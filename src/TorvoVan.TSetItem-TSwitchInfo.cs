@@ -6,15 +6,15 @@ public sealed partial class TorvoVan
 	: global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Merges the message into a when it is given, otherwise creates one. The object is created
+	/// Merges the message into obj when it is given, otherwise creates one. The object is created
 	/// lazily on the first field and always returned, even for an empty message.
 	/// </summary>
-	static global::sylefen.TSetItem Read(global::sylefen.TSetItem a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TSetItem Read(global::sylefen.TSetItem obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns zero at the end of the message, or at the end of the current
 		// sub-item's length.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -22,26 +22,26 @@ public sealed partial class TorvoVan
 				{
 					if (num != 3)
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TSetItem();
+							obj = new global::sylefen.TSetItem();
 							// The new instance is registered with the reader right after creation,
 							// before any of its fields are read.
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						// Fields with unknown numbers are kept on the object. The matching Write
 						// appends them again, so a message passes through this model without
 						// losing them.
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TSetItem();
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new global::sylefen.TSetItem();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<int> itemIDs = a.itemIDs;
+						List<int> itemIDs = obj.itemIDs;
 						if (itemIDs == null)
 						{
 							itemIDs = new List<int>();
@@ -50,14 +50,14 @@ public sealed partial class TorvoVan
 						// all values in one block behind a single header. Any other wire type
 						// means one header per value. Both forms are accepted, so data from either
 						// kind of writer reads back.
-						if (b.WireType == global::ProtoBuf.WireType.String)
+						if (reader.WireType == global::ProtoBuf.WireType.String)
 						{
-							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 							{
-								itemIDs.Add(b.ReadInt32());
+								itemIDs.Add(reader.ReadInt32());
 							}
-							global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
 						else
 						{
@@ -65,26 +65,26 @@ public sealed partial class TorvoVan
 							// consumes the next header only if it has the same field number, so a
 							// run of repeats is read in one pass. Anything else is left for the
 							// outer loop.
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								itemIDs.Add(b.ReadInt32());
+								itemIDs.Add(reader.ReadInt32());
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 						}
 					}
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSetItem();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSetItem();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					global::sylefen.TSetItem tSetItem = a;
+					global::sylefen.TSetItem tSetItem = obj;
 					// setName is only overwritten when a non-null string comes back, so an
 					// existing name is otherwise kept.
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
 						tSetItem.setName = text;
@@ -93,44 +93,44 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TSetItem();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TSetItem();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.setID = b.ReadInt32();
+				obj.setID = reader.ReadInt32();
 			}
 		}
 		// An empty message with no target object still yields a fresh instance, never null.
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TSetItem();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TSetItem();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
-	static void Write(global::sylefen.TShotSkill a, global::ProtoBuf.ProtoWriter b)
+	static void Write(global::sylefen.TShotSkill obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would have fields this writer does not know,
 		// so ThrowUnexpectedSubtype is raised instead of writing a partial message.
-		if ((object)((object)a).GetType() != typeof(global::sylefen.TShotSkill))
+		if ((object)((object)obj).GetType() != typeof(global::sylefen.TShotSkill))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TShotSkill), ((object)a).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TShotSkill), ((object)obj).GetType());
 		}
-		int num = a.skillID;
+		int num = obj.skillID;
 		// skillID is written even when it is zero, unlike every other scalar here. A reader always
 		// receives field 1 for this type.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
-		long num2 = a.unitID;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+		long num2 = obj.unitID;
 		// Zero values are left out, so on reading, the field keeps whatever value the target
 		// object already had. A negative unitID costs ten bytes as a varint.
 		if (num2 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 		}
-		List<float> position = a.position;
+		List<float> position = obj.position;
 		if (position != null)
 		{
 			// The list's struct enumerator is disposed in finally, so an exception from the writer
@@ -144,8 +144,8 @@ public sealed partial class TorvoVan
 					// Elements are written unpacked: a header byte (field 3, wire type 5, value
 					// 29) plus four bytes per float. A three-element position therefore takes 15
 					// bytes. The reader also accepts the packed form.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Fixed32, b);
-					global::ProtoBuf.ProtoWriter.WriteSingle(num3, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Fixed32, writer);
+					global::ProtoBuf.ProtoWriter.WriteSingle(num3, writer);
 				}
 			}
 			finally
@@ -153,7 +153,7 @@ public sealed partial class TorvoVan
 				enumerator.Dispose();
 			}
 		}
-		List<float> direction = a.direction;
+		List<float> direction = obj.direction;
 		if (direction != null)
 		{
 			List<float>.Enumerator enumerator = direction.GetEnumerator();
@@ -162,8 +162,8 @@ public sealed partial class TorvoVan
 				while (enumerator.MoveNext())
 				{
 					float num4 = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Fixed32, b);
-					global::ProtoBuf.ProtoWriter.WriteSingle(num4, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Fixed32, writer);
+					global::ProtoBuf.ProtoWriter.WriteSingle(num4, writer);
 				}
 			}
 			finally
@@ -171,30 +171,30 @@ public sealed partial class TorvoVan
 				enumerator.Dispose();
 			}
 		}
-		int skillID = a.arrowSkinID;
+		int skillID = obj.arrowSkinID;
 		if (skillID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		}
-		bool special = a.special;
+		bool special = obj.special;
 		if (special)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(special, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(special, writer);
 		}
 		// Unknown fields kept from reading are written after the known fields. Field order does
 		// not matter on reading, so the result still round-trips.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
 	/// <summary>
 	/// Reads fields in any order and repeats. For a scalar field sent more than once, the last
 	/// value wins. Repeated float fields are added to in order.
 	/// </summary>
-	static global::sylefen.TShotSkill Read(global::sylefen.TShotSkill a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TShotSkill Read(global::sylefen.TShotSkill obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -208,220 +208,220 @@ public sealed partial class TorvoVan
 							{
 								if (num != 6)
 								{
-									if ((object)a == null)
+									if ((object)obj == null)
 									{
-										a = new global::sylefen.TShotSkill();
-										global::ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new global::sylefen.TShotSkill();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									b.AppendExtensionData(a);
+									reader.AppendExtensionData(obj);
 								}
 								else
 								{
-									if ((object)a == null)
+									if ((object)obj == null)
 									{
-										a = new global::sylefen.TShotSkill();
-										global::ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new global::sylefen.TShotSkill();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									a.special = b.ReadBoolean();
+									obj.special = reader.ReadBoolean();
 								}
 							}
 							else
 							{
-								if ((object)a == null)
+								if ((object)obj == null)
 								{
-									a = new global::sylefen.TShotSkill();
-									global::ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new global::sylefen.TShotSkill();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								a.arrowSkinID = b.ReadInt32();
+								obj.arrowSkinID = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							if ((object)a == null)
+							if ((object)obj == null)
 							{
-								a = new global::sylefen.TShotSkill();
-								global::ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new global::sylefen.TShotSkill();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							List<float> direction = a.direction;
+							List<float> direction = obj.direction;
 							if (direction == null)
 							{
 								direction = new List<float>();
 							}
-							if (b.WireType == global::ProtoBuf.WireType.String)
+							if (reader.WireType == global::ProtoBuf.WireType.String)
 							{
-								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, b))
+								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, reader))
 								{
-									direction.Add(b.ReadSingle());
+									direction.Add(reader.ReadSingle());
 								}
-								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							}
 							else
 							{
-								int fieldNumber = b.FieldNumber;
+								int fieldNumber = reader.FieldNumber;
 								do
 								{
-									direction.Add(b.ReadSingle());
+									direction.Add(reader.ReadSingle());
 								}
-								while (b.TryReadFieldHeader(fieldNumber));
+								while (reader.TryReadFieldHeader(fieldNumber));
 							}
 						}
 					}
 					else
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TShotSkill();
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new global::sylefen.TShotSkill();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<float> position = a.position;
+						List<float> position = obj.position;
 						if (position == null)
 						{
 							position = new List<float>();
 						}
-						if (b.WireType == global::ProtoBuf.WireType.String)
+						if (reader.WireType == global::ProtoBuf.WireType.String)
 						{
-							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, b))
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, reader))
 							{
-								position.Add(b.ReadSingle());
+								position.Add(reader.ReadSingle());
 							}
-							global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
 						else
 						{
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								position.Add(b.ReadSingle());
+								position.Add(reader.ReadSingle());
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 						}
 					}
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TShotSkill();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TShotSkill();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.unitID = b.ReadInt64();
+					obj.unitID = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TShotSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TShotSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.skillID = b.ReadInt32();
+				obj.skillID = reader.ReadInt32();
 			}
 		}
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TShotSkill();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TShotSkill();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 	/// <summary>
 	/// itemID and amount are left out when zero. Reading an empty message gives both as zero on a
 	/// new object.
 	/// </summary>
-	static void Write(global::sylefen.TSingleItem a, global::ProtoBuf.ProtoWriter b)
+	static void Write(global::sylefen.TSingleItem obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)a).GetType() != typeof(global::sylefen.TSingleItem))
+		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSingleItem))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleItem), ((object)a).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleItem), ((object)obj).GetType());
 		}
-		int skillID = a.itemID;
+		int skillID = obj.itemID;
 		if (skillID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		}
-		int skillID2 = a.amount;
+		int skillID2 = obj.amount;
 		if (skillID2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(skillID2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(skillID2, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
-	static global::sylefen.TSingleItem Read(global::sylefen.TSingleItem a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TSingleItem Read(global::sylefen.TSingleItem obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSingleItem();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSingleItem();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSingleItem();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSingleItem();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.amount = b.ReadInt32();
+					obj.amount = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TSingleItem();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TSingleItem();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.itemID = b.ReadInt32();
+				obj.itemID = reader.ReadInt32();
 			}
 		}
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TSingleItem();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TSingleItem();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 	/// <summary>
 	/// Fields are written in ascending number order, 1 to 12. Booleans are written only when true,
 	/// and numbers only when nonzero.
 	/// </summary>
-	static void Write(global::sylefen.TSingleModeInfo a, global::ProtoBuf.ProtoWriter b)
+	static void Write(global::sylefen.TSingleModeInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)a).GetType() != typeof(global::sylefen.TSingleModeInfo))
+		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSingleModeInfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleModeInfo), ((object)a).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleModeInfo), ((object)obj).GetType());
 		}
-		int num = a.episode;
+		int num = obj.episode;
 		if (num != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		bool hasSaveData = a.hasSaveData;
+		bool hasSaveData = obj.hasSaveData;
 		if (hasSaveData)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(hasSaveData, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(hasSaveData, writer);
 		}
-		int waitingField = a.waitingField;
+		int waitingField = obj.waitingField;
 		if (waitingField != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(waitingField, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(waitingField, writer);
 		}
-		List<global::sylefen.TSingleItem> inventory = a.inventory;
+		List<global::sylefen.TSingleItem> inventory = obj.inventory;
 		if (inventory != null)
 		{
 			List<global::sylefen.TSingleItem>.Enumerator enumerator = inventory.GetEnumerator();
@@ -431,11 +431,11 @@ public sealed partial class TorvoVan
 				{
 					// Each entry is written as a length-prefixed sub-message with its own field-4
 					// header. This matches the unpacked loop the reader uses for field 4.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.String, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.String, writer);
 					global::sylefen.TSingleItem current = enumerator.Current;
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-					Write(current, b);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+					Write(current, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
@@ -443,66 +443,66 @@ public sealed partial class TorvoVan
 				enumerator.Dispose();
 			}
 		}
-		int trophy = a.trophy;
+		int trophy = obj.trophy;
 		if (trophy != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(trophy, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(trophy, writer);
 		}
-		int maxTrophy = a.maxTrophy;
+		int maxTrophy = obj.maxTrophy;
 		if (maxTrophy != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(maxTrophy, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(maxTrophy, writer);
 		}
-		int needGasAmount = a.needGasAmount;
+		int needGasAmount = obj.needGasAmount;
 		if (needGasAmount != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(needGasAmount, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(needGasAmount, writer);
 		}
-		bool normalQuit = a.normalQuit;
+		bool normalQuit = obj.normalQuit;
 		if (normalQuit)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(normalQuit, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(normalQuit, writer);
 		}
-		float playTime = a.playTime;
+		float playTime = obj.playTime;
 		// The comparison treats -0f as zero, so it is not written. NaN compares unequal to zero,
 		// so it is written.
 		if (playTime != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(playTime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(playTime, writer);
 		}
-		int startMap = a.startMap;
+		int startMap = obj.startMap;
 		if (startMap != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(startMap, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(startMap, writer);
 		}
-		int progressPercent = a.progressPercent;
+		int progressPercent = obj.progressPercent;
 		if (progressPercent != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(progressPercent, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(progressPercent, writer);
 		}
-		bool reviveItemBonus = a.reviveItemBonus;
+		bool reviveItemBonus = obj.reviveItemBonus;
 		if (reviveItemBonus)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(reviveItemBonus, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(reviveItemBonus, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
 	/// <summary>
 	/// Same lazy-creation and merge rules as the other readers. Only field 4 is a list, and its
 	/// entries are read as nested messages.
 	/// </summary>
-	static global::sylefen.TSingleModeInfo Read(global::sylefen.TSingleModeInfo a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TSingleModeInfo Read(global::sylefen.TSingleModeInfo obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -528,260 +528,260 @@ public sealed partial class TorvoVan
 													{
 														if (num != 12)
 														{
-															if ((object)a == null)
+															if ((object)obj == null)
 															{
-																a = new global::sylefen.TSingleModeInfo();
-																global::ProtoBuf.ProtoReader.NoteObject(a, b);
+																obj = new global::sylefen.TSingleModeInfo();
+																global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 															}
-															b.AppendExtensionData(a);
+															reader.AppendExtensionData(obj);
 														}
 														else
 														{
-															if ((object)a == null)
+															if ((object)obj == null)
 															{
-																a = new global::sylefen.TSingleModeInfo();
-																global::ProtoBuf.ProtoReader.NoteObject(a, b);
+																obj = new global::sylefen.TSingleModeInfo();
+																global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 															}
-															a.reviveItemBonus = b.ReadBoolean();
+															obj.reviveItemBonus = reader.ReadBoolean();
 														}
 													}
 													else
 													{
-														if ((object)a == null)
+														if ((object)obj == null)
 														{
-															a = new global::sylefen.TSingleModeInfo();
-															global::ProtoBuf.ProtoReader.NoteObject(a, b);
+															obj = new global::sylefen.TSingleModeInfo();
+															global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 														}
-														a.progressPercent = b.ReadInt32();
+														obj.progressPercent = reader.ReadInt32();
 													}
 												}
 												else
 												{
-													if ((object)a == null)
+													if ((object)obj == null)
 													{
-														a = new global::sylefen.TSingleModeInfo();
-														global::ProtoBuf.ProtoReader.NoteObject(a, b);
+														obj = new global::sylefen.TSingleModeInfo();
+														global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 													}
-													a.startMap = b.ReadInt32();
+													obj.startMap = reader.ReadInt32();
 												}
 											}
 											else
 											{
-												if ((object)a == null)
+												if ((object)obj == null)
 												{
-													a = new global::sylefen.TSingleModeInfo();
-													global::ProtoBuf.ProtoReader.NoteObject(a, b);
+													obj = new global::sylefen.TSingleModeInfo();
+													global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 												}
-												a.playTime = b.ReadSingle();
+												obj.playTime = reader.ReadSingle();
 											}
 										}
 										else
 										{
-											if ((object)a == null)
+											if ((object)obj == null)
 											{
-												a = new global::sylefen.TSingleModeInfo();
-												global::ProtoBuf.ProtoReader.NoteObject(a, b);
+												obj = new global::sylefen.TSingleModeInfo();
+												global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 											}
-											a.normalQuit = b.ReadBoolean();
+											obj.normalQuit = reader.ReadBoolean();
 										}
 									}
 									else
 									{
-										if ((object)a == null)
+										if ((object)obj == null)
 										{
-											a = new global::sylefen.TSingleModeInfo();
-											global::ProtoBuf.ProtoReader.NoteObject(a, b);
+											obj = new global::sylefen.TSingleModeInfo();
+											global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 										}
-										a.needGasAmount = b.ReadInt32();
+										obj.needGasAmount = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									if ((object)a == null)
+									if ((object)obj == null)
 									{
-										a = new global::sylefen.TSingleModeInfo();
-										global::ProtoBuf.ProtoReader.NoteObject(a, b);
+										obj = new global::sylefen.TSingleModeInfo();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									a.maxTrophy = b.ReadInt32();
+									obj.maxTrophy = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								if ((object)a == null)
+								if ((object)obj == null)
 								{
-									a = new global::sylefen.TSingleModeInfo();
-									global::ProtoBuf.ProtoReader.NoteObject(a, b);
+									obj = new global::sylefen.TSingleModeInfo();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								a.trophy = b.ReadInt32();
+								obj.trophy = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							if ((object)a == null)
+							if ((object)obj == null)
 							{
-								a = new global::sylefen.TSingleModeInfo();
-								global::ProtoBuf.ProtoReader.NoteObject(a, b);
+								obj = new global::sylefen.TSingleModeInfo();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							List<global::sylefen.TSingleItem> inventory = a.inventory;
+							List<global::sylefen.TSingleItem> inventory = obj.inventory;
 							if (inventory == null)
 							{
 								inventory = new List<global::sylefen.TSingleItem>();
 							}
 							// Inventory entries are sub-messages, which can never be packed. So
 							// only the one-header-per-entry form is handled here.
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								// Passing null makes every entry a new TSingleItem instead of
 								// merging into an existing one. StartSubItem and EndSubItem limit
 								// the nested Read to that entry's length prefix, so it cannot run
 								// into the next field.
-								global::sylefen.TSingleItem item = Read(default(global::sylefen.TSingleItem), b);
-								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+								global::sylefen.TSingleItem item = Read(default(global::sylefen.TSingleItem), reader);
+								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 								inventory.Add(item);
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 						}
 					}
 					else
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TSingleModeInfo();
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new global::sylefen.TSingleModeInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						a.waitingField = b.ReadInt32();
+						obj.waitingField = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSingleModeInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSingleModeInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.hasSaveData = b.ReadBoolean();
+					obj.hasSaveData = reader.ReadBoolean();
 				}
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TSingleModeInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TSingleModeInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.episode = b.ReadInt32();
+				obj.episode = reader.ReadInt32();
 			}
 		}
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TSingleModeInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TSingleModeInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 	/// <summary>
 	/// dataID and level are left out when zero, so a skill with both at zero writes only its kept
 	/// unknown fields.
 	/// </summary>
-	static void Write(global::sylefen.TSkill a, global::ProtoBuf.ProtoWriter b)
+	static void Write(global::sylefen.TSkill obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)a).GetType() != typeof(global::sylefen.TSkill))
+		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSkill))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSkill), ((object)a).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSkill), ((object)obj).GetType());
 		}
-		int dataID = a.dataID;
+		int dataID = obj.dataID;
 		if (dataID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(dataID, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(dataID, writer);
 		}
-		int level = a.level;
+		int level = obj.level;
 		if (level != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(level, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
-	static global::sylefen.TSkill Read(global::sylefen.TSkill a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TSkill Read(global::sylefen.TSkill obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSkill();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSkill();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSkill();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSkill();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.level = b.ReadInt32();
+					obj.level = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TSkill();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TSkill();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.dataID = b.ReadInt32();
+				obj.dataID = reader.ReadInt32();
 			}
 		}
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TSkill();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TSkill();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 	/// <summary>
 	/// hp is a float sent as four fixed bytes. type and attacked use varints and are left out at
 	/// zero or false.
 	/// </summary>
-	static void Write(global::sylefen.TSwitchInfo a, global::ProtoBuf.ProtoWriter b)
+	static void Write(global::sylefen.TSwitchInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)a).GetType() != typeof(global::sylefen.TSwitchInfo))
+		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSwitchInfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSwitchInfo), ((object)a).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSwitchInfo), ((object)obj).GetType());
 		}
-		int type = a.type;
+		int type = obj.type;
 		if (type != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(type, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		float hp = a.hp;
+		float hp = obj.hp;
 		if (hp != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Fixed32, b);
-			global::ProtoBuf.ProtoWriter.WriteSingle(hp, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteSingle(hp, writer);
 		}
-		bool attacked = a.attacked;
+		bool attacked = obj.attacked;
 		if (attacked)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(attacked, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(attacked, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
-	static global::sylefen.TSwitchInfo Read(global::sylefen.TSwitchInfo a, global::ProtoBuf.ProtoReader b)
+	static global::sylefen.TSwitchInfo Read(global::sylefen.TSwitchInfo obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -789,48 +789,48 @@ public sealed partial class TorvoVan
 				{
 					if (num != 3)
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TSwitchInfo();
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new global::sylefen.TSwitchInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if ((object)a == null)
+						if ((object)obj == null)
 						{
-							a = new global::sylefen.TSwitchInfo();
-							global::ProtoBuf.ProtoReader.NoteObject(a, b);
+							obj = new global::sylefen.TSwitchInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						a.attacked = b.ReadBoolean();
+						obj.attacked = reader.ReadBoolean();
 					}
 				}
 				else
 				{
-					if ((object)a == null)
+					if ((object)obj == null)
 					{
-						a = new global::sylefen.TSwitchInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(a, b);
+						obj = new global::sylefen.TSwitchInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					a.hp = b.ReadSingle();
+					obj.hp = reader.ReadSingle();
 				}
 			}
 			else
 			{
-				if ((object)a == null)
+				if ((object)obj == null)
 				{
-					a = new global::sylefen.TSwitchInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(a, b);
+					obj = new global::sylefen.TSwitchInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				a.type = b.ReadInt32();
+				obj.type = reader.ReadInt32();
 			}
 		}
-		if ((object)a == null)
+		if ((object)obj == null)
 		{
-			a = new global::sylefen.TSwitchInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			obj = new global::sylefen.TSwitchInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 }
