@@ -4,18 +4,18 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes field 1, then any unknown fields kept from an earlier read.
     /// </summary>
-    private static void Write(sylefen.LabRequest _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LabRequest obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base.
-        if ((object)_.GetType() != (object)typeof(sylefen.LabRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabRequest), _.GetType());
+        if ((object)obj.GetType() != (object)typeof(sylefen.LabRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabRequest), obj.GetType());
         // Read through the getter, so an unset type is sent as RT_GET (1).
-        sylefen.LabRequest.Type tmp2 = _.type;
+        sylefen.LabRequest.Type tmp2 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Writes the raw integer without checking it against the declared members.
         global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp2, dest);
         // Re-emits unknown fields captured during a read, after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
     }
     /// <summary>
@@ -23,7 +23,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     /// passes an instance, its fields are overwritten in place; otherwise one is created on the
     /// first field.
     /// </summary>
-    private static sylefen.LabRequest Read(sylefen.LabRequest _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LabRequest Read(sylefen.LabRequest obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -33,29 +33,29 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     // The object is created only when a field arrives, and NoteObject registers it
                     // with the reader. Every case repeats this line so that any field order works.
-                    if(_ == null) { _ = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    if(obj == null) { obj = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // The cast accepts any integer, including values no member is declared for.
-                    _.type = (sylefen.LabRequest.Type) source.ReadInt32();
+                    obj.type = (sylefen.LabRequest.Type) source.ReadInt32();
                     continue;
                 default:
                     // Unknown field numbers are stored on the object rather than skipped, so a
                     // later write passes them on.
-                    if(_ == null) { _ = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         // An empty message still yields a new instance, so this never returns null.
-        if(_ == null) { _ = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LabRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
     /// <summary>
     /// Accepts only the six declared members. Anything else, 0 included, throws.
     /// </summary>
-    private static void Write(sylefen.LabRequest.Type _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LabRequest.Type obj, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (_)
+        switch (obj)
         {
             case sylefen.LabRequest.Type.RT_GET:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LabRequest.Type.RT_GET, dest);
@@ -76,14 +76,14 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LabRequest.Type.RT_COMPLETE, dest);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , _);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , obj);
                 break;
         }
     }
     /// <summary>
     /// Maps 1 to 6 onto the members. Any other number, 0 included, goes to ThrowEnumException.
     /// </summary>
-    private static sylefen.LabRequest.Type Read(sylefen.LabRequest.Type _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LabRequest.Type Read(sylefen.LabRequest.Type obj, global::ProtoBuf.ProtoReader source)
     {
         int value = source.ReadInt32();
         switch (value)
@@ -99,13 +99,13 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 return default(sylefen.LabRequest.Type);
         }
     }
-    private static void Write(sylefen.LabResult _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LabResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LabResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabResult), _.GetType());
-        int tmp2 = _.status;
+        if ((object)obj.GetType() != (object)typeof(sylefen.LabResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabResult), obj.GetType());
+        int tmp2 = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        string tmp3 = _.message;
+        string tmp3 = obj.message;
         // Both null and "" are left off the wire. Either reads back as "" because of the field
         // initialiser.
         if(tmp3 != null && tmp3 != "")
@@ -113,7 +113,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
         }
-        sylefen.TLab tmp4 = _.lab;
+        sylefen.TLab tmp4 = obj.lab;
         // The nested lab is length-prefixed. StartSubItem and EndSubItem must stay paired around
         // the inner write so the prefix covers exactly its bytes.
         if(tmp4 != null)
@@ -123,10 +123,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             Write(tmp4, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
     }
-    private static sylefen.LabResult Read(sylefen.LabResult _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LabResult Read(sylefen.LabResult obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -134,65 +134,65 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(_ == null) { _ = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.status = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.status = source.ReadInt32();
                     continue;
                 case 2:
-                    if(_ == null) { _ = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.message = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.message = source.ReadString();
                     continue;
                 case 3:
-                    if(_ == null) { _ = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    if(obj == null) { obj = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     {
                         global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current lab is passed in so the nested read can fill it. The result
                         // is stored only when non-null, so an existing lab is never cleared here.
-                        sylefen.TLab lab = Read(_.lab, source);
+                        sylefen.TLab lab = Read(obj.lab, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                        if(lab != null) _.lab = lab;
+                        if(lab != null) obj.lab = lab;
                     }
                     continue;
                 default:
-                    if(_ == null) { _ = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if(_ == null) { _ = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LabResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LeaveRoom _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LeaveRoom obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LeaveRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LeaveRoom), _.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        if ((object)obj.GetType() != (object)typeof(sylefen.LeaveRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LeaveRoom), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Has no known fields, so every field read goes into extension data.
     /// </summary>
-    private static sylefen.LeaveRoom Read(sylefen.LeaveRoom _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LeaveRoom Read(sylefen.LeaveRoom obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
             switch (num)
             {
                 default:
-                    if(_ == null) { _ = new sylefen.LeaveRoom(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LeaveRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     // The break leaves only the switch, and the while keeps reading until the end
                     // marker.
                     break;
             }
-        if(_ == null) { _ = new sylefen.LeaveRoom(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LeaveRoom(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LineAccount _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LineAccount obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LineAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LineAccount), _.GetType());
-        sylefen.LineAccount.Type tmp2 = _.type;
+        if ((object)obj.GetType() != (object)typeof(sylefen.LineAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LineAccount), obj.GetType());
+        sylefen.LineAccount.Type tmp2 = obj.type;
         // Always written, so an unset or T_LOGIN type still goes out as two bytes, 0x08 0x00.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp2, dest);
-        int tmp3 = _.accountType;
+        int tmp3 = obj.accountType;
         // Zero is the default and is skipped. A negative accountType would take 10 bytes as a
         // varint.
         if(tmp3 != default(int))
@@ -200,41 +200,41 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
         }
-        string tmp4 = _.id;
+        string tmp4 = obj.id;
         if(tmp4 != null && tmp4 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
         }
-        string tmp5 = _.userName;
+        string tmp5 = obj.userName;
         if(tmp5 != null && tmp5 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest);
         }
-        string tmp6 = _.email;
+        string tmp6 = obj.email;
         if(tmp6 != null && tmp6 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp6, dest);
         }
-        bool tmp7 = _.isSuccess;
+        bool tmp7 = obj.isSuccess;
         // Only true is sent. False is the default, so an absent field reads back as false.
         if(tmp7)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp7, dest);
         }
-        string tmp8 = _.message;
+        string tmp8 = obj.message;
         if(tmp8 != null && tmp8 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp8, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
     }
-    private static sylefen.LineAccount Read(sylefen.LineAccount _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LineAccount Read(sylefen.LineAccount obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -242,47 +242,47 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // Cast without checking against the declared members, as in LabRequest.
-                    _.type = (sylefen.LineAccount.Type) source.ReadInt32();
+                    obj.type = (sylefen.LineAccount.Type) source.ReadInt32();
                     continue;
                 case 2:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.accountType = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.accountType = source.ReadInt32();
                     continue;
                 case 3:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.id = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.id = source.ReadString();
                     continue;
                 case 4:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.userName = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.userName = source.ReadString();
                     continue;
                 case 5:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.email = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.email = source.ReadString();
                     continue;
                 case 6:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.isSuccess = source.ReadBoolean();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.isSuccess = source.ReadBoolean();
                     continue;
                 case 7:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.message = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.message = source.ReadString();
                     continue;
                 default:
-                    if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if(_ == null) { _ = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LineAccount.Type _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LineAccount.Type obj, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (_)
+        switch (obj)
         {
             case sylefen.LineAccount.Type.T_LOGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LineAccount.Type.T_LOGIN, dest);
@@ -291,14 +291,14 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LineAccount.Type.T_LOGOUT, dest);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , _);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , obj);
                 break;
         }
     }
     /// <summary>
     /// Only 0 and 1 are accepted. Anything else goes to ThrowEnumException.
     /// </summary>
-    private static sylefen.LineAccount.Type Read(sylefen.LineAccount.Type _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LineAccount.Type Read(sylefen.LineAccount.Type obj, global::ProtoBuf.ProtoReader source)
     {
         int value = source.ReadInt32();
         switch (value)
@@ -313,10 +313,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Fields go out in ascending number from 1 to 18, followed by unknown fields.
     /// </summary>
-    private static void Write(sylefen.Login _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.Login obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.Login)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Login), _.GetType());
-        string tmp2 = _.userID;
+        if ((object)obj.GetType() != (object)typeof(sylefen.Login)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Login), obj.GetType());
+        string tmp2 = obj.userID;
         // Only null is skipped here. An empty userID or password still costs a header and a zero
         // length byte.
         if(tmp2 != null)
@@ -324,17 +324,17 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
         }
-        string tmp3 = _.password;
+        string tmp3 = obj.password;
         if(tmp3 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
         }
-        int tmp4 = _.clientVersion;
+        int tmp4 = obj.clientVersion;
         // Required, so the header 0x18 and the varint are written even when the version is 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
-        string tmp5 = _.deviceID;
+        string tmp5 = obj.deviceID;
         if(tmp5 != null && tmp5 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
@@ -342,7 +342,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         }
         // Each entry gets its own field-5 header rather than one packed block. An empty list
         // writes nothing.
-        System.Collections.Generic.List<string> tmp6 = _.cheats;
+        System.Collections.Generic.List<string> tmp6 = obj.cheats;
         if(tmp6 != null)
         {
             foreach(var tmp61 in tmp6)
@@ -351,43 +351,43 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteString(tmp61, dest);
             }
         }
-        int tmp7 = _.clientOS;
+        int tmp7 = obj.clientOS;
         if(tmp7 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
         }
-        bool tmp8 = _.loginByInvite;
+        bool tmp8 = obj.loginByInvite;
         if(tmp8)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp8, dest);
         }
-        string tmp9 = _.xigncodeCookie;
+        string tmp9 = obj.xigncodeCookie;
         if(tmp9 != null && tmp9 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
         }
-        bool tmp10 = _.registerLadderID;
+        bool tmp10 = obj.registerLadderID;
         if(tmp10)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
         }
-        int tmp11 = _.accountType;
+        int tmp11 = obj.accountType;
         if(tmp11 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
         }
-        int tmp12 = _.patchVersion;
+        int tmp12 = obj.patchVersion;
         if(tmp12 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
         }
-        sylefen.TGameOptions tmp13 = _.options;
+        sylefen.TGameOptions tmp13 = obj.options;
         if(tmp13 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
@@ -395,46 +395,46 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             Write(tmp13, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token13, dest);
         }
-        string tmp14 = _.email;
+        string tmp14 = obj.email;
         if(tmp14 != null && tmp14 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp14, dest);
         }
-        int tmp15 = _.loginServerStep;
+        int tmp15 = obj.loginServerStep;
         if(tmp15 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
         }
-        int tmp16 = _.loginServerID;
+        int tmp16 = obj.loginServerID;
         if(tmp16 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest);
         }
-        string tmp17 = _.loginAuthenToken;
+        string tmp17 = obj.loginAuthenToken;
         if(tmp17 != null && tmp17 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp17, dest);
         }
-        bool tmp18 = _.changeChannel;
+        bool tmp18 = obj.changeChannel;
         if(tmp18)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp18, dest);
         }
-        bool tmp19 = _.please;
+        bool tmp19 = obj.please;
         if(tmp19)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp19, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
     }
-    private static sylefen.Login Read(sylefen.Login _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.Login Read(sylefen.Login obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -442,105 +442,105 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.userID = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.userID = source.ReadString();
                     continue;
                 case 2:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.password = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.password = source.ReadString();
                     continue;
                 case 3:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.clientVersion = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.clientVersion = source.ReadInt32();
                     continue;
                 case 4:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.deviceID = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.deviceID = source.ReadString();
                     continue;
                 case 5:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // Consecutive field-5 entries are read in one pass, because TryReadFieldHeader
                     // moves on only when the next header is field 5 again. Entries are appended,
                     // so reading into an instance that already has cheats keeps the old ones.
-                    var tmp1 = _.cheats;
+                    var tmp1 = obj.cheats;
                     if(tmp1 == null) tmp1 = new System.Collections.Generic.List<string>();
                     int tmp2 = source.FieldNumber;
                     do { tmp1.Add(source.ReadString()); } while (source.TryReadFieldHeader(tmp2));
                     continue;
                 case 6:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.clientOS = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.clientOS = source.ReadInt32();
                     continue;
                 case 7:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.loginByInvite = source.ReadBoolean();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.loginByInvite = source.ReadBoolean();
                     continue;
                 case 8:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.xigncodeCookie = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.xigncodeCookie = source.ReadString();
                     continue;
                 case 9:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.registerLadderID = source.ReadBoolean();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.registerLadderID = source.ReadBoolean();
                     continue;
                 case 10:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.accountType = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.accountType = source.ReadInt32();
                     continue;
                 case 11:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.patchVersion = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.patchVersion = source.ReadInt32();
                     continue;
                 case 12:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     {
                         global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // As with lab, the current options are passed in, and the old value is
                         // kept when null comes back.
-                        sylefen.TGameOptions options = Read(_.options, source);
+                        sylefen.TGameOptions options = Read(obj.options, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-                        if(options != null) _.options = options;
+                        if(options != null) obj.options = options;
                     }
                     continue;
                 case 13:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.email = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.email = source.ReadString();
                     continue;
                 case 14:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.loginServerStep = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.loginServerStep = source.ReadInt32();
                     continue;
                 case 15:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.loginServerID = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.loginServerID = source.ReadInt32();
                     continue;
                 case 16:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.loginAuthenToken = source.ReadString();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.loginAuthenToken = source.ReadString();
                     continue;
                 case 17:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.changeChannel = source.ReadBoolean();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.changeChannel = source.ReadBoolean();
                     continue;
                 case 18:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.please = source.ReadBoolean();
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.please = source.ReadBoolean();
                     continue;
                 default:
-                    if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if(_ == null) { _ = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LoginedOtherDevice _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LoginedOtherDevice obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LoginedOtherDevice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginedOtherDevice), _.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        if ((object)obj.GetType() != (object)typeof(sylefen.LoginedOtherDevice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginedOtherDevice), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static sylefen.LoginedOtherDevice Read(sylefen.LoginedOtherDevice _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LoginedOtherDevice Read(sylefen.LoginedOtherDevice obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -549,35 +549,35 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 default:
                     // Same shape as LeaveRoom: with no known fields, everything read is kept as
                     // extension data.
-                    if(_ == null) { _ = new sylefen.LoginedOtherDevice(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LoginedOtherDevice(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     break;
             }
-        if(_ == null) { _ = new sylefen.LoginedOtherDevice(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LoginedOtherDevice(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LoginGame _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LoginGame obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LoginGame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGame), _.GetType());
+        if ((object)obj.GetType() != (object)typeof(sylefen.LoginGame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGame), obj.GetType());
         // Both ids are always written as 64-bit varints. A zero id takes one byte and any negative
         // id takes ten.
-        long tmp2 = _.playerID;
+        long tmp2 = obj.playerID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
-        long tmp3 = _.roomID;
+        long tmp3 = obj.roomID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
-        string tmp4 = _.token;
+        string tmp4 = obj.token;
         // Written whenever non-null, so an empty token is sent as field 3 with length 0.
         if(tmp4 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
     }
-    private static sylefen.LoginGame Read(sylefen.LoginGame _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LoginGame Read(sylefen.LoginGame obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -585,43 +585,43 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(_ == null) { _ = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.playerID = source.ReadInt64();
+                    if(obj == null) { obj = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.playerID = source.ReadInt64();
                     continue;
                 case 2:
-                    if(_ == null) { _ = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.roomID = source.ReadInt64();
+                    if(obj == null) { obj = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.roomID = source.ReadInt64();
                     continue;
                 case 3:
-                    if(_ == null) { _ = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.token = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.token = source.ReadString();
                     continue;
                 default:
-                    if(_ == null) { _ = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if(_ == null) { _ = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LoginGame(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
-    private static void Write(sylefen.LoginGameResult _, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LoginGameResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)_.GetType() != (object)typeof(sylefen.LoginGameResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGameResult), _.GetType());
+        if ((object)obj.GetType() != (object)typeof(sylefen.LoginGameResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGameResult), obj.GetType());
         // Status is always written, even when zero. The message below is written only when
         // non-empty.
-        int tmp2 = _.status;
+        int tmp2 = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        string tmp3 = _.message;
+        string tmp3 = obj.message;
         if(tmp3 != null && tmp3 != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(_, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static sylefen.LoginGameResult Read(sylefen.LoginGameResult _, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LoginGameResult Read(sylefen.LoginGameResult obj, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -629,21 +629,21 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.status = source.ReadInt32();
+                    if(obj == null) { obj = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.status = source.ReadInt32();
                     continue;
                 case 2:
-                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    _.message = source.ReadString();
+                    if(obj == null) { obj = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.message = source.ReadString();
                     continue;
                 default:
-                    if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-                    source.AppendExtensionData(_);
+                    if(obj == null) { obj = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
-        if(_ == null) { _ = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(_, source); }
-        return _;
+        if(obj == null) { obj = new sylefen.LoginGameResult(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 }
 
