@@ -8,7 +8,7 @@
      {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it throws instead of writing a partial message.
-        if((object)obj.GetType() != (object)typeof(global::sylefen.FollowFriendResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.FollowFriendResult), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.FollowFriendResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.FollowFriendResult), obj.GetType());
         {
             // A status of 0 is never sent. The reader leaves an absent field untouched, so "0" and
             // "not sent" cannot be told apart.
@@ -97,7 +97,7 @@
     /// </summary>
     private static void Write(global::sylefen.GetClan obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetClan)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetClan), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetClan)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetClan), obj.GetType());
         {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -119,7 +119,7 @@
      }
     private static void Write(global::sylefen.GetClanResult obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetClanResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetClanResult), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetClanResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetClanResult), obj.GetType());
         {
             if(obj.status != default(int))
             {
@@ -181,7 +181,7 @@
      }
     private static void Write(global::sylefen.GetDropItem obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetDropItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetDropItem), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetDropItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetDropItem), obj.GetType());
         {
             {int tmp = obj.unitID;
                 // unitID has no default check, so it is always sent; unitID 0 goes out as 08 00
@@ -213,7 +213,7 @@
      }
     private static void Write(global::sylefen.GetEmblemAlert obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetEmblemAlert)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetEmblemAlert), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetEmblemAlert)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetEmblemAlert), obj.GetType());
         {
             // Each element gets its own header, as the unpacked form. A null list and an empty
             // list produce the same bytes: none.
@@ -283,7 +283,7 @@
     /// </summary>
     private static void Write(global::sylefen.GetFriends obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetFriends)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetFriends), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetFriends)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetFriends), obj.GetType());
         {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -309,7 +309,7 @@
     /// </summary>
     private static void Write(global::sylefen.GetFriendsResult obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetFriendsResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetFriendsResult), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetFriendsResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetFriendsResult), obj.GetType());
         {
             if(obj.status != default(int))
             {
@@ -450,7 +450,7 @@
     /// </summary>
     private static void Write(global::sylefen.GetRooms obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetRooms)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetRooms), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetRooms)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetRooms), obj.GetType());
         {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -472,7 +472,7 @@
      }
     private static void Write(global::sylefen.GetRoomsResult obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GetRoomsResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetRoomsResult), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GetRoomsResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GetRoomsResult), obj.GetType());
         {
             // Each room stub is its own length-delimited field 1 entry, in list order.
             if (obj.rooms != null)
@@ -546,7 +546,7 @@
     /// </summary>
     private static void Write(global::sylefen.GiftItem obj, global::ProtoBuf.ProtoWriter dest)
      {
-        if((object)obj.GetType() != (object)typeof(global::sylefen.GiftItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GiftItem), obj.GetType());
+        if(obj.GetType() != typeof(global::sylefen.GiftItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.GiftItem), obj.GetType());
         {
             if(obj.dataID != default(int))
             {

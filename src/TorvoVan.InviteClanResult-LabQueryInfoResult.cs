@@ -18,13 +18,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			{
 				// The instance is created only when the first field arrives. NoteObject registers
 				// it with the reader at once, before any of its members are read.
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteClanResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteClanResult(),r);}
 				value.status = r.ReadInt32();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteClanResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteClanResult(),r);}
 				sylefen.InviteClanResult vPtr = value;
 				string stringStman = r.ReadString();
 				// A null read leaves any earlier message in place. An empty string still
@@ -34,7 +34,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteClanResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteClanResult(),r);}
 				// Field numbers this type does not know are kept as extension data on the object
 				// instead of being dropped, so Write can emit them again.
 				r.AppendExtensionData(value);
@@ -43,14 +43,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		}
 
 		// An empty payload still yields a new, registered instance, so this never returns null.
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteClanResult()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteClanResult(),r);}
 		return value;
 	}
 	private static void Write(sylefen.InviteLineFriend obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass could hold members this writer cannot
 		// encode, so it throws rather than write part of the object.
-		if((object)((object)obj).GetType() != typeof(sylefen.InviteLineFriend)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.InviteLineFriend), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.InviteLineFriend)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.InviteLineFriend), obj.GetType());}
 		string value = obj.targetLineId;
 		// Only null is skipped. An empty targetLineId is still written as field 1 with length 0.
 		if(value!=null){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);ProtoBuf.ProtoWriter.WriteString(value, writer);}
@@ -65,7 +65,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriend()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriend(),r);}
 				sylefen.InviteLineFriend vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.targetLineId = stringStman;}
@@ -73,18 +73,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriend()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriend(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriend()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriend(),r);}
 		return value;
 	}
 	private static void Write(sylefen.InviteLineFriendResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.InviteLineFriendResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.InviteLineFriendResult), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.InviteLineFriendResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.InviteLineFriendResult), obj.GetType());}
 		// status and totalInvited are written even when 0, unlike the status of JoinEventResult
 		// and JoinRoomResult. A negative int32 is sent as a sign-extended 64-bit varint, so -1
 		// takes ten bytes.
@@ -112,13 +112,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 				value.status = r.ReadInt32();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 				sylefen.InviteLineFriendResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.message = stringStman;}
@@ -126,7 +126,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 				sylefen.InviteLineFriendResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.invitedLineId = stringStman;}
@@ -134,24 +134,24 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 4:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 				value.totalInvited = r.ReadInt32();
 				break;
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.InviteLineFriendResult()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.InviteLineFriendResult(),r);}
 		return value;
 	}
 	private static void Write(sylefen.JoinEvent obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.JoinEvent)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinEvent), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.JoinEvent)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinEvent), obj.GetType());}
 		string value = obj.name;
 		// Empty strings are omitted, so the reader cannot tell an empty name from an absent one.
 		if(value!=null){if(value != ""){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);ProtoBuf.ProtoWriter.WriteString(value, writer);}}
@@ -166,7 +166,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEvent()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEvent(),r);}
 				sylefen.JoinEvent vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.name = stringStman;}
@@ -174,7 +174,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEvent()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEvent(),r);}
 				sylefen.JoinEvent vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.deviceID = stringStman;}
@@ -182,18 +182,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEvent()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEvent(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEvent()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEvent(),r);}
 		return value;
 	}
 	private static void Write(sylefen.JoinEventResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.JoinEventResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinEventResult), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.JoinEventResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinEventResult), obj.GetType());}
 		int value = obj.status;
 		// A zero status is omitted. When reading into an existing instance, an omitted field keeps
 		// its old value, so such a merge cannot reset status to 0.
@@ -213,13 +213,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEventResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEventResult(),r);}
 				value.status = r.ReadInt32();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEventResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEventResult(),r);}
 				sylefen.JoinEventResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.message = stringStman;}
@@ -227,7 +227,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEventResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEventResult(),r);}
 				sylefen.JoinEventResult vPtr = value;
 				// The current player goes to the nested Read, so a repeated field 3 merges into
 				// the same object instead of replacing it.
@@ -242,18 +242,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEventResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEventResult(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinEventResult()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinEventResult(),r);}
 		return value;
 	}
 	private static void Write(sylefen.JoinRoom obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.JoinRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinRoom), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.JoinRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinRoom), obj.GetType());}
 		long value = obj.roomID;
 		// roomID is a 64-bit varint, and 0 is omitted. On read into an existing instance, an
 		// omitted field keeps its old value, so a merge cannot reset it to 0.
@@ -273,13 +273,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoom(),r);}
 				value.roomID = r.ReadInt64();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoom(),r);}
 				sylefen.JoinRoom vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.secret = stringStman;}
@@ -287,25 +287,25 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoom(),r);}
 				// Any nonzero varint reads as true.
 				value.joinByInvite = r.ReadBoolean();
 				break;
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoom(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoom()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoom(),r);}
 		return value;
 	}
 	private static void Write(sylefen.JoinRoomResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.JoinRoomResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinRoomResult), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.JoinRoomResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinRoomResult), obj.GetType());}
 		int value = obj.status;
 		if(value != 0){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt32(value, writer);}
 		string value2 = obj.message;
@@ -336,13 +336,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				value.status = r.ReadInt32();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				sylefen.JoinRoomResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.message = stringStman;}
@@ -350,7 +350,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				sylefen.JoinRoomResult vPtr = value;
 				// The existing room is passed in, so repeated field 3 data merges into one object.
 				sylefen.TRoom v2Ptr = value.room;
@@ -362,7 +362,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 4:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				sylefen.JoinRoomResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.domain = stringStman;}
@@ -370,7 +370,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 5:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				sylefen.JoinRoomResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.address = stringStman;}
@@ -378,13 +378,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 6:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				value.port = r.ReadInt32();
 				break;
 			}
 			case 7:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				sylefen.JoinRoomResult vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.token = stringStman;}
@@ -392,24 +392,24 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			case 8:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				value.roomID = r.ReadInt64();
 				break;
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinRoomResult()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinRoomResult(),r);}
 		return value;
 	}
 	private static void Write(sylefen.JoinSecretSubRoom obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.JoinSecretSubRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinSecretSubRoom), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.JoinSecretSubRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.JoinSecretSubRoom), obj.GetType());}
 		int value = obj.id;
 		// id is always written, including 0, so the field is present on every encoded
 		// JoinSecretSubRoom.
@@ -429,13 +429,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinSecretSubRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinSecretSubRoom(),r);}
 				value.id = r.ReadInt32();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinSecretSubRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinSecretSubRoom(),r);}
 				sylefen.JoinSecretSubRoom vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.secret = stringStman;}
@@ -443,18 +443,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinSecretSubRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinSecretSubRoom(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.JoinSecretSubRoom()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.JoinSecretSubRoom(),r);}
 		return value;
 	}
 	private static void Write(sylefen.KickedByRoom obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.KickedByRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.KickedByRoom), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.KickedByRoom)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.KickedByRoom), obj.GetType());}
 		// KickedByRoom has no known fields. Its encoded body is only the extension data kept from
 		// an earlier read, and is empty otherwise.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -468,18 +468,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			// still returns a new instance.
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickedByRoom()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickedByRoom(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickedByRoom()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickedByRoom(),r);}
 		return value;
 	}
 	private static void Write(sylefen.KickPlayerVoteStart obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.KickPlayerVoteStart)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.KickPlayerVoteStart), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.KickPlayerVoteStart)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.KickPlayerVoteStart), obj.GetType());}
 		long value = obj.playerID;
 		if(value != 0){ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoBuf.ProtoWriter.WriteInt64(value, writer);}
 		string value2 = obj.message;
@@ -493,13 +493,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickPlayerVoteStart()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickPlayerVoteStart(),r);}
 				value.playerID = r.ReadInt64();
 				break;
 			}
 			case 2:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickPlayerVoteStart()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickPlayerVoteStart(),r);}
 				sylefen.KickPlayerVoteStart vPtr = value;
 				string stringStman = r.ReadString();
 				if(stringStman!=null){vPtr.message = stringStman;}
@@ -507,18 +507,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickPlayerVoteStart()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickPlayerVoteStart(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.KickPlayerVoteStart()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.KickPlayerVoteStart(),r);}
 		return value;
 	}
 	private static void Write(sylefen.LabQueryInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.LabQueryInfo)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabQueryInfo), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.LabQueryInfo)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabQueryInfo), obj.GetType());}
 		// LabQueryInfo has no known fields either. Only kept extension data is written back.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -529,18 +529,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.LabQueryInfo()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.LabQueryInfo(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.LabQueryInfo()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.LabQueryInfo(),r);}
 		return value;
 	}
 	private static void Write(sylefen.LabQueryInfoResult obj, ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)obj).GetType() != typeof(sylefen.LabQueryInfoResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabQueryInfoResult), ((object)obj).GetType());}
+		if(obj.GetType() != typeof(sylefen.LabQueryInfoResult)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabQueryInfoResult), obj.GetType());}
 		sylefen.TLab value = obj.lab;
 		// lab is field 1, framed as a length-delimited sub-message. A null lab leaves the field
 		// off entirely.
@@ -554,7 +554,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			case 1:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.LabQueryInfoResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.LabQueryInfoResult(),r);}
 				sylefen.LabQueryInfoResult vPtr = value;
 				// The current lab is passed to the nested Read, so repeated field 1 data merges
 				// into it rather than replacing it.
@@ -568,13 +568,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 			default:
 			{
-				if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.LabQueryInfoResult()),r);}
+				if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.LabQueryInfoResult(),r);}
 				r.AppendExtensionData(value);
 				break;
 			}
 		}
 
-		if(value == null){ProtoBuf.ProtoReader.NoteObject((object)(value = new sylefen.LabQueryInfoResult()),r);}
+		if(value == null){ProtoBuf.ProtoReader.NoteObject(value = new sylefen.LabQueryInfoResult(),r);}
 		return value;
 	}
 }

@@ -8,7 +8,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base.
-        if ((object)obj.GetType() != (object)typeof(sylefen.LabRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabRequest), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LabRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabRequest), obj.GetType());
         // Read through the getter, so an unset type is sent as RT_GET (1).
         sylefen.LabRequest.Type tmp2 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -101,7 +101,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LabResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LabResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabResult), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LabResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabResult), obj.GetType());
         int tmp2 = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
@@ -163,7 +163,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LeaveRoom obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LeaveRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LeaveRoom), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LeaveRoom)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LeaveRoom), obj.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -187,7 +187,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LineAccount obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LineAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LineAccount), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LineAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LineAccount), obj.GetType());
         sylefen.LineAccount.Type tmp2 = obj.type;
         // Always written, so an unset or T_LOGIN type still goes out as two bytes, 0x08 0x00.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -315,7 +315,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(sylefen.Login obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.Login)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Login), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.Login)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Login), obj.GetType());
         string tmp2 = obj.userID;
         // Only null is skipped here. An empty userID or password still costs a header and a zero
         // length byte.
@@ -537,7 +537,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LoginedOtherDevice obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LoginedOtherDevice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginedOtherDevice), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LoginedOtherDevice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginedOtherDevice), obj.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static sylefen.LoginedOtherDevice Read(sylefen.LoginedOtherDevice obj, global::ProtoBuf.ProtoReader source)
@@ -558,7 +558,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LoginGame obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LoginGame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGame), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LoginGame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGame), obj.GetType());
         // Both ids are always written as 64-bit varints. A zero id takes one byte and any negative
         // id takes ten.
         long tmp2 = obj.playerID;
@@ -607,7 +607,7 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(sylefen.LoginGameResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(sylefen.LoginGameResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGameResult), obj.GetType());
+        if (obj.GetType() != typeof(sylefen.LoginGameResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGameResult), obj.GetType());
         // Status is always written, even when zero. The message below is written only when
         // non-empty.
         int tmp2 = obj.status;

@@ -3,7 +3,7 @@ public sealed partial class TorvoVan
 {
 	private static void Write(sylefen.LoginResult obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.LoginResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.LoginResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginResult), obj.GetType());
 if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.status,writer); }
 if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.message,writer); }
 if (obj.player != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, writer); TorvoVan.Write(obj.player, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
@@ -390,7 +390,7 @@ return obj;
 	{
 		// Only the exact type is accepted. A subclass instance throws here instead of silently
 		// losing its extra members.
-		if (((object)obj).GetType() != typeof(sylefen.MakePublic)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MakePublic), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.MakePublic)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MakePublic), obj.GetType());
 // MakePublic declares no fields, so its whole payload is whatever extension data was captured on
 // read.
 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -413,7 +413,7 @@ return obj;
 
 	private static void Write(sylefen.MakePublicResult obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.MakePublicResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MakePublicResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.MakePublicResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MakePublicResult), obj.GetType());
 // A zero status and a null or empty message are not written. Reading such a message back leaves
 // both fields at the values a new instance starts with. A negative status is written as a ten-byte
 // varint.
@@ -447,7 +447,7 @@ return obj;
 
 	private static void Write(sylefen.MoveItemtileRequest obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.MoveItemtileRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MoveItemtileRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.MoveItemtileRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.MoveItemtileRequest), obj.GetType());
 var list = obj.position;
 		// A null list writes nothing, and so does an empty one. On read either case leaves the
 		// field as the new instance has it.

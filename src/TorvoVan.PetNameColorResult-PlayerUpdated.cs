@@ -17,33 +17,33 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             if (field_type == 1) {
                 // The object is created only when the first field arrives, so an existing instance
                 // passed in by the caller is updated in place rather than replaced.
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
                     // Registers the new object with the reader as soon as it is created, before
                     // any field is applied to it.
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 pnc_result.status = datum.ReadInt32();
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     pnc_result.message = str;
                 }
                 continue;
             }
             if (field_type == 3) {
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 sylefen.TPlayer tplayer;
@@ -54,46 +54,46 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 // already read instead of discarding it.
                 tplayer = Read(pnc_result.player, datum);
                 ProtoBuf.ProtoReader.EndSubItem(token, datum);
-                if (((object)(tplayer)) != null) {
+                if (tplayer != null) {
                     pnc_result.player = tplayer;
                 }
                 continue;
             }
             if (field_type == 4) {
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 pnc_result.colorID = datum.ReadInt32();
                 continue;
             }
             if (field_type == 5) {
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     pnc_result.colorCode = str;
                 }
                 continue;
             }
             if (field_type == 6) {
-                if (((object)(pnc_result)) == null) {
+                if (pnc_result == null) {
                     sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pnc_result = instance;
                 }
                 pnc_result.unitID = datum.ReadInt32();
                 continue;
             }
             // Any field number not handled above still needs a target object to hold it.
-            if (((object)(pnc_result)) == null) {
+            if (pnc_result == null) {
                 sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 pnc_result = instance;
             }
             // Unknown fields are kept as extension data rather than dropped, so a newer sender's
@@ -102,9 +102,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         // An empty message still yields a new, registered instance, so callers never receive null
         // from a read.
-        if (((object)(pnc_result)) == null) {
+        if (pnc_result == null) {
             sylefen.PetNameColorResult instance = new sylefen.PetNameColorResult();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+            ProtoBuf.ProtoReader.NoteObject(instance, datum);
             pnc_result = instance;
         }
         return pnc_result;
@@ -116,8 +116,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     private static void Write(sylefen.PetRename rename, ProtoBuf.ProtoWriter datum) {
         // Only the exact type is accepted. A subclass instance throws rather than being written
         // without its extra members.
-        if (((object)(((object)(rename)).GetType())) != (object)(typeof(sylefen.PetRename))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRename), ((object)(rename)).GetType());
+        if (rename.GetType() != typeof(sylefen.PetRename)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRename), rename.GetType());
         }
         int unitID;
         unitID = rename.unitID;
@@ -129,7 +129,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         name = rename.name;
         // A null name is omitted. An empty name is still written, as header 0x12 followed by
         // length 0.
-        if (((object)(name)) != null) {
+        if (name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, datum);
             ProtoBuf.ProtoWriter.WriteString(name, datum);
         }
@@ -144,37 +144,37 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(rename)) == null) {
+                if (rename == null) {
                     sylefen.PetRename instance = new sylefen.PetRename();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     rename = instance;
                 }
                 rename.unitID = datum.ReadInt32();
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(rename)) == null) {
+                if (rename == null) {
                     sylefen.PetRename instance = new sylefen.PetRename();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     rename = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     rename.name = str;
                 }
                 continue;
             }
-            if (((object)(rename)) == null) {
+            if (rename == null) {
                 sylefen.PetRename instance = new sylefen.PetRename();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 rename = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(rename)));
         }
-        if (((object)(rename)) == null) {
+        if (rename == null) {
             sylefen.PetRename instance = new sylefen.PetRename();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+            ProtoBuf.ProtoReader.NoteObject(instance, datum);
             rename = instance;
         }
         return rename;
@@ -184,8 +184,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// as an unset field on the reading side.
     /// </summary>
     private static void Write(sylefen.PetRenameResult rename_result, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(rename_result)).GetType())) != (object)(typeof(sylefen.PetRenameResult))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRenameResult), ((object)(rename_result)).GetType());
+        if (rename_result.GetType() != typeof(sylefen.PetRenameResult)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRenameResult), rename_result.GetType());
         }
         int status;
         status = rename_result.status;
@@ -195,19 +195,19 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         message = rename_result.message;
         // The empty-string test is an ordinal comparison, so a string holding only whitespace is
         // still written.
-        if (((object)(message)) != null && message != "") {
+        if (message != null && message != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, datum);
             ProtoBuf.ProtoWriter.WriteString(message, datum);
         }
         sylefen.TPlayer player;
         player = rename_result.player;
-        if (((object)(player)) != null) {
+        if (player != null) {
             // The TPlayer is written as a nested, length-prefixed message under field 3. A null
             // player writes nothing.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, datum);
             // StartSubItem and EndSubItem must pair up. EndSubItem fixes the length prefix once
             // the nested bytes are known.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(player)), datum);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, datum);
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
@@ -220,52 +220,52 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(rename_result)) == null) {
+                if (rename_result == null) {
                     sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     rename_result = instance;
                 }
                 rename_result.status = datum.ReadInt32();
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(rename_result)) == null) {
+                if (rename_result == null) {
                     sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     rename_result = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     rename_result.message = str;
                 }
                 continue;
             }
             if (field_type == 3) {
-                if (((object)(rename_result)) == null) {
+                if (rename_result == null) {
                     sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     rename_result = instance;
                 }
                 sylefen.TPlayer tplayer;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(datum);
                 tplayer = Read(rename_result.player, datum);
                 ProtoBuf.ProtoReader.EndSubItem(token, datum);
-                if (((object)(tplayer)) != null) {
+                if (tplayer != null) {
                     rename_result.player = tplayer;
                 }
                 continue;
             }
-            if (((object)(rename_result)) == null) {
+            if (rename_result == null) {
                 sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 rename_result = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(rename_result)));
         }
-        if (((object)(rename_result)) == null) {
+        if (rename_result == null) {
             sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+            ProtoBuf.ProtoReader.NoteObject(instance, datum);
             rename_result = instance;
         }
         return rename_result;
@@ -275,8 +275,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// in that case.
     /// </summary>
     private static void Write(sylefen.PetRequest pet_request, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(pet_request)).GetType())) != (object)(typeof(sylefen.PetRequest))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRequest), ((object)(pet_request)).GetType());
+        if (pet_request.GetType() != typeof(sylefen.PetRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetRequest), pet_request.GetType());
         }
         int type;
         type = pet_request.type;
@@ -296,33 +296,33 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(pet_request)) == null) {
+                if (pet_request == null) {
                     sylefen.PetRequest instance = new sylefen.PetRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pet_request = instance;
                 }
                 pet_request.type = datum.ReadInt32();
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(pet_request)) == null) {
+                if (pet_request == null) {
                     sylefen.PetRequest instance = new sylefen.PetRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum);
                     pet_request = instance;
                 }
                 pet_request.param1 = datum.ReadInt32();
                 continue;
             }
-            if (((object)(pet_request)) == null) {
+            if (pet_request == null) {
                 sylefen.PetRequest instance = new sylefen.PetRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+                ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 pet_request = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_request)));
         }
-        if (((object)(pet_request)) == null) {
+        if (pet_request == null) {
             sylefen.PetRequest instance = new sylefen.PetRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum);
+            ProtoBuf.ProtoReader.NoteObject(instance, datum);
             pet_request = instance;
         }
         return pet_request;
@@ -339,7 +339,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         if (value >= 1 && value <= 4) {
             ProtoBuf.ProtoWriter.WriteInt32(value, datum);
         } else {
-            ProtoBuf.ProtoWriter.ThrowEnumException(datum, ((object)(@enum)));
+            ProtoBuf.ProtoWriter.ThrowEnumException(datum, @enum);
         }
     }
     /// <summary>
@@ -362,8 +362,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// 0), and player is skipped when it is null.
     /// </summary>
     private static void Write(sylefen.PetResult pet_result, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(pet_result)).GetType())) != (object)(typeof(sylefen.PetResult))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetResult), ((object)(pet_result)).GetType());
+        if (pet_result.GetType() != typeof(sylefen.PetResult)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetResult), pet_result.GetType());
         }
         int status;
         status = pet_result.status;
@@ -371,7 +371,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(status, datum);
         string message;
         message = pet_result.message;
-        if (((object)(message)) != null && message != "") {
+        if (message != null && message != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, datum);
             ProtoBuf.ProtoWriter.WriteString(message, datum);
         }
@@ -391,9 +391,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         sylefen.TPlayer player;
         player = pet_result.player;
-        if (((object)(player)) != null) {
+        if (player != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, datum);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(player)), datum);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, datum);
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
@@ -406,64 +406,64 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(pet_result)) == null) {
+                if (pet_result == null) {
                     sylefen.PetResult instance = new sylefen.PetResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
                 }
                 pet_result.status = datum.ReadInt32();
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(pet_result)) == null) {
+                if (pet_result == null) {
                     sylefen.PetResult instance = new sylefen.PetResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     pet_result.message = str;
                 }
                 continue;
             }
             if (field_type == 3) {
-                if (((object)(pet_result)) == null) {
+                if (pet_result == null) {
                     sylefen.PetResult instance = new sylefen.PetResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
                 }
                 pet_result.type = datum.ReadInt32();
                 continue;
             }
             if (field_type == 4) {
-                if (((object)(pet_result)) == null) {
+                if (pet_result == null) {
                     sylefen.PetResult instance = new sylefen.PetResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
                 }
                 pet_result.param1 = datum.ReadInt32();
                 continue;
             }
             if (field_type == 5) {
-                if (((object)(pet_result)) == null) {
+                if (pet_result == null) {
                     sylefen.PetResult instance = new sylefen.PetResult();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
                 }
                 sylefen.TPlayer tplayer;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(datum);
                 tplayer = Read(pet_result.player, datum);
                 ProtoBuf.ProtoReader.EndSubItem(token, datum);
-                if (((object)(tplayer)) != null) {
+                if (tplayer != null) {
                     pet_result.player = tplayer;
                 }
                 continue;
             }
-            if (((object)(pet_result)) == null) {
+            if (pet_result == null) {
                 sylefen.PetResult instance = new sylefen.PetResult();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_result)));
         }
-        if (((object)(pet_result)) == null) {
+        if (pet_result == null) {
             sylefen.PetResult instance = new sylefen.PetResult();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_result = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
         }
         return pet_result;
     }
@@ -472,14 +472,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// preserved extension data, which may be nothing at all.
     /// </summary>
     private static void Write(sylefen.PetUpdated pet_update, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(pet_update)).GetType())) != (object)(typeof(sylefen.PetUpdated))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetUpdated), ((object)(pet_update)).GetType());
+        if (pet_update.GetType() != typeof(sylefen.PetUpdated)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PetUpdated), pet_update.GetType());
         }
         sylefen.TPet pet;
         pet = pet_update.pet;
-        if (((object)(pet)) != null) {
+        if (pet != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, datum);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(pet)), datum);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pet, datum);
             Write(pet, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
@@ -493,7 +493,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         dialog = pet_update.dialog;
         // An empty dialog is omitted, so the reader cannot tell it apart from a dialog that was
         // never set.
-        if (((object)(dialog)) != null && dialog != "") {
+        if (dialog != null && dialog != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, datum);
             ProtoBuf.ProtoWriter.WriteString(dialog, datum);
         }
@@ -506,48 +506,48 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(pet_update)) == null) {
+                if (pet_update == null) {
                     sylefen.PetUpdated instance = new sylefen.PetUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
                 }
                 sylefen.TPet tpet;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(datum);
                 tpet = Read(pet_update.pet, datum);
                 ProtoBuf.ProtoReader.EndSubItem(token, datum);
-                if (((object)(tpet)) != null) {
+                if (tpet != null) {
                     pet_update.pet = tpet;
                 }
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(pet_update)) == null) {
+                if (pet_update == null) {
                     sylefen.PetUpdated instance = new sylefen.PetUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
                 }
                 pet_update.action = datum.ReadInt32();
                 continue;
             }
             if (field_type == 3) {
-                if (((object)(pet_update)) == null) {
+                if (pet_update == null) {
                     sylefen.PetUpdated instance = new sylefen.PetUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
                 }
                 string str;
                 str = datum.ReadString();
-                if (((object)(str)) != null) {
+                if (str != null) {
                     pet_update.dialog = str;
                 }
                 continue;
             }
-            if (((object)(pet_update)) == null) {
+            if (pet_update == null) {
                 sylefen.PetUpdated instance = new sylefen.PetUpdated();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_update = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_update)));
         }
-        if (((object)(pet_update)) == null) {
+        if (pet_update == null) {
             sylefen.PetUpdated instance = new sylefen.PetUpdated();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); pet_update = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
         }
         return pet_update;
     }
@@ -556,8 +556,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// plus four bytes.
     /// </summary>
     private static void Write(sylefen.Ping ping, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(ping)).GetType())) != (object)(typeof(sylefen.Ping))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Ping), ((object)(ping)).GetType());
+        if (ping.GetType() != typeof(sylefen.Ping)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Ping), ping.GetType());
         }
         float time;
         time = ping.time;
@@ -576,24 +576,24 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(ping)) == null) {
+                if (ping == null) {
                     sylefen.Ping instance = new sylefen.Ping();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); ping = instance;
                 }
                 // Field 1 is read as a 4-byte float, matching the Fixed32 header used by the
                 // writer.
                 ping.time = datum.ReadSingle();
                 continue;
             }
-            if (((object)(ping)) == null) {
+            if (ping == null) {
                 sylefen.Ping instance = new sylefen.Ping();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); ping = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(ping)));
         }
-        if (((object)(ping)) == null) {
+        if (ping == null) {
             sylefen.Ping instance = new sylefen.Ping();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); ping = instance;
         }
         return ping;
     }
@@ -602,14 +602,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// fields.
     /// </summary>
     private static void Write(sylefen.PlayerJoinedRoom joined_room, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(joined_room)).GetType())) != (object)(typeof(sylefen.PlayerJoinedRoom))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerJoinedRoom), ((object)(joined_room)).GetType());
+        if (joined_room.GetType() != typeof(sylefen.PlayerJoinedRoom)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerJoinedRoom), joined_room.GetType());
         }
         sylefen.TPlayer player;
         player = joined_room.player;
-        if (((object)(player)) != null) {
+        if (player != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, datum);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(player)), datum);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, datum);
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
@@ -619,28 +619,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(joined_room)) == null) {
+                if (joined_room == null) {
                     sylefen.PlayerJoinedRoom instance = new sylefen.PlayerJoinedRoom();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); joined_room = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); joined_room = instance;
                 }
                 sylefen.TPlayer tplayer;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(datum);
                 tplayer = Read(joined_room.player, datum);
                 ProtoBuf.ProtoReader.EndSubItem(token, datum);
-                if (((object)(tplayer)) != null) {
+                if (tplayer != null) {
                     joined_room.player = tplayer;
                 }
                 continue;
             }
-            if (((object)(joined_room)) == null) {
+            if (joined_room == null) {
                 sylefen.PlayerJoinedRoom instance = new sylefen.PlayerJoinedRoom();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); joined_room = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); joined_room = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(joined_room)));
         }
-        if (((object)(joined_room)) == null) {
+        if (joined_room == null) {
             sylefen.PlayerJoinedRoom instance = new sylefen.PlayerJoinedRoom();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); joined_room = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); joined_room = instance;
         }
         return joined_room;
     }
@@ -649,8 +649,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// bytes.
     /// </summary>
     private static void Write(sylefen.PlayerLeftRoom left_room, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(left_room)).GetType())) != (object)(typeof(sylefen.PlayerLeftRoom))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerLeftRoom), ((object)(left_room)).GetType());
+        if (left_room.GetType() != typeof(sylefen.PlayerLeftRoom)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerLeftRoom), left_room.GetType());
         }
         long playerID;
         playerID = left_room.playerID;
@@ -664,22 +664,22 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(left_room)) == null) {
+                if (left_room == null) {
                     sylefen.PlayerLeftRoom instance = new sylefen.PlayerLeftRoom();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); left_room = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); left_room = instance;
                 }
                 left_room.playerID = datum.ReadInt64();
                 continue;
             }
-            if (((object)(left_room)) == null) {
+            if (left_room == null) {
                 sylefen.PlayerLeftRoom instance = new sylefen.PlayerLeftRoom();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); left_room = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); left_room = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(left_room)));
         }
-        if (((object)(left_room)) == null) {
+        if (left_room == null) {
             sylefen.PlayerLeftRoom instance = new sylefen.PlayerLeftRoom();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); left_room = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); left_room = instance;
         }
         return left_room;
     }
@@ -688,13 +688,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// [7, 9] becomes 08 07 08 09.
     /// </summary>
     private static void Write(sylefen.PlayerPingUpdated ping_update, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(ping_update)).GetType())) != (object)(typeof(sylefen.PlayerPingUpdated))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerPingUpdated), ((object)(ping_update)).GetType());
+        if (ping_update.GetType() != typeof(sylefen.PlayerPingUpdated)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerPingUpdated), ping_update.GetType());
         }
         List<long> playerIDs;
         playerIDs = ping_update.playerID;
         // A null list writes nothing, the same as an empty list.
-        if (((object)(playerIDs)) != null) {
+        if (playerIDs != null) {
             foreach (long id_ref in playerIDs) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, datum);
                 ProtoBuf.ProtoWriter.WriteInt64(id_ref, datum);
@@ -702,7 +702,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         List<int> pings;
         pings = ping_update.ping;
-        if (((object)(pings)) != null) {
+        if (pings != null) {
             // The ping list is written after all player IDs, as its own run of field-2 entries.
             foreach (int pings_ref in pings) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, datum);
@@ -726,13 +726,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         int field_type;
         while ((field_type = datum.ReadFieldHeader()) > 0) {
             if (field_type == 1) {
-                if (((object)(ping_update)) == null) {
+                if (ping_update == null) {
                     sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
                 }
                 List<long> playerIDs;
                 playerIDs = ping_update.playerID;
-                if (((object)(playerIDs)) == null) {
+                if (playerIDs == null) {
                     playerIDs = new List<long>();
                 }
                 // A non-length-delimited wire type means one unpacked element. The loop then keeps
@@ -761,13 +761,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if (field_type == 2) {
-                if (((object)(ping_update)) == null) {
+                if (ping_update == null) {
                     sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
                 }
                 List<int> pings;
                 pings = ping_update.ping;
-                if (((object)(pings)) == null) {
+                if (pings == null) {
                     pings = new List<int>();
                 }
                 // The same unpacked or packed handling applies to the ping values, read as 32-bit
@@ -789,22 +789,22 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if (field_type == 3) {
-                if (((object)(ping_update)) == null) {
+                if (ping_update == null) {
                     sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
-                    ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping_update = instance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
                 }
                 ping_update.time = datum.ReadSingle();
                 continue;
             }
-            if (((object)(ping_update)) == null) {
+            if (ping_update == null) {
                 sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
-                ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping_update = instance;
+                ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
             }
             datum.AppendExtensionData(((ProtoBuf.IExtensible)(ping_update)));
         }
-        if (((object)(ping_update)) == null) {
+        if (ping_update == null) {
             sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
-            ProtoBuf.ProtoReader.NoteObject(((object)instance), datum); ping_update = instance;
+            ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
         }
         return ping_update;
     }
@@ -812,14 +812,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     /// The player is written as a nested field 1 only when it is non-null.
     /// </summary>
     private static void Write(sylefen.PlayerUpdated player_update, ProtoBuf.ProtoWriter datum) {
-        if (((object)(((object)(player_update)).GetType())) != (object)(typeof(sylefen.PlayerUpdated))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerUpdated), ((object)(player_update)).GetType());
+        if (player_update.GetType() != typeof(sylefen.PlayerUpdated)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PlayerUpdated), player_update.GetType());
         }
         sylefen.TPlayer player;
         player = player_update.player;
-        if (((object)(player)) != null) {
+        if (player != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, datum);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(player)), datum);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, datum);
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }

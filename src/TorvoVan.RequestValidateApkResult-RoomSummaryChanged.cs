@@ -7,7 +7,7 @@ public sealed partial class TorvoVan : TypeModel
 	{
 		// The check is for the exact type, so a subclass is rejected rather than written with only
 		// this class's fields.
-		if (((object)obj).GetType() != typeof(sylefen.RequestValidateApkResult)) ThrowUnexpectedSubtype(typeof(sylefen.RequestValidateApkResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RequestValidateApkResult)) ThrowUnexpectedSubtype(typeof(sylefen.RequestValidateApkResult), obj.GetType());
 		// Status is always written, even when zero, so the field is always present on the wire.
 		// With field 1 and the varint wire type the header is the byte (1 << 3) | 0 = 0x08.
 		int num = obj.status;
@@ -39,7 +39,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RequestValidateApkResult request = new sylefen.RequestValidateApkResult();
-					ProtoReader.NoteObject((object)request, reader);
+					ProtoReader.NoteObject(request, reader);
 					obj = request;
 				}
 				// If field 1 appears more than once, the last value read wins.
@@ -49,7 +49,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RequestValidateApkResult request2 = new sylefen.RequestValidateApkResult();
-					ProtoReader.NoteObject((object)request2, reader);
+					ProtoReader.NoteObject(request2, reader);
 					obj = request2;
 				}
 				sylefen.RequestValidateApkResult obj2 = obj;
@@ -66,7 +66,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RequestValidateApkResult request3 = new sylefen.RequestValidateApkResult();
-				ProtoReader.NoteObject((object)request3, reader);
+				ProtoReader.NoteObject(request3, reader);
 				obj = request3;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -75,14 +75,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RequestValidateApkResult request4 = new sylefen.RequestValidateApkResult();
-			ProtoReader.NoteObject((object)request4, reader);
+			ProtoReader.NoteObject(request4, reader);
 			obj = request4;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.RequestXigncodeSeed obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RequestXigncodeSeed)) ThrowUnexpectedSubtype(typeof(sylefen.RequestXigncodeSeed), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RequestXigncodeSeed)) ThrowUnexpectedSubtype(typeof(sylefen.RequestXigncodeSeed), obj.GetType());
 		// This type has no known fields, so everything it carries travels as extension data.
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -95,7 +95,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RequestXigncodeSeed request = new sylefen.RequestXigncodeSeed();
-				ProtoReader.NoteObject((object)request, reader);
+				ProtoReader.NoteObject(request, reader);
 				obj = request;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -103,14 +103,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RequestXigncodeSeed request2 = new sylefen.RequestXigncodeSeed();
-			ProtoReader.NoteObject((object)request2, reader);
+			ProtoReader.NoteObject(request2, reader);
 			obj = request2;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.ResponseLineInvite obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.ResponseLineInvite)) ThrowUnexpectedSubtype(typeof(sylefen.ResponseLineInvite), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.ResponseLineInvite)) ThrowUnexpectedSubtype(typeof(sylefen.ResponseLineInvite), obj.GetType());
 		// Always written. A varint takes 7 bits per byte: 300 is written as the two bytes 0xAC
 		// 0x02, and any negative value takes ten bytes.
 		long num = obj.playerId;
@@ -137,7 +137,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResponseLineInvite response = new sylefen.ResponseLineInvite();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				obj.playerId = reader.ReadInt64();
@@ -146,7 +146,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResponseLineInvite response2 = new sylefen.ResponseLineInvite();
-					ProtoReader.NoteObject((object)response2, reader);
+					ProtoReader.NoteObject(response2, reader);
 					obj = response2;
 				}
 				sylefen.ResponseLineInvite obj2 = obj;
@@ -160,7 +160,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.ResponseLineInvite response3 = new sylefen.ResponseLineInvite();
-				ProtoReader.NoteObject((object)response3, reader);
+				ProtoReader.NoteObject(response3, reader);
 				obj = response3;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -168,14 +168,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.ResponseLineInvite response4 = new sylefen.ResponseLineInvite();
-			ProtoReader.NoteObject((object)response4, reader);
+			ProtoReader.NoteObject(response4, reader);
 			obj = response4;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.ResponseLineInviteResult obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.ResponseLineInviteResult)) ThrowUnexpectedSubtype(typeof(sylefen.ResponseLineInviteResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.ResponseLineInviteResult)) ThrowUnexpectedSubtype(typeof(sylefen.ResponseLineInviteResult), obj.GetType());
 		int num = obj.status;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
@@ -198,7 +198,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResponseLineInviteResult response = new sylefen.ResponseLineInviteResult();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				obj.status = reader.ReadInt32();
@@ -207,7 +207,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResponseLineInviteResult response2 = new sylefen.ResponseLineInviteResult();
-					ProtoReader.NoteObject((object)response2, reader);
+					ProtoReader.NoteObject(response2, reader);
 					obj = response2;
 				}
 				sylefen.ResponseLineInviteResult obj2 = obj;
@@ -221,7 +221,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.ResponseLineInviteResult response3 = new sylefen.ResponseLineInviteResult();
-				ProtoReader.NoteObject((object)response3, reader);
+				ProtoReader.NoteObject(response3, reader);
 				obj = response3;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -229,14 +229,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.ResponseLineInviteResult response4 = new sylefen.ResponseLineInviteResult();
-			ProtoReader.NoteObject((object)response4, reader);
+			ProtoReader.NoteObject(response4, reader);
 			obj = response4;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.ResultSelectCubeSkin obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.ResultSelectCubeSkin)) ThrowUnexpectedSubtype(typeof(sylefen.ResultSelectCubeSkin), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.ResultSelectCubeSkin)) ThrowUnexpectedSubtype(typeof(sylefen.ResultSelectCubeSkin), obj.GetType());
 		int num = obj.status;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
@@ -248,7 +248,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			// StartSubItem and EndSubItem must be paired so the nested message's length prefix is
 			// written around the player's bytes.
-			SubItemToken val = ProtoWriter.StartSubItem((object)player, writer);
+			SubItemToken val = ProtoWriter.StartSubItem(player, writer);
 			Write(player, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
@@ -271,7 +271,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResultSelectCubeSkin response = new sylefen.ResultSelectCubeSkin();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				obj.status = reader.ReadInt32();
@@ -281,7 +281,7 @@ public sealed partial class TorvoVan : TypeModel
 					if (obj == null)
 					{
 						sylefen.ResultSelectCubeSkin response2 = new sylefen.ResultSelectCubeSkin();
-						ProtoReader.NoteObject((object)response2, reader);
+						ProtoReader.NoteObject(response2, reader);
 						obj = response2;
 					}
 					sylefen.ResultSelectCubeSkin obj2 = obj;
@@ -305,7 +305,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResultSelectCubeSkin response3 = new sylefen.ResultSelectCubeSkin();
-					ProtoReader.NoteObject((object)response3, reader);
+					ProtoReader.NoteObject(response3, reader);
 					obj = response3;
 				}
 				sylefen.ResultSelectCubeSkin obj3 = obj;
@@ -319,7 +319,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.ResultSelectCubeSkin response4 = new sylefen.ResultSelectCubeSkin();
-				ProtoReader.NoteObject((object)response4, reader);
+				ProtoReader.NoteObject(response4, reader);
 				obj = response4;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -327,14 +327,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.ResultSelectCubeSkin response5 = new sylefen.ResultSelectCubeSkin();
-			ProtoReader.NoteObject((object)response5, reader);
+			ProtoReader.NoteObject(response5, reader);
 			obj = response5;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.ResultXigncodeSeed obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.ResultXigncodeSeed)) ThrowUnexpectedSubtype(typeof(sylefen.ResultXigncodeSeed), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.ResultXigncodeSeed)) ThrowUnexpectedSubtype(typeof(sylefen.ResultXigncodeSeed), obj.GetType());
 		string seedText = obj.seed;
 		// Only null is skipped, so an empty seed is still sent as a zero-length string.
 		if(seedText != null)
@@ -355,7 +355,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.ResultXigncodeSeed response = new sylefen.ResultXigncodeSeed();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				sylefen.ResultXigncodeSeed obj2 = obj;
@@ -369,7 +369,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.ResultXigncodeSeed response2 = new sylefen.ResultXigncodeSeed();
-				ProtoReader.NoteObject((object)response2, reader);
+				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -377,14 +377,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.ResultXigncodeSeed response3 = new sylefen.ResultXigncodeSeed();
-			ProtoReader.NoteObject((object)response3, reader);
+			ProtoReader.NoteObject(response3, reader);
 			obj = response3;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.RideRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RideRequest)) ThrowUnexpectedSubtype(typeof(sylefen.RideRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RideRequest)) ThrowUnexpectedSubtype(typeof(sylefen.RideRequest), obj.GetType());
 		int num = obj.type;
 		// Zero is left out. An absent field leaves the reader's instance untouched, so zero only
 		// survives a round trip if the instance already holds zero.
@@ -413,7 +413,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RideRequest request = new sylefen.RideRequest();
-					ProtoReader.NoteObject((object)request, reader);
+					ProtoReader.NoteObject(request, reader);
 					obj = request;
 				}
 				obj.type = reader.ReadInt32();
@@ -422,7 +422,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RideRequest request2 = new sylefen.RideRequest();
-					ProtoReader.NoteObject((object)request2, reader);
+					ProtoReader.NoteObject(request2, reader);
 					obj = request2;
 				}
 				obj.itemID = reader.ReadInt32();
@@ -431,7 +431,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RideRequest request3 = new sylefen.RideRequest();
-				ProtoReader.NoteObject((object)request3, reader);
+				ProtoReader.NoteObject(request3, reader);
 				obj = request3;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -439,7 +439,7 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RideRequest request4 = new sylefen.RideRequest();
-			ProtoReader.NoteObject((object)request4, reader);
+			ProtoReader.NoteObject(request4, reader);
 			obj = request4;
 		}
 		return obj;
@@ -463,7 +463,7 @@ public sealed partial class TorvoVan : TypeModel
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(writer, (object)enm);
+			ProtoWriter.ThrowEnumException(writer, enm);
 		}
 	}
 	private static sylefen.RideRequest.Type Read(sylefen.RideRequest.Type obj, ProtoReader reader)
@@ -490,7 +490,7 @@ public sealed partial class TorvoVan : TypeModel
 	}
 	private static void Write(sylefen.RideResult obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RideResult)) ThrowUnexpectedSubtype(typeof(sylefen.RideResult), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RideResult)) ThrowUnexpectedSubtype(typeof(sylefen.RideResult), obj.GetType());
 		int num = obj.type;
 		// Type and status are each left out when zero, unlike RoomReport, which always writes its
 		// numbers.
@@ -516,7 +516,7 @@ public sealed partial class TorvoVan : TypeModel
 		if(player != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken val = ProtoWriter.StartSubItem((object)player, writer);
+			SubItemToken val = ProtoWriter.StartSubItem(player, writer);
 			Write(player, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
@@ -533,7 +533,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RideResult response = new sylefen.RideResult();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				obj.type = reader.ReadInt32();
@@ -542,7 +542,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RideResult response2 = new sylefen.RideResult();
-					ProtoReader.NoteObject((object)response2, reader);
+					ProtoReader.NoteObject(response2, reader);
 					obj = response2;
 				}
 				obj.status = reader.ReadInt32();
@@ -551,7 +551,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RideResult response3 = new sylefen.RideResult();
-					ProtoReader.NoteObject((object)response3, reader);
+					ProtoReader.NoteObject(response3, reader);
 					obj = response3;
 				}
 				sylefen.RideResult obj2 = obj;
@@ -566,7 +566,7 @@ public sealed partial class TorvoVan : TypeModel
 					if (obj == null)
 					{
 						sylefen.RideResult response4 = new sylefen.RideResult();
-						ProtoReader.NoteObject((object)response4, reader);
+						ProtoReader.NoteObject(response4, reader);
 						obj = response4;
 					}
 					sylefen.RideResult obj3 = obj;
@@ -586,7 +586,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RideResult response5 = new sylefen.RideResult();
-				ProtoReader.NoteObject((object)response5, reader);
+				ProtoReader.NoteObject(response5, reader);
 				obj = response5;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -594,19 +594,19 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RideResult response6 = new sylefen.RideResult();
-			ProtoReader.NoteObject((object)response6, reader);
+			ProtoReader.NoteObject(response6, reader);
 			obj = response6;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.RoomPlayerUpdated obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RoomPlayerUpdated)) ThrowUnexpectedSubtype(typeof(sylefen.RoomPlayerUpdated), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RoomPlayerUpdated)) ThrowUnexpectedSubtype(typeof(sylefen.RoomPlayerUpdated), obj.GetType());
 		sylefen.TPlayer player = obj.player;
 		if(player != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken val = ProtoWriter.StartSubItem((object)player, writer);
+			SubItemToken val = ProtoWriter.StartSubItem(player, writer);
 			Write(player, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
@@ -624,7 +624,7 @@ public sealed partial class TorvoVan : TypeModel
 					if (obj == null)
 					{
 						sylefen.RoomPlayerUpdated response = new sylefen.RoomPlayerUpdated();
-						ProtoReader.NoteObject((object)response, reader);
+						ProtoReader.NoteObject(response, reader);
 						obj = response;
 					}
 					sylefen.RoomPlayerUpdated obj2 = obj;
@@ -644,7 +644,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RoomPlayerUpdated response2 = new sylefen.RoomPlayerUpdated();
-				ProtoReader.NoteObject((object)response2, reader);
+				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -652,14 +652,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RoomPlayerUpdated response3 = new sylefen.RoomPlayerUpdated();
-			ProtoReader.NoteObject((object)response3, reader);
+			ProtoReader.NoteObject(response3, reader);
 			obj = response3;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.RoomReport obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RoomReport)) ThrowUnexpectedSubtype(typeof(sylefen.RoomReport), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RoomReport)) ThrowUnexpectedSubtype(typeof(sylefen.RoomReport), obj.GetType());
 		// All three numbers are written unconditionally, so a zero user id, room id or type is
 		// still present on the wire.
 		long myUserID = obj.myUserID;
@@ -691,7 +691,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RoomReport response = new sylefen.RoomReport();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					obj = response;
 				}
 				obj.myUserID = reader.ReadInt64();
@@ -700,7 +700,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RoomReport response2 = new sylefen.RoomReport();
-					ProtoReader.NoteObject((object)response2, reader);
+					ProtoReader.NoteObject(response2, reader);
 					obj = response2;
 				}
 				obj.roomID = reader.ReadInt64();
@@ -709,7 +709,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RoomReport response3 = new sylefen.RoomReport();
-					ProtoReader.NoteObject((object)response3, reader);
+					ProtoReader.NoteObject(response3, reader);
 					obj = response3;
 				}
 				// Type is read as a plain int, so a number outside 1 to 4 is stored without the
@@ -720,7 +720,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null)
 				{
 					sylefen.RoomReport response4 = new sylefen.RoomReport();
-					ProtoReader.NoteObject((object)response4, reader);
+					ProtoReader.NoteObject(response4, reader);
 					obj = response4;
 				}
 				sylefen.RoomReport obj2 = obj;
@@ -734,7 +734,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RoomReport response5 = new sylefen.RoomReport();
-				ProtoReader.NoteObject((object)response5, reader);
+				ProtoReader.NoteObject(response5, reader);
 				obj = response5;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -742,7 +742,7 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RoomReport response6 = new sylefen.RoomReport();
-			ProtoReader.NoteObject((object)response6, reader);
+			ProtoReader.NoteObject(response6, reader);
 			obj = response6;
 		}
 		return obj;
@@ -772,7 +772,7 @@ public sealed partial class TorvoVan : TypeModel
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(writer, (object)enm);
+			ProtoWriter.ThrowEnumException(writer, enm);
 		}
 	}
 	/// <summary>
@@ -807,13 +807,13 @@ public sealed partial class TorvoVan : TypeModel
 	}
 	private static void Write(sylefen.RoomStateChanged obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RoomStateChanged)) ThrowUnexpectedSubtype(typeof(sylefen.RoomStateChanged), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RoomStateChanged)) ThrowUnexpectedSubtype(typeof(sylefen.RoomStateChanged), obj.GetType());
 		sylefen.TRoom room = obj.room;
 		if(room != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			// The room is framed as a length-prefixed sub-message under field 1.
-			SubItemToken val = ProtoWriter.StartSubItem((object)room, writer);
+			SubItemToken val = ProtoWriter.StartSubItem(room, writer);
 			Write(room, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
@@ -831,7 +831,7 @@ public sealed partial class TorvoVan : TypeModel
 					if (obj == null)
 					{
 						sylefen.RoomStateChanged response = new sylefen.RoomStateChanged();
-						ProtoReader.NoteObject((object)response, reader);
+						ProtoReader.NoteObject(response, reader);
 						obj = response;
 					}
 					sylefen.RoomStateChanged obj2 = obj;
@@ -851,7 +851,7 @@ public sealed partial class TorvoVan : TypeModel
 			if (obj == null)
 			{
 				sylefen.RoomStateChanged response2 = new sylefen.RoomStateChanged();
-				ProtoReader.NoteObject((object)response2, reader);
+				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
@@ -859,14 +859,14 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj == null)
 		{
 			sylefen.RoomStateChanged response3 = new sylefen.RoomStateChanged();
-			ProtoReader.NoteObject((object)response3, reader);
+			ProtoReader.NoteObject(response3, reader);
 			obj = response3;
 		}
 		return obj;
 	}
 	private static void Write(sylefen.RoomSummaryChanged obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(sylefen.RoomSummaryChanged)) ThrowUnexpectedSubtype(typeof(sylefen.RoomSummaryChanged), ((object)obj).GetType());
+		if (obj.GetType() != typeof(sylefen.RoomSummaryChanged)) ThrowUnexpectedSubtype(typeof(sylefen.RoomSummaryChanged), obj.GetType());
 		string summary = obj.summary;
 		// An empty summary is left out, just as a null one is.
 		if(summary != null && summary != "")

@@ -44,7 +44,7 @@ public sealed partial class TorvoVan : TypeModel
     {
         // Only the exact type is accepted. A subclass throws here instead of being written without
         // its extra members.
-        if ((object)obj.GetType() != typeof(SendSelectBestFriend))
+        if (obj.GetType() != typeof(SendSelectBestFriend))
             ThrowUnexpectedSubtype(typeof(SendSelectBestFriend), obj.GetType());
         var num = obj.playerID;
         // playerID is written even when zero, so field 1 is always present. Its header byte is (1
@@ -77,7 +77,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SendSelectBestFriendResult obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SendSelectBestFriendResult))
+        if (obj.GetType() != typeof(SendSelectBestFriendResult))
             ThrowUnexpectedSubtype(typeof(SendSelectBestFriendResult), obj.GetType());
         // Unlike the other result messages in this file, status is written even when zero. Reading
         // into an existing object therefore always overwrites its status.
@@ -121,7 +121,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SendSingleModeInfo obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SendSingleModeInfo))
+        if (obj.GetType() != typeof(SendSingleModeInfo))
             ThrowUnexpectedSubtype(typeof(SendSingleModeInfo), obj.GetType());
         var singleModeInfo = obj.singleModeInfo;
         if (singleModeInfo != null)
@@ -229,7 +229,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SendStopDash obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SendStopDash))
+        if (obj.GetType() != typeof(SendStopDash))
             ThrowUnexpectedSubtype(typeof(SendStopDash), obj.GetType());
         var num = obj.unitID;
         // unitID is always written, even when zero, so field 1 is present in every SendStopDash.
@@ -259,7 +259,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SessionKey obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SessionKey))
+        if (obj.GetType() != typeof(SessionKey))
             ThrowUnexpectedSubtype(typeof(SessionKey), obj.GetType());
         var key = obj.key;
         // Only null is skipped here. A zero-length array is still written, as header 0x0A followed
@@ -304,7 +304,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetClanComment obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetClanComment))
+        if (obj.GetType() != typeof(SetClanComment))
             ThrowUnexpectedSubtype(typeof(SetClanComment), obj.GetType());
         var comment = obj.comment;
         if (comment != null && comment != "")
@@ -339,7 +339,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetClanCommentResult obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetClanCommentResult))
+        if (obj.GetType() != typeof(SetClanCommentResult))
             ThrowUnexpectedSubtype(typeof(SetClanCommentResult), obj.GetType());
         var num = obj.status;
         // A zero status is omitted. Reading into an existing object then leaves its previous
@@ -387,7 +387,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetClanMemberAs obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetClanMemberAs))
+        if (obj.GetType() != typeof(SetClanMemberAs))
             ThrowUnexpectedSubtype(typeof(SetClanMemberAs), obj.GetType());
         var userID = obj.userID;
         // Null and "" both produce no field, so a reader cannot tell them apart.
@@ -453,7 +453,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetClanMemberAsResult obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetClanMemberAsResult))
+        if (obj.GetType() != typeof(SetClanMemberAsResult))
             ThrowUnexpectedSubtype(typeof(SetClanMemberAsResult), obj.GetType());
         var num = obj.status;
         if (num != 0)
@@ -503,7 +503,7 @@ public sealed partial class TorvoVan : TypeModel
     /// </summary>
     private static void Write(SetCustomSetting obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetCustomSetting))
+        if (obj.GetType() != typeof(SetCustomSetting))
             ThrowUnexpectedSubtype(typeof(SetCustomSetting), obj.GetType());
         var desc = obj.desc;
         if (desc != null && desc != "")
@@ -602,7 +602,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetFriendComment obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetFriendComment))
+        if (obj.GetType() != typeof(SetFriendComment))
             ThrowUnexpectedSubtype(typeof(SetFriendComment), obj.GetType());
         var text = obj.text;
         if (text != null && text != "")
@@ -637,7 +637,7 @@ public sealed partial class TorvoVan : TypeModel
 
     private static void Write(SetFriendCommentResult obj, ProtoWriter dest)
     {
-        if ((object)obj.GetType() != typeof(SetFriendCommentResult))
+        if (obj.GetType() != typeof(SetFriendCommentResult))
             ThrowUnexpectedSubtype(typeof(SetFriendCommentResult), obj.GetType());
         var num = obj.status;
         if (num != 0)

@@ -97,11 +97,10 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.SpecialAction obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
 		// Only the exact type is accepted. A subclass instance throws here, because its extra
 		// members would otherwise be silently left out.
-		if ((((object)(val.GetType())) != typeof(sylefen.SpecialAction))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SpecialAction), val.GetType());
+		if (obj.GetType() != typeof(sylefen.SpecialAction)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SpecialAction), obj.GetType());
 		}
 		// unitID and actionItemID are written even when they are 0, so the peer always sees both
 		// fields. Field 1 as a varint starts with header byte 0x08, and field 2 with 0x10.
@@ -151,9 +150,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.SpecialActionRequest obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.SpecialActionRequest))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SpecialActionRequest), val.GetType());
+		if (obj.GetType() != typeof(sylefen.SpecialActionRequest)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SpecialActionRequest), obj.GetType());
 		}
 		int val0 = obj.actionItemID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -190,9 +188,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.StartGame obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.StartGame))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.StartGame), val.GetType());
+		if (obj.GetType() != typeof(sylefen.StartGame)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.StartGame), obj.GetType());
 		}
 		string val0 = obj.fieldName;
 		// A null string and an empty string are both left out. The reader only assigns non-null
@@ -222,10 +219,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(tmpObj, reader);
 						obj = tmpObj;
 					}
-					sylefen.StartGame val = obj;
 					string val0 = reader.ReadString();
 					if ((val0 != default(string))) {
-						val.fieldName = val0;
+						obj.fieldName = val0;
 					}
 					continue;
 				case 1:
@@ -254,9 +250,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.StopSkill obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.StopSkill))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.StopSkill), val.GetType());
+		if (obj.GetType() != typeof(sylefen.StopSkill)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.StopSkill), obj.GetType());
 		}
 		// skillID is always written. unitID is written only when it is non-zero.
 		int val0 = obj.skillID;
@@ -382,9 +377,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.SyncPing obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.SyncPing))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SyncPing), val.GetType());
+		if (obj.GetType() != typeof(sylefen.SyncPing)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SyncPing), obj.GetType());
 		}
 		long val0 = obj.time;
 		// A time of 0 is left out and reads back as 0. A receiver cannot tell that apart from a
@@ -425,9 +419,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.SyncPong obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.SyncPong))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SyncPong), val.GetType());
+		if (obj.GetType() != typeof(sylefen.SyncPong)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.SyncPong), obj.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -454,9 +447,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.TChannel obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.TChannel))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TChannel), val.GetType());
+		if (obj.GetType() != typeof(sylefen.TChannel)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TChannel), obj.GetType());
 		}
 		int val0 = obj.type;
 		// The type is omitted when 0. A negative int32 is still written as a 10-byte varint,
@@ -497,12 +489,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(tmpObj0, reader);
 						obj = tmpObj0;
 					}
-					sylefen.TChannel val = obj;
 					// The name is only stored when a string was read, so a prior name is
 					// overwritten only by a value from the stream.
 					string val0 = reader.ReadString();
 					if ((val0 != default(string))) {
-						val.name = val0;
+						obj.name = val0;
 					}
 					continue;
 				case 2:
@@ -531,9 +522,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.TChatReport obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.TChatReport))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TChatReport), val.GetType());
+		if (obj.GetType() != typeof(sylefen.TChatReport)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TChatReport), obj.GetType());
 		}
 		// userID is always written, even when it is 0.
 		long val0 = obj.userID;
@@ -583,10 +573,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(tmpObj0, reader);
 						obj = tmpObj0;
 					}
-					sylefen.TChatReport val = obj;
 					string val0 = reader.ReadString();
 					if ((val0 != default(string))) {
-						val.nickname = val0;
+						obj.nickname = val0;
 					}
 					continue;
 				case 2:
@@ -635,9 +624,8 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	private static void Write(sylefen.TClan obj, ProtoBuf.ProtoWriter dest) {
-		object val = ((object)(obj));
-		if ((((object)(val.GetType())) != typeof(sylefen.TClan))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TClan), val.GetType());
+		if (obj.GetType() != typeof(sylefen.TClan)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TClan), obj.GetType());
 		}
 		long val0 = obj.id;
 		if ((val0 != default(long))) {

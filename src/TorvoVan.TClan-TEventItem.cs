@@ -17,7 +17,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -25,7 +25,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.id = reader.ReadInt64();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -39,7 +39,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -47,7 +47,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.ownerID = reader.ReadInt64();
 						break;
 					case 4:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -78,7 +78,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 5:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -86,7 +86,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.subOwnerID = reader.ReadInt64();
 						break;
 					case 6:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -94,7 +94,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.maxPlayers = reader.ReadInt32();
 						break;
 					case 7:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -102,7 +102,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.oldLadderScore = reader.ReadInt32();
 						break;
 					case 8:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -110,7 +110,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.oldLadderRank = reader.ReadInt32();
 						break;
 					case 9:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -122,7 +122,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 10:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -130,7 +130,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.rank = reader.ReadInt32();
 						break;
 					case 11:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -138,7 +138,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.score = reader.ReadInt32();
 						break;
 					case 12:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -146,7 +146,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.level = reader.ReadInt32();
 						break;
 					case 13:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -154,7 +154,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.gameMoney = reader.ReadInt32();
 						break;
 					case 14:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -162,7 +162,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.mark0ID = reader.ReadInt32();
 						break;
 					case 15:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -170,7 +170,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.mark0Color = reader.ReadInt64();
 						break;
 					case 16:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -178,7 +178,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.mark1ID = reader.ReadInt32();
 						break;
 					case 17:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -186,7 +186,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.mark1Color = reader.ReadInt64();
 						break;
 					case 18:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -194,7 +194,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.nextGameMoney = reader.ReadInt32();
 						break;
 					case 19:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -202,7 +202,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.ladderMarkID = reader.ReadInt32();
 						break;
 					case 20:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -234,7 +234,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 21:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -242,7 +242,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.aceID = reader.ReadInt64();
 						break;
 					case 22:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -250,7 +250,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.championID = reader.ReadInt64();
 						break;
 					case 23:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -258,7 +258,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.noblessID = reader.ReadInt64();
 						break;
 					case 24:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -268,7 +268,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					// Unknown field numbers are stored as extension data on the object, so a later
 					// Write emits them again and newer fields survive a round trip.
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TClan();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -278,7 +278,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			}
 		// Reached with obj still null only when the message had no fields, so the result is never
 		// null.
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TClan();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -357,7 +357,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -365,7 +365,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.closetID = reader.ReadInt64();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -377,7 +377,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -385,7 +385,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.skinID = reader.ReadInt32();
 						break;
 					case 4:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -393,7 +393,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.wingID = reader.ReadInt32();
 						break;
 					case 5:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -401,7 +401,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.auraID = reader.ReadInt32();
 						break;
 					case 6:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -409,7 +409,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.nameTagID = reader.ReadInt32();
 						break;
 					case 7:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -417,7 +417,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.chatBalloonID = reader.ReadInt32();
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCloset();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -425,7 +425,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TCloset();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -459,7 +459,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCubeSave();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -467,7 +467,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.itemID1 = reader.ReadInt32();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCubeSave();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -475,7 +475,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.itemID2 = reader.ReadInt32();
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCubeSave();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -483,7 +483,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.itemID3 = reader.ReadInt32();
 						break;
 					case 4:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCubeSave();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -491,7 +491,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.pickedItemID = reader.ReadInt32();
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCubeSave();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -499,7 +499,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TCubeSave();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -537,7 +537,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCustomEvent();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -545,7 +545,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.type = reader.ReadInt32();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCustomEvent();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -575,7 +575,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TCustomEvent();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -583,7 +583,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TCustomEvent();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -650,7 +650,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -662,7 +662,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						}
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -670,7 +670,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.round = reader.ReadInt32();
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -678,7 +678,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.time = reader.ReadSingle();
 						break;
 					case 4:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -686,7 +686,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.rank = reader.ReadInt32();
 						break;
 					case 5:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -694,7 +694,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.mine = reader.ReadBoolean();
 						break;
 					case 6:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -702,7 +702,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.score = reader.ReadInt32();
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TDefenseRecord();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -710,7 +710,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TDefenseRecord();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -750,7 +750,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEffect();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -758,7 +758,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.effectID = reader.ReadInt32();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEffect();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -766,7 +766,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.x = reader.ReadInt32();
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEffect();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -774,7 +774,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.y = reader.ReadInt32();
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEffect();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -782,7 +782,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TEffect();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -827,7 +827,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			switch(fieldNumber)
 			{
 					case 1:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEmblem();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -835,7 +835,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.dataID = reader.ReadInt32();
 						break;
 					case 2:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEmblem();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -843,7 +843,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.createdAt = reader.ReadInt64();
 						break;
 					case 3:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEmblem();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -851,7 +851,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.currValue = reader.ReadInt32();
 						break;
 					case 4:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEmblem();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -859,7 +859,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						obj.condValue = reader.ReadInt32();
 						break;
 					default:
-						if((object)obj == null)
+						if(obj == null)
 						{
 							obj = new sylefen.TEmblem();
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -867,7 +867,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						reader.AppendExtensionData(obj);
 						break;
 			}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			obj = new sylefen.TEmblem();
 			ProtoBuf.ProtoReader.NoteObject(obj, reader);

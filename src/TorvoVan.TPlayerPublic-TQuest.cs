@@ -757,7 +757,7 @@ public sealed partial class TorvoVan : TypeModel
       default:
         // Values outside the listed members are rejected instead of being written as their raw
         // number.
-        ProtoWriter.ThrowEnumException(dest, (object) instance);
+        ProtoWriter.ThrowEnumException(dest, instance);
         break;
     }
   }
@@ -864,7 +864,7 @@ public sealed partial class TorvoVan : TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         // StartSubItem reserves the length prefix, and EndSubItem fills it in after the mission's
         // fields are written.
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }

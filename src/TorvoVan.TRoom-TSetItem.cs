@@ -25,7 +25,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 // The room is created lazily on the first field and registered with the reader
                 // through NoteObject. Every case repeats this step, so it must stay ahead of the
                 // first member access in any new case.
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.id =  reader.ReadInt64()
                     ;
@@ -33,7 +33,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)2:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 global::sylefen.TRoom target = obj;
                 // A null string from the reader leaves the current name or secret in place instead
@@ -45,7 +45,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)3:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 global::sylefen.TRoom target = obj;
                 string value = reader.ReadString();
@@ -55,28 +55,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)4:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.state =  reader.ReadInt32();
                 break;
             }
             case (int)5:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
             case (int)6:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.mode =  reader.ReadInt32();
                 break;
             }
             case (int)7:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<global::sylefen.TPlayer> list = obj.players;
                 if(list == null)
@@ -103,7 +103,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)8:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.masterPlayerID =  reader.ReadInt64()
                     ;
@@ -111,35 +111,35 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)9:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.round =  reader.ReadInt32();
                 break;
             }
             case (int)10:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.maxRound =  reader.ReadInt32();
                 break;
             }
             case (int)11:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.timer =  reader.ReadInt32();
                 break;
             }
             case (int)12:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.winnerTeam =  reader.ReadInt32();
                 break;
             }
             case (int)13:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<int> list = obj.scores;
                 if(list == null)
@@ -168,7 +168,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)14:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<global::sylefen.TDefenseRecord> list = obj.defenseRecords;
                 if(list == null)
@@ -186,14 +186,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)15:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.enableItemTile =  reader.ReadBoolean();
                 break;
             }
             case (int)16:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.creatorID =  reader.ReadInt64()
                     ;
@@ -201,14 +201,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)17:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.voteCount =  reader.ReadInt32();
                 break;
             }
             case (int)18:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 global::sylefen.TRoom target = obj;
                 // Field 18 merges into the room's existing custom object rather than replacing it.
@@ -226,14 +226,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)19:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.selectedMap =  reader.ReadInt32();
                 break;
             }
             case (int)20:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<int> list = obj.modeRounds;
                 if(list == null)
@@ -257,7 +257,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)21:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<int> list = obj.modeMaps;
                 if(list == null)
@@ -281,7 +281,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)22:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 List<global::sylefen.TPlayer> list = obj.observers;
                 if(list == null)
@@ -299,14 +299,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)23:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.allowObservation =  reader.ReadBoolean();
                 break;
             }
             case (int)24:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 // Each value of field 24 is read as a 64-bit integer.
                 List<long> list = obj.couplePairs;
@@ -333,21 +333,21 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)25:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.isSubRoom =  reader.ReadBoolean();
                 break;
             }
             case (int)26:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.curPlayersCount =  reader.ReadInt32();
                 break;
             }
             case (int)27:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 global::sylefen.TRoom target = obj;
                 // Field 27 works like field 18: the incoming data is merged into the existing
@@ -362,7 +362,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)28:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.isVip =  reader.ReadBoolean();
                 break;
@@ -372,7 +372,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             // does not know about survive a read-and-write round trip.
             default:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                 break;
@@ -381,7 +381,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         }
         // A message with no fields at all, or only unknown ones, still yields a new instance
         // rather than null.
-        if((object) obj == null)
+        if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
         return obj;
     }
@@ -470,7 +470,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
             case (int)1:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 global::sylefen.TRoomCustom target = obj;
                 string value = reader.ReadString();
@@ -480,49 +480,49 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)2:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
             case (int)3:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.humanSight =  reader.ReadInt32();
                 break;
             }
             case (int)4:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.allowArrow =  reader.ReadBoolean();
                 break;
             }
             case (int)5:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.gameMode =  reader.ReadInt32();
                 break;
             }
             case (int)6:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.gameTime =  reader.ReadInt32();
                 break;
             }
             default:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                 break;
             }
             }
         }
-        if((object) obj == null)
+        if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
         return obj;
     }
@@ -645,7 +645,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
             case (int)1:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.id =  reader.ReadInt64()
                     ;
@@ -653,7 +653,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)2:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 global::sylefen.TRoomStub target = obj;
                 string value = reader.ReadString();
@@ -663,49 +663,49 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)3:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.hasSecret =  reader.ReadBoolean();
                 break;
             }
             case (int)4:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.players =  reader.ReadInt32();
                 break;
             }
             case (int)5:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
             case (int)6:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.mode =  reader.ReadInt32();
                 break;
             }
             case (int)7:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.isVIP =  reader.ReadBoolean();
                 break;
             }
             case (int)8:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.voteCount =  reader.ReadInt32();
                 break;
             }
             case (int)9:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 global::sylefen.TRoomStub target = obj;
                 string value = reader.ReadString();
@@ -715,14 +715,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             case (int)10:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.isEvent =  reader.ReadBoolean();
                 break;
             }
             case (int)11:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 global::sylefen.TRoomStub target = obj;
                 string value = reader.ReadString();
@@ -732,14 +732,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                 break;
             }
             }
         }
-        if((object) obj == null)
+        if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
         return obj;
     }
@@ -783,35 +783,35 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
             case (int)1:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 obj.dataID =  reader.ReadInt32();
                 break;
             }
             case (int)2:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 obj.rotationType =  reader.ReadInt32();
                 break;
             }
             case (int)3:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 obj.sort =  reader.ReadInt32();
                 break;
             }
             default:
             {
-                if((object) obj == null)
+                if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                 break;
             }
             }
         }
-        if((object) obj == null)
+        if(obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
         return obj;
     }

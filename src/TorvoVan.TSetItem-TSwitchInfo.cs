@@ -22,7 +22,7 @@ public sealed partial class TorvoVan
 				{
 					if (num != 3)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TSetItem();
 							// The new instance is registered with the reader right after creation,
@@ -36,7 +36,7 @@ public sealed partial class TorvoVan
 					}
 					else
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TSetItem();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -76,7 +76,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSetItem();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -93,7 +93,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TSetItem();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -102,7 +102,7 @@ public sealed partial class TorvoVan
 			}
 		}
 		// An empty message with no target object still yields a fresh instance, never null.
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TSetItem();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -113,9 +113,9 @@ public sealed partial class TorvoVan
 	{
 		// Only the exact type is accepted. A subclass would have fields this writer does not know,
 		// so ThrowUnexpectedSubtype is raised instead of writing a partial message.
-		if ((object)((object)obj).GetType() != typeof(global::sylefen.TShotSkill))
+		if (obj.GetType() != typeof(global::sylefen.TShotSkill))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TShotSkill), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TShotSkill), obj.GetType());
 		}
 		int num = obj.skillID;
 		// skillID is written even when it is zero, unlike every other scalar here. A reader always
@@ -208,7 +208,7 @@ public sealed partial class TorvoVan
 							{
 								if (num != 6)
 								{
-									if ((object)obj == null)
+									if (obj == null)
 									{
 										obj = new global::sylefen.TShotSkill();
 										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -217,7 +217,7 @@ public sealed partial class TorvoVan
 								}
 								else
 								{
-									if ((object)obj == null)
+									if (obj == null)
 									{
 										obj = new global::sylefen.TShotSkill();
 										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -227,7 +227,7 @@ public sealed partial class TorvoVan
 							}
 							else
 							{
-								if ((object)obj == null)
+								if (obj == null)
 								{
 									obj = new global::sylefen.TShotSkill();
 									global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -237,7 +237,7 @@ public sealed partial class TorvoVan
 						}
 						else
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								obj = new global::sylefen.TShotSkill();
 								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -269,7 +269,7 @@ public sealed partial class TorvoVan
 					}
 					else
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TShotSkill();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -301,7 +301,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TShotSkill();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -311,7 +311,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TShotSkill();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -319,7 +319,7 @@ public sealed partial class TorvoVan
 				obj.skillID = reader.ReadInt32();
 			}
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TShotSkill();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -332,9 +332,9 @@ public sealed partial class TorvoVan
 	/// </summary>
 	static void Write(global::sylefen.TSingleItem obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSingleItem))
+		if (obj.GetType() != typeof(global::sylefen.TSingleItem))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleItem), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleItem), obj.GetType());
 		}
 		int skillID = obj.itemID;
 		if (skillID != 0)
@@ -359,7 +359,7 @@ public sealed partial class TorvoVan
 			{
 				if (num != 2)
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSingleItem();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -368,7 +368,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSingleItem();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -378,7 +378,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TSingleItem();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -386,7 +386,7 @@ public sealed partial class TorvoVan
 				obj.itemID = reader.ReadInt32();
 			}
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TSingleItem();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -399,9 +399,9 @@ public sealed partial class TorvoVan
 	/// </summary>
 	static void Write(global::sylefen.TSingleModeInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSingleModeInfo))
+		if (obj.GetType() != typeof(global::sylefen.TSingleModeInfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleModeInfo), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSingleModeInfo), obj.GetType());
 		}
 		int num = obj.episode;
 		if (num != 0)
@@ -528,7 +528,7 @@ public sealed partial class TorvoVan
 													{
 														if (num != 12)
 														{
-															if ((object)obj == null)
+															if (obj == null)
 															{
 																obj = new global::sylefen.TSingleModeInfo();
 																global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -537,7 +537,7 @@ public sealed partial class TorvoVan
 														}
 														else
 														{
-															if ((object)obj == null)
+															if (obj == null)
 															{
 																obj = new global::sylefen.TSingleModeInfo();
 																global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -547,7 +547,7 @@ public sealed partial class TorvoVan
 													}
 													else
 													{
-														if ((object)obj == null)
+														if (obj == null)
 														{
 															obj = new global::sylefen.TSingleModeInfo();
 															global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -557,7 +557,7 @@ public sealed partial class TorvoVan
 												}
 												else
 												{
-													if ((object)obj == null)
+													if (obj == null)
 													{
 														obj = new global::sylefen.TSingleModeInfo();
 														global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -567,7 +567,7 @@ public sealed partial class TorvoVan
 											}
 											else
 											{
-												if ((object)obj == null)
+												if (obj == null)
 												{
 													obj = new global::sylefen.TSingleModeInfo();
 													global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -577,7 +577,7 @@ public sealed partial class TorvoVan
 										}
 										else
 										{
-											if ((object)obj == null)
+											if (obj == null)
 											{
 												obj = new global::sylefen.TSingleModeInfo();
 												global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -587,7 +587,7 @@ public sealed partial class TorvoVan
 									}
 									else
 									{
-										if ((object)obj == null)
+										if (obj == null)
 										{
 											obj = new global::sylefen.TSingleModeInfo();
 											global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -597,7 +597,7 @@ public sealed partial class TorvoVan
 								}
 								else
 								{
-									if ((object)obj == null)
+									if (obj == null)
 									{
 										obj = new global::sylefen.TSingleModeInfo();
 										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -607,7 +607,7 @@ public sealed partial class TorvoVan
 							}
 							else
 							{
-								if ((object)obj == null)
+								if (obj == null)
 								{
 									obj = new global::sylefen.TSingleModeInfo();
 									global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -617,7 +617,7 @@ public sealed partial class TorvoVan
 						}
 						else
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								obj = new global::sylefen.TSingleModeInfo();
 								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -646,7 +646,7 @@ public sealed partial class TorvoVan
 					}
 					else
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TSingleModeInfo();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -656,7 +656,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSingleModeInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -666,7 +666,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TSingleModeInfo();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -674,7 +674,7 @@ public sealed partial class TorvoVan
 				obj.episode = reader.ReadInt32();
 			}
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TSingleModeInfo();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -687,9 +687,9 @@ public sealed partial class TorvoVan
 	/// </summary>
 	static void Write(global::sylefen.TSkill obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSkill))
+		if (obj.GetType() != typeof(global::sylefen.TSkill))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSkill), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSkill), obj.GetType());
 		}
 		int dataID = obj.dataID;
 		if (dataID != 0)
@@ -714,7 +714,7 @@ public sealed partial class TorvoVan
 			{
 				if (num != 2)
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSkill();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -723,7 +723,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSkill();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -733,7 +733,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TSkill();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -741,7 +741,7 @@ public sealed partial class TorvoVan
 				obj.dataID = reader.ReadInt32();
 			}
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TSkill();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -754,9 +754,9 @@ public sealed partial class TorvoVan
 	/// </summary>
 	static void Write(global::sylefen.TSwitchInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != typeof(global::sylefen.TSwitchInfo))
+		if (obj.GetType() != typeof(global::sylefen.TSwitchInfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSwitchInfo), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TSwitchInfo), obj.GetType());
 		}
 		int type = obj.type;
 		if (type != 0)
@@ -789,7 +789,7 @@ public sealed partial class TorvoVan
 				{
 					if (num != 3)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TSwitchInfo();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -798,7 +798,7 @@ public sealed partial class TorvoVan
 					}
 					else
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							obj = new global::sylefen.TSwitchInfo();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -808,7 +808,7 @@ public sealed partial class TorvoVan
 				}
 				else
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						obj = new global::sylefen.TSwitchInfo();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -818,7 +818,7 @@ public sealed partial class TorvoVan
 			}
 			else
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					obj = new global::sylefen.TSwitchInfo();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -826,7 +826,7 @@ public sealed partial class TorvoVan
 				obj.type = reader.ReadInt32();
 			}
 		}
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			obj = new global::sylefen.TSwitchInfo();
 			global::ProtoBuf.ProtoReader.NoteObject(obj, reader);

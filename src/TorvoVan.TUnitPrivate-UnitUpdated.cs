@@ -12,7 +12,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
   private static void Write(sylefen.TUnitPrivate obj, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subclass would carry members this writer never emits, so
     // it throws instead of silently dropping them.
-    if((object)obj.GetType() != (object)typeof(sylefen.TUnitPrivate)) {
+    if(obj.GetType() != typeof(sylefen.TUnitPrivate)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TUnitPrivate), obj.GetType());
     }
     int value = obj.skillPoint;
@@ -62,42 +62,42 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         case 1:
         // The instance is created lazily on the first field and registered with the reader through
         // NoteObject before any of its members are assigned.
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.skillPoint = source.ReadInt32();
         continue;
         case 2:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.statAtt = source.ReadInt32();
         continue;
         case 3:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.statDex = source.ReadInt32();
         continue;
         case 4:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.statInt = source.ReadInt32();
         continue;
         case 5:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.statVit = source.ReadInt32();
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitPrivate();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -109,7 +109,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     // Empty input never enters the switch. A fresh instance is still created here, so Read never
     // returns null.
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.TUnitPrivate();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
@@ -120,7 +120,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
   /// bytes.
   /// </summary>
   private static void Write(sylefen.TUnitSettings obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.TUnitSettings)) {
+    if(obj.GetType() != typeof(sylefen.TUnitSettings)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.TUnitSettings), obj.GetType());
     }
     List<int> list = obj.quickSkillIDs;
@@ -139,7 +139,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitSettings();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -166,7 +166,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.TUnitSettings();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -174,14 +174,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.TUnitSettings();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnequipItem obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnequipItem)) {
+    if(obj.GetType() != typeof(sylefen.UnequipItem)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnequipItem), obj.GetType());
     }
     int value = obj.dataID;
@@ -196,14 +196,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItem();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.dataID = source.ReadInt32();
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItem();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -211,14 +211,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnequipItem();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnequipItemResult obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnequipItemResult)) {
+    if(obj.GetType() != typeof(sylefen.UnequipItemResult)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnequipItemResult), obj.GetType());
     }
     int value = obj.status;
@@ -250,21 +250,21 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItemResult();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.status = source.ReadInt32();
         continue;
         case 2:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItemResult();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.message = source.ReadString();
         continue;
         case 3:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItemResult();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -277,7 +277,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnequipItemResult();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -285,14 +285,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnequipItemResult();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitAttacked obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitAttacked)) {
+    if(obj.GetType() != typeof(sylefen.UnitAttacked)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitAttacked), obj.GetType());
     }
     int value = obj.attackerID;
@@ -350,21 +350,21 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.attackerID = source.ReadInt32();
         continue;
         case 2:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.knockback = source.ReadBoolean();
         continue;
         case 3:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -390,28 +390,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         continue;
         case 4:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.attackedID = source.ReadInt32();
         continue;
         case 5:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.skillID = source.ReadInt32();
         continue;
         case 6:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.backAttacked = source.ReadBoolean();
         continue;
         case 7:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -433,14 +433,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         continue;
         case 8:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         obj.isCritical = source.ReadBoolean();
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -448,7 +448,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitAttacked();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
@@ -459,7 +459,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
   /// only difference is the message type, so the type is what tells the events apart.
   /// </summary>
   private static void Write(sylefen.UnitJoined obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitJoined)) {
+    if(obj.GetType() != typeof(sylefen.UnitJoined)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitJoined), obj.GetType());
     }
     sylefen.TUnit value = obj.unit;
@@ -477,7 +477,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitJoined();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -488,7 +488,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitJoined();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -496,14 +496,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitJoined();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitLeft obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitLeft)) {
+    if(obj.GetType() != typeof(sylefen.UnitLeft)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitLeft), obj.GetType());
     }
     sylefen.TUnit value = obj.unit;
@@ -520,7 +520,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitLeft();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -529,7 +529,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitLeft();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -537,14 +537,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitLeft();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitMove obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitMove)) {
+    if(obj.GetType() != typeof(sylefen.UnitMove)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitMove), obj.GetType());
     }
     sylefen.TUnit value = obj.unit;
@@ -561,7 +561,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitMove();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -570,7 +570,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitMove();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -578,14 +578,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitMove();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitMoveShort obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitMoveShort)) {
+    if(obj.GetType() != typeof(sylefen.UnitMoveShort)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitMoveShort), obj.GetType());
     }
     // UnitMoveShort carries a TMove instead of a full TUnit, again under field 1.
@@ -603,7 +603,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitMoveShort();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -612,7 +612,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitMoveShort();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -620,14 +620,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitMoveShort();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitSpawned obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitSpawned)) {
+    if(obj.GetType() != typeof(sylefen.UnitSpawned)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitSpawned), obj.GetType());
     }
     sylefen.TUnit value = obj.unit;
@@ -644,7 +644,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     while((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitSpawned();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -653,7 +653,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         continue;
         default:
-        if((object)obj == null) {
+        if(obj == null) {
           obj = new sylefen.UnitSpawned();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
@@ -661,14 +661,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         continue;
       }
     }
-    if((object)obj == null) {
+    if(obj == null) {
       obj = new sylefen.UnitSpawned();
       ProtoBuf.ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
   private static void Write(sylefen.UnitUpdated obj, ProtoBuf.ProtoWriter dest) {
-    if((object)obj.GetType() != (object)typeof(sylefen.UnitUpdated)) {
+    if(obj.GetType() != typeof(sylefen.UnitUpdated)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.UnitUpdated), obj.GetType());
     }
     sylefen.TUnit value = obj.unit;

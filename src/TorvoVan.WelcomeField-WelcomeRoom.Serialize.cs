@@ -125,7 +125,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 	private static void Write(global::sylefen.WelcomeRoom obj, global::ProtoBuf.ProtoWriter dest){
 		// Only the exact WelcomeRoom type is accepted. A subclass throws here, because its extra
 		// members would otherwise be silently lost on the wire.
-		if ((((object)obj).GetType() != typeof(global::sylefen.WelcomeRoom))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.WelcomeRoom), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::sylefen.WelcomeRoom)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.WelcomeRoom), obj.GetType());
 		global::sylefen.TRoom to = obj.room;
 		// A null room writes nothing for field 1. On read, the room of a fresh object then stays
 		// at its default.
