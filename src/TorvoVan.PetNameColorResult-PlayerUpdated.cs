@@ -98,7 +98,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             }
             // Unknown fields are kept as extension data rather than dropped, so a newer sender's
             // extra fields survive a read-then-write round trip.
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(pnc_result)));
+            datum.AppendExtensionData(pnc_result);
         }
         // An empty message still yields a new, registered instance, so callers never receive null
         // from a read.
@@ -134,7 +134,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(name, datum);
         }
         // Re-emits fields that were preserved as extension data on read.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(rename)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(rename, datum);
     }
     /// <summary>
     /// Same lazy-create and merge pattern as the other readers. An empty input gives a fresh
@@ -170,7 +170,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 rename = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(rename)));
+            datum.AppendExtensionData(rename);
         }
         if (rename == null) {
             sylefen.PetRename instance = new sylefen.PetRename();
@@ -211,7 +211,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(rename_result)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(rename_result, datum);
     }
     /// <summary>
     /// If field 3 appears twice, both occurrences are merged into one player.
@@ -261,7 +261,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 rename_result = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(rename_result)));
+            datum.AppendExtensionData(rename_result);
         }
         if (rename_result == null) {
             sylefen.PetRenameResult instance = new sylefen.PetRenameResult();
@@ -290,7 +290,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, datum);
             ProtoBuf.ProtoWriter.WriteInt32(param1, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(pet_request)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(pet_request, datum);
     }
     private static sylefen.PetRequest Read(sylefen.PetRequest pet_request, ProtoBuf.ProtoReader datum) {
         int field_type;
@@ -318,7 +318,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(instance, datum);
                 pet_request = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_request)));
+            datum.AppendExtensionData(pet_request);
         }
         if (pet_request == null) {
             sylefen.PetRequest instance = new sylefen.PetRequest();
@@ -397,7 +397,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(pet_result)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(pet_result, datum);
     }
     /// <summary>
     /// Fields 1 to 5 mirror the writer. Anything else goes to extension data.
@@ -459,7 +459,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.PetResult instance = new sylefen.PetResult();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_result = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_result)));
+            datum.AppendExtensionData(pet_result);
         }
         if (pet_result == null) {
             sylefen.PetResult instance = new sylefen.PetResult();
@@ -497,7 +497,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, datum);
             ProtoBuf.ProtoWriter.WriteString(dialog, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(pet_update)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(pet_update, datum);
     }
     /// <summary>
     /// A second field-1 occurrence merges into the pet already read.
@@ -543,7 +543,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.PetUpdated instance = new sylefen.PetUpdated();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); pet_update = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(pet_update)));
+            datum.AppendExtensionData(pet_update);
         }
         if (pet_update == null) {
             sylefen.PetUpdated instance = new sylefen.PetUpdated();
@@ -567,7 +567,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, datum);
             ProtoBuf.ProtoWriter.WriteSingle(time, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ping)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(ping, datum);
     }
     /// <summary>
     /// An empty ping message yields a new Ping whose time is left at its constructed value.
@@ -589,7 +589,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.Ping instance = new sylefen.Ping();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); ping = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(ping)));
+            datum.AppendExtensionData(ping);
         }
         if (ping == null) {
             sylefen.Ping instance = new sylefen.Ping();
@@ -613,7 +613,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(joined_room)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(joined_room, datum);
     }
     private static sylefen.PlayerJoinedRoom Read(sylefen.PlayerJoinedRoom joined_room, ProtoBuf.ProtoReader datum) {
         int field_type;
@@ -636,7 +636,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.PlayerJoinedRoom instance = new sylefen.PlayerJoinedRoom();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); joined_room = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(joined_room)));
+            datum.AppendExtensionData(joined_room);
         }
         if (joined_room == null) {
             sylefen.PlayerJoinedRoom instance = new sylefen.PlayerJoinedRoom();
@@ -658,7 +658,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, datum);
             ProtoBuf.ProtoWriter.WriteInt64(playerID, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(left_room)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(left_room, datum);
     }
     private static sylefen.PlayerLeftRoom Read(sylefen.PlayerLeftRoom left_room, ProtoBuf.ProtoReader datum) {
         int field_type;
@@ -675,7 +675,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.PlayerLeftRoom instance = new sylefen.PlayerLeftRoom();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); left_room = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(left_room)));
+            datum.AppendExtensionData(left_room);
         }
         if (left_room == null) {
             sylefen.PlayerLeftRoom instance = new sylefen.PlayerLeftRoom();
@@ -716,7 +716,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, datum);
             ProtoBuf.ProtoWriter.WriteSingle(time, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ping_update)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(ping_update, datum);
     }
     /// <summary>
     /// Accepts each list either unpacked or packed. The writer above always produces the unpacked
@@ -800,7 +800,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
                 sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
                 ProtoBuf.ProtoReader.NoteObject(instance, datum); ping_update = instance;
             }
-            datum.AppendExtensionData(((ProtoBuf.IExtensible)(ping_update)));
+            datum.AppendExtensionData(ping_update);
         }
         if (ping_update == null) {
             sylefen.PlayerPingUpdated instance = new sylefen.PlayerPingUpdated();
@@ -823,6 +823,6 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
             Write(player, datum);
             ProtoBuf.ProtoWriter.EndSubItem(token, datum);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(player_update)), datum);
+        ProtoBuf.ProtoWriter.AppendExtensionData(player_update, datum);
     }
 }

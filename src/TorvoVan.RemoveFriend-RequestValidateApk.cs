@@ -20,7 +20,7 @@ public sealed partial class TorvoVan : TypeModel
 		}
 		// Fields this model does not know but were read into the object are written back last, so
 		// they survive a read-then-write round trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	/// <summary>
@@ -43,7 +43,7 @@ public sealed partial class TorvoVan : TypeModel
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RemoveFriend (), source);
 				// Unrecognised field numbers are kept as extension data instead of being dropped,
 				// which lets the matching Write send them on again.
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -71,7 +71,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString (chk_message, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RemoveFriendResult Read (sylefen.RemoveFriendResult obj, ProtoBuf.ProtoReader source)
@@ -93,7 +93,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RemoveFriendResult (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -110,7 +110,7 @@ public sealed partial class TorvoVan : TypeModel
 		// receives it.
 		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64 (chk_unitID, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RemoveSkillAndAllEffect Read (sylefen.RemoveSkillAndAllEffect obj, ProtoBuf.ProtoReader source)
@@ -124,7 +124,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RemoveSkillAndAllEffect (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -141,7 +141,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString (chk_name, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.Rename Read (sylefen.Rename obj, ProtoBuf.ProtoReader source)
@@ -157,7 +157,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.Rename (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -190,7 +190,7 @@ public sealed partial class TorvoVan : TypeModel
 			Write (chk_player, dest);
 			ProtoBuf.ProtoWriter.EndSubItem (token, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RenameResult Read (sylefen.RenameResult obj, ProtoBuf.ProtoReader source)
@@ -222,7 +222,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RenameResult (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -244,7 +244,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_reason, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.ReportPlayer Read (sylefen.ReportPlayer obj, ProtoBuf.ProtoReader source)
@@ -262,7 +262,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.ReportPlayer (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -284,7 +284,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString (chk_message, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.ReportPlayerResult Read (sylefen.ReportPlayerResult obj, ProtoBuf.ProtoReader source)
@@ -304,7 +304,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.ReportPlayerResult (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -320,7 +320,7 @@ public sealed partial class TorvoVan : TypeModel
 		// postID is written even when it is zero.
 		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_postID, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestGetPost Read (sylefen.RequestGetPost obj, ProtoBuf.ProtoReader source)
@@ -334,7 +334,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestGetPost (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -373,7 +373,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32 (chk_gachaSkinDayCount, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestGetPostResult Read (sylefen.RequestGetPostResult obj, ProtoBuf.ProtoReader source)
@@ -405,7 +405,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestGetPostResult (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -422,7 +422,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64 (chk_playerID, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestKickPlayer Read (sylefen.RequestKickPlayer obj, ProtoBuf.ProtoReader source)
@@ -436,7 +436,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestKickPlayer (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -449,7 +449,7 @@ public sealed partial class TorvoVan : TypeModel
 		if (obj.GetType () != typeof (sylefen.RequestPostbox))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(sylefen.RequestPostbox), obj.GetType ());
 		// This message has no fields of its own, so only extension data is ever written.
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestPostbox Read (sylefen.RequestPostbox obj, ProtoBuf.ProtoReader source)
@@ -460,7 +460,7 @@ public sealed partial class TorvoVan : TypeModel
 			// Every field number lands here and is kept as extension data.
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestPostbox (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -491,7 +491,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem (token, dest);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestPostboxResult Read (sylefen.RequestPostboxResult obj, ProtoBuf.ProtoReader source)
@@ -528,7 +528,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestPostboxResult (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -544,7 +544,7 @@ public sealed partial class TorvoVan : TypeModel
 		// itemID is always written, so zero reaches the reader as an explicit value.
 		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32 (chk_itemID, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestSelectCubeSkin Read (sylefen.RequestSelectCubeSkin obj, ProtoBuf.ProtoReader source)
@@ -558,7 +558,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestSelectCubeSkin (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}
@@ -577,7 +577,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString (chk_cookie, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData ((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
 	}
 	
 	static sylefen.RequestValidateApk Read (sylefen.RequestValidateApk obj, ProtoBuf.ProtoReader source)
@@ -595,7 +595,7 @@ public sealed partial class TorvoVan : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new sylefen.RequestValidateApk (), source);
-				source.AppendExtensionData ((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData (obj);
 				break;
 			}
 		}

@@ -22,7 +22,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteString(messageText, writer);
 		}
 		// Unknown fields that were kept while reading are written last, after the known fields.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RequestValidateApkResult Read(sylefen.RequestValidateApkResult obj, ProtoReader reader)
 	{
@@ -69,7 +69,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(request3, reader);
 				obj = request3;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// Input with no fields still gives a fresh instance, so this method never returns null.
 		if (obj == null)
@@ -84,7 +84,7 @@ public sealed partial class TorvoVan : TypeModel
 	{
 		if (obj.GetType() != typeof(sylefen.RequestXigncodeSeed)) ThrowUnexpectedSubtype(typeof(sylefen.RequestXigncodeSeed), obj.GetType());
 		// This type has no known fields, so everything it carries travels as extension data.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RequestXigncodeSeed Read(sylefen.RequestXigncodeSeed obj, ProtoReader reader)
 	{
@@ -98,7 +98,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(request, reader);
 				obj = request;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -124,7 +124,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(myLineId, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.ResponseLineInvite Read(sylefen.ResponseLineInvite obj, ProtoReader reader)
 	{
@@ -163,7 +163,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response3, reader);
 				obj = response3;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -185,7 +185,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(messageText, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.ResponseLineInviteResult Read(sylefen.ResponseLineInviteResult obj, ProtoReader reader)
 	{
@@ -224,7 +224,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response3, reader);
 				obj = response3;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -258,7 +258,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(messageText, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.ResultSelectCubeSkin Read(sylefen.ResultSelectCubeSkin obj, ProtoReader reader)
 	{
@@ -322,7 +322,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response4, reader);
 				obj = response4;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -342,7 +342,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(seedText, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.ResultXigncodeSeed Read(sylefen.ResultXigncodeSeed obj, ProtoReader reader)
 	{
@@ -372,7 +372,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -400,7 +400,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RideRequest Read(sylefen.RideRequest obj, ProtoReader reader)
 	{
@@ -434,7 +434,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(request3, reader);
 				obj = request3;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -520,7 +520,7 @@ public sealed partial class TorvoVan : TypeModel
 			Write(player, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RideResult Read(sylefen.RideResult obj, ProtoReader reader)
 	{
@@ -589,7 +589,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response5, reader);
 				obj = response5;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -610,7 +610,7 @@ public sealed partial class TorvoVan : TypeModel
 			Write(player, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RoomPlayerUpdated Read(sylefen.RoomPlayerUpdated obj, ProtoReader reader)
 	{
@@ -647,7 +647,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -678,7 +678,7 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			ProtoWriter.WriteString(comment, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RoomReport Read(sylefen.RoomReport obj, ProtoReader reader)
 	{
@@ -737,7 +737,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response5, reader);
 				obj = response5;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -817,7 +817,7 @@ public sealed partial class TorvoVan : TypeModel
 			Write(room, writer);
 			ProtoWriter.EndSubItem(val, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.RoomStateChanged Read(sylefen.RoomStateChanged obj, ProtoReader reader)
 	{
@@ -854,7 +854,7 @@ public sealed partial class TorvoVan : TypeModel
 				ProtoReader.NoteObject(response2, reader);
 				obj = response2;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -874,6 +874,6 @@ public sealed partial class TorvoVan : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(summary, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -33,7 +33,7 @@ public sealed partial class TorvoVan : TypeModel
             if (obj == null) ProtoReader.NoteObject(obj = new SendInviteRoomResult(), source);
             // Unrecognised field numbers are kept as extension data. Each Write ends with
             // AppendExtensionData, so they pass through a read-then-write unchanged.
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // An empty message still yields a fresh instance, so this never returns null.
         if (obj == null) ProtoReader.NoteObject(obj = new SendInviteRoomResult(), source);
@@ -53,7 +53,7 @@ public sealed partial class TorvoVan : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         // Extension data is appended after the known fields, keeping field order ascending for the
         // fields this writer knows.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SendSelectBestFriend Read(SendSelectBestFriend obj, ProtoReader source)
@@ -69,7 +69,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SendSelectBestFriend(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SendSelectBestFriend(), source);
         return obj;
@@ -91,7 +91,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SendSelectBestFriendResult Read(SendSelectBestFriendResult obj, ProtoReader source)
@@ -113,7 +113,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SendSelectBestFriendResult(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SendSelectBestFriendResult(), source);
         return obj;
@@ -143,7 +143,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(useType, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SendSingleModeInfo Read(SendSingleModeInfo obj, ProtoReader source)
@@ -175,7 +175,7 @@ public sealed partial class TorvoVan : TypeModel
             }
 
             if (obj == null) ProtoReader.NoteObject(obj = new SendSingleModeInfo(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
 
         if (obj == null) ProtoReader.NoteObject(obj = new SendSingleModeInfo(), source);
@@ -235,7 +235,7 @@ public sealed partial class TorvoVan : TypeModel
         // unitID is always written, even when zero, so field 1 is present in every SendStopDash.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SendStopDash Read(SendStopDash obj, ProtoReader source)
@@ -251,7 +251,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SendStopDash(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SendStopDash(), source);
         return obj;
@@ -270,7 +270,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteBytes(key, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SessionKey Read(SessionKey obj, ProtoReader source)
@@ -295,7 +295,7 @@ public sealed partial class TorvoVan : TypeModel
             }
 
             if (obj == null) ProtoReader.NoteObject(obj = new SessionKey(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
 
         if (obj == null) ProtoReader.NoteObject(obj = new SessionKey(), source);
@@ -313,7 +313,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(comment, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetClanComment Read(SetClanComment obj, ProtoReader source)
@@ -331,7 +331,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SetClanComment(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SetClanComment(), source);
         return obj;
@@ -357,7 +357,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetClanCommentResult Read(SetClanCommentResult obj, ProtoReader source)
@@ -379,7 +379,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SetClanCommentResult(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SetClanCommentResult(), source);
         return obj;
@@ -411,7 +411,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(userName, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetClanMemberAs Read(SetClanMemberAs obj, ProtoReader source)
@@ -444,7 +444,7 @@ public sealed partial class TorvoVan : TypeModel
             }
 
             if (obj == null) ProtoReader.NoteObject(obj = new SetClanMemberAs(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
 
         if (obj == null) ProtoReader.NoteObject(obj = new SetClanMemberAs(), source);
@@ -469,7 +469,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetClanMemberAsResult Read(SetClanMemberAsResult obj, ProtoReader source)
@@ -491,7 +491,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SetClanMemberAsResult(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SetClanMemberAsResult(), source);
         return obj;
@@ -552,7 +552,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(gameTime, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetCustomSetting Read(SetCustomSetting obj, ProtoReader source)
@@ -593,7 +593,7 @@ public sealed partial class TorvoVan : TypeModel
             }
 
             if (obj == null) ProtoReader.NoteObject(obj = new SetCustomSetting(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
 
         if (obj == null) ProtoReader.NoteObject(obj = new SetCustomSetting(), source);
@@ -611,7 +611,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetFriendComment Read(SetFriendComment obj, ProtoReader source)
@@ -629,7 +629,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SetFriendComment(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SetFriendComment(), source);
         return obj;
@@ -653,7 +653,7 @@ public sealed partial class TorvoVan : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static SetFriendCommentResult Read(SetFriendCommentResult obj, ProtoReader source)
@@ -675,7 +675,7 @@ public sealed partial class TorvoVan : TypeModel
                     continue;
             }
             if (obj == null) ProtoReader.NoteObject(obj = new SetFriendCommentResult(), source);
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null) ProtoReader.NoteObject(obj = new SetFriendCommentResult(), source);
         return obj;

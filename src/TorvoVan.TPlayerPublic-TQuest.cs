@@ -313,7 +313,7 @@ public sealed partial class TorvoVan : TypeModel
           // Unknown field numbers are stored on the instance, not dropped. The matching Write
           // re-emits them through AppendExtensionData, so a round trip through an older schema
           // keeps newer fields.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -373,7 +373,7 @@ public sealed partial class TorvoVan : TypeModel
     }
     // Extension data goes out after all known fields, so stored unknown fields always follow field
     // 5 in the output.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -439,7 +439,7 @@ public sealed partial class TorvoVan : TypeModel
             ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -535,7 +535,7 @@ public sealed partial class TorvoVan : TypeModel
       ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
       ProtoWriter.WriteString(param2, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -676,7 +676,7 @@ public sealed partial class TorvoVan : TypeModel
           }
           // Unknown fields are kept on the instance so that Write(TPost) can append them back
           // unchanged.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -869,7 +869,7 @@ public sealed partial class TorvoVan : TypeModel
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -938,7 +938,7 @@ public sealed partial class TorvoVan : TypeModel
           }
           // Unrecognised quest fields are stored as extension data and written back after the
           // missions.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }

@@ -32,7 +32,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         }
         // Stored unknown fields are written back after the known ones, so a read-then-write round
         // trip keeps them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static sylefen.TQuestMission Read(sylefen.TQuestMission instance, ProtoBuf.ProtoReader reader)
@@ -99,7 +99,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                         }
                         // Field numbers this reader does not know are stored as extension data
                         // instead of being dropped.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -127,7 +127,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(page, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static sylefen.TrackPage Read(sylefen.TrackPage instance, ProtoBuf.ProtoReader reader)
@@ -161,7 +161,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -214,7 +214,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt64(partner, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     private static sylefen.TRide Read(sylefen.TRide instance, ProtoBuf.ProtoReader reader)
@@ -309,7 +309,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             instance = created;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        reader.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -545,6 +545,6 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         }
         // Extension data goes last, after all known fields, including the repeated and nested
         // ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

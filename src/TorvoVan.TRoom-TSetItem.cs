@@ -374,7 +374,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -454,7 +454,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
         // Extension data collected on read goes after the known fields, so known fields always
         // come first in the output.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads custom options, merging into obj when it is given. A missing field keeps its current
@@ -517,7 +517,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -631,7 +631,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     }
                 } // else do not emit, no need to write defaults.
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a room list entry. Fields 9 and 11 follow the same null-string rule as the name.
@@ -734,7 +734,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -767,7 +767,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(sort, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a rotation entry. The type is read as a plain int32 here and not mapped through the
@@ -806,7 +806,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -885,6 +885,6 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

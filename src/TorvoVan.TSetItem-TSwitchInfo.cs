@@ -185,7 +185,7 @@ public sealed partial class TorvoVan
 		}
 		// Unknown fields kept from reading are written after the known fields. Field order does
 		// not matter on reading, so the result still round-trips.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads fields in any order and repeats. For a scalar field sent more than once, the last
@@ -348,7 +348,7 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(skillID2, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::sylefen.TSingleItem Read(global::sylefen.TSingleItem obj, global::ProtoBuf.ProtoReader reader)
 	{
@@ -493,7 +493,7 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(reviveItemBonus, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Same lazy-creation and merge rules as the other readers. Only field 4 is a list, and its
@@ -703,7 +703,7 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::sylefen.TSkill Read(global::sylefen.TSkill obj, global::ProtoBuf.ProtoReader reader)
 	{
@@ -776,7 +776,7 @@ public sealed partial class TorvoVan
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(attacked, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::sylefen.TSwitchInfo Read(global::sylefen.TSwitchInfo obj, global::ProtoBuf.ProtoReader reader)
 	{

@@ -47,7 +47,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     // Unknown fields kept from an earlier Read are re-emitted after the known ones, so a peer with
     // a newer schema gets them back unchanged.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
   /// Reads into obj when one is passed, so fields missing from the stream keep their current
@@ -103,7 +103,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         }
         // An unrecognised field number is stored rather than skipped. This is what lets Write pass
         // it through again later.
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -132,7 +132,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.TUnitSettings Read(sylefen.TUnitSettings obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -170,7 +170,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.TUnitSettings();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -189,7 +189,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnequipItem Read(sylefen.UnequipItem obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -207,7 +207,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnequipItem();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -243,7 +243,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnequipItemResult Read(sylefen.UnequipItemResult obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -281,7 +281,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnequipItemResult();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -343,7 +343,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitAttacked Read(sylefen.UnitAttacked obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -444,7 +444,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitAttacked();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -470,7 +470,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitJoined Read(sylefen.UnitJoined obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -492,7 +492,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitJoined();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -513,7 +513,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitLeft Read(sylefen.UnitLeft obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -533,7 +533,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitLeft();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -554,7 +554,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitMove Read(sylefen.UnitMove obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -574,7 +574,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitMove();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -596,7 +596,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitMoveShort Read(sylefen.UnitMoveShort obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -616,7 +616,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitMoveShort();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -637,7 +637,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static sylefen.UnitSpawned Read(sylefen.UnitSpawned obj, ProtoBuf.ProtoReader source) {
     int num;
@@ -657,7 +657,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
           obj = new sylefen.UnitSpawned();
           ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
         continue;
       }
     }
@@ -685,6 +685,6 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value0, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 }
