@@ -28,7 +28,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         int valmode = obj.mode;
         // Zero is omitted as the protobuf default. The reader leaves mode untouched when field 3
         // is absent, so 0 survives a round trip only if the reader's object also starts at 0.
-        if (valmode != (int)0)
+        if (valmode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // int32 varint: 300 encodes as AC 02, while a negative value such as -1 is
@@ -36,13 +36,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(valmode, writer);
         }
         int valplayerLimit = obj.playerLimit;
-        if (valplayerLimit != (int)0)
+        if (valplayerLimit != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valplayerLimit, writer);
         }
         bool valallowObservation = obj.allowObservation;
-        if (valallowObservation != (bool)false)
+        if (valallowObservation != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             // true is written as the single byte 01 after header 0x28; false is never written.
@@ -76,11 +76,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     break;  // field "secret"
                 case 3: // mode
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoom(), reader);
-                    obj.mode = (int)reader.ReadInt32();
+                    obj.mode = reader.ReadInt32();
                     break;  // field "mode"
                 case 4: // playerLimit
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoom(), reader);
-                    obj.playerLimit = (int)reader.ReadInt32();
+                    obj.playerLimit = reader.ReadInt32();
                     break;  // field "playerLimit"
                 case 5: // allowObservation
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoom(), reader);
@@ -110,7 +110,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::sylefen.CreateRoomResult))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.CreateRoomResult), obj.GetType());
         int valstatus = obj.status;
-        if (valstatus != (int)0)
+        if (valstatus != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valstatus, writer);
@@ -134,7 +134,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(valaddress, writer);
         }
         int valport = obj.port;
-        if (valport != (int)0)
+        if (valport != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valport, writer);
@@ -146,7 +146,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(valtoken, writer);
         }
         long valroomID = obj.roomID;
-        if (valroomID != (long)0)
+        if (valroomID != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             // roomID is a 64-bit varint: values up to 2^63-1 fit, and a negative id takes 10
@@ -164,7 +164,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // status
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoomResult(), reader);
-                    obj.status = (int)reader.ReadInt32();
+                    obj.status = reader.ReadInt32();
                     break;  // field "status"
                 case 2: // message
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoomResult(), reader);
@@ -183,7 +183,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     break;  // field "address"
                 case 5: // port
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoomResult(), reader);
-                    obj.port = (int)reader.ReadInt32();
+                    obj.port = reader.ReadInt32();
                     break;  // field "port"
                 case 6: // token
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateRoomResult(), reader);
@@ -225,13 +225,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(valsecret, writer);
         }
         int valmode = obj.mode;
-        if (valmode != (int)0)
+        if (valmode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valmode, writer);
         }
         int valplayerLimit = obj.playerLimit;
-        if (valplayerLimit != (int)0)
+        if (valplayerLimit != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valplayerLimit, writer);
@@ -257,11 +257,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     break;  // field "secret"
                 case 3: // mode
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateSubRoom(), reader);
-                    obj.mode = (int)reader.ReadInt32();
+                    obj.mode = reader.ReadInt32();
                     break;  // field "mode"
                 case 4: // playerLimit
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateSubRoom(), reader);
-                    obj.playerLimit = (int)reader.ReadInt32();
+                    obj.playerLimit = reader.ReadInt32();
                     break;  // field "playerLimit"
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CreateSubRoom(), reader);
@@ -278,7 +278,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::sylefen.CustomLobbyEvent))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.CustomLobbyEvent), obj.GetType());
         int valtype = obj.type;
-        if (valtype != (int)0)
+        if (valtype != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valtype, writer);
@@ -305,7 +305,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // type
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CustomLobbyEvent(), reader);
-                    obj.type = (int)reader.ReadInt32();
+                    obj.type = reader.ReadInt32();
                     break;  // field "type"
                 case 2: // params
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.CustomLobbyEvent(), reader);
@@ -353,7 +353,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::sylefen.DepositClanGameMoney))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.DepositClanGameMoney), obj.GetType());
         int valamount = obj.amount;
-        if (valamount != (int)0)
+        if (valamount != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valamount, writer);
@@ -369,7 +369,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // amount
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DepositClanGameMoney(), reader);
-                    obj.amount = (int)reader.ReadInt32();
+                    obj.amount = reader.ReadInt32();
                     break;  // field "amount"
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DepositClanGameMoney(), reader);
@@ -386,7 +386,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::sylefen.DepositClanGameMoneyResult))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.DepositClanGameMoneyResult), obj.GetType());
         int valstatus = obj.status;
-        if (valstatus != (int)0)
+        if (valstatus != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valstatus, writer);
@@ -408,7 +408,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // status
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DepositClanGameMoneyResult(), reader);
-                    obj.status = (int)reader.ReadInt32();
+                    obj.status = reader.ReadInt32();
                     break;  // field "status"
                 case 2: // message
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DepositClanGameMoneyResult(), reader);
@@ -456,7 +456,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::sylefen.DestroyClanResult))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.DestroyClanResult), obj.GetType());
         int valstatus = obj.status;
-        if (valstatus != (int)0)
+        if (valstatus != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valstatus, writer);
@@ -478,7 +478,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // status
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DestroyClanResult(), reader);
-                    obj.status = (int)reader.ReadInt32();
+                    obj.status = reader.ReadInt32();
                     break;  // field "status"
                 case 2: // message
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DestroyClanResult(), reader);
@@ -529,7 +529,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
         }
         int valtargetID = obj.targetID;
-        if (valtargetID != (int)0)
+        if (valtargetID != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valtargetID, writer);
@@ -551,7 +551,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // type
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.Dialog(), reader);
-                    obj.type = (int)reader.ReadInt32();
+                    obj.type = reader.ReadInt32();
                     break;  // field "type"
                 case 2: // name
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.Dialog(), reader);
@@ -576,7 +576,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     break;  // field "selections"
                 case 5: // targetID
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.Dialog(), reader);
-                    obj.targetID = (int)reader.ReadInt32();
+                    obj.targetID = reader.ReadInt32();
                     break;  // field "targetID"
                 case 6: // image
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.Dialog(), reader);
@@ -603,7 +603,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(valanswer, writer);
         int valselection = obj.selection;
-        if (valselection != (int)0)
+        if (valselection != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(valselection, writer);
@@ -619,11 +619,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             {
                 case 1: // answer
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DialogAnswer(), reader);
-                    obj.answer = (int)reader.ReadInt32();
+                    obj.answer = reader.ReadInt32();
                     break;  // field "answer"
                 case 2: // selection
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DialogAnswer(), reader);
-                    obj.selection = (int)reader.ReadInt32();
+                    obj.selection = reader.ReadInt32();
                     break;  // field "selection"
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.DialogAnswer(), reader);

@@ -43,7 +43,7 @@ public sealed partial class TorvoVan : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(DrawingModeRequest), @object.GetType());
         // Field 1 is written even when its value is zero, unlike the optional field below, so it
         // is always present on the wire.
-        int num = (int)@object.type;
+        int num = @object.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string value = @object.value;
@@ -340,7 +340,7 @@ public sealed partial class TorvoVan : TypeModel {
                     ProtoReader.NoteObject(object4, source);
                     @object = object4;
                 }
-                @object.status = (int)source.ReadInt32();
+                @object.status = source.ReadInt32();
             }
         }
         bool flag5 = @object == null;
@@ -486,7 +486,7 @@ public sealed partial class TorvoVan : TypeModel {
                             ProtoReader.NoteObject(object3, source);
                             @object = object3;
                         }
-                        @object.fieldID = (int)source.ReadInt32();
+                        @object.fieldID = source.ReadInt32();
                     }
                 } else {
                     bool flag4 = @object == null;
@@ -655,12 +655,12 @@ public sealed partial class TorvoVan : TypeModel {
                     if(flag5) {
                         int field = source.FieldNumber;
                         do
-                            @params.Add((int)source.ReadInt32());
+                            @params.Add(source.ReadInt32());
                         while(source.TryReadFieldHeader(field));
                     } else {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         while(ProtoReader.HasSubValue(WireType.Variant, source))
-                            @params.Add((int)source.ReadInt32());
+                            @params.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     }
                 }
@@ -671,7 +671,7 @@ public sealed partial class TorvoVan : TypeModel {
                     ProtoReader.NoteObject(object4, source);
                     @object = object4;
                 }
-                @object.type = (int)source.ReadInt32();
+                @object.type = source.ReadInt32();
             }
         }
         bool flag6 = @object == null;

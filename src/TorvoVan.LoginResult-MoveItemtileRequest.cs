@@ -4,65 +4,65 @@ public sealed partial class TorvoVan
 	private static void Write(sylefen.LoginResult obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(sylefen.LoginResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginResult), obj.GetType());
-if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.status,writer); }
-if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.message,writer); }
-if (obj.player != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, writer); TorvoVan.Write(obj.player, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
-if (obj.turnHackDetector) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.turnHackDetector,writer); }
-if (!string.IsNullOrEmpty(obj.customButtonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.customButtonName,writer); }
-if (!string.IsNullOrEmpty(obj.customButtonURL)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.customButtonURL,writer); }
-if (!string.IsNullOrEmpty(obj.noticeText)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeText,writer); }
-if (obj.clan != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.clan, writer); TorvoVan.Write(obj.clan, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
-if (obj.channel != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.channel, writer); TorvoVan.Write(obj.channel, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
-if (obj.noticeEvent != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.noticeEvent, writer); TorvoVan.Write(obj.noticeEvent, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
-if (obj.dayContinued != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.dayContinued,writer); }
-if (!string.IsNullOrEmpty(obj.noticeImage)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeImage,writer); }
-if (!string.IsNullOrEmpty(obj.ssoToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)13,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.ssoToken,writer); }
-if (!string.IsNullOrEmpty(obj.oldSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)14,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.oldSeasonName,writer); }
-if (!string.IsNullOrEmpty(obj.currentSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)15,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.currentSeasonName,writer); }
-if (!string.IsNullOrEmpty(obj.noticeImageLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)16,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.noticeImageLink,writer); }
-if (!string.IsNullOrEmpty(obj.exitADLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)17,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.exitADLink,writer); }
+if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.status,writer); }
+if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.message,writer); }
+if (obj.player != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.player, writer); TorvoVan.Write(obj.player, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.turnHackDetector) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.turnHackDetector,writer); }
+if (!string.IsNullOrEmpty(obj.customButtonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.customButtonName,writer); }
+if (!string.IsNullOrEmpty(obj.customButtonURL)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.customButtonURL,writer); }
+if (!string.IsNullOrEmpty(obj.noticeText)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.noticeText,writer); }
+if (obj.clan != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.clan, writer); TorvoVan.Write(obj.clan, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.channel != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.channel, writer); TorvoVan.Write(obj.channel, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.noticeEvent != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.noticeEvent, writer); TorvoVan.Write(obj.noticeEvent, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+if (obj.dayContinued != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.dayContinued,writer); }
+if (!string.IsNullOrEmpty(obj.noticeImage)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.noticeImage,writer); }
+if (!string.IsNullOrEmpty(obj.ssoToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.ssoToken,writer); }
+if (!string.IsNullOrEmpty(obj.oldSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.oldSeasonName,writer); }
+if (!string.IsNullOrEmpty(obj.currentSeasonName)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(15,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.currentSeasonName,writer); }
+if (!string.IsNullOrEmpty(obj.noticeImageLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.noticeImageLink,writer); }
+if (!string.IsNullOrEmpty(obj.exitADLink)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(17,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.exitADLink,writer); }
 var list = obj.crossRewardAppIDs;
-		if (list != null) { foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)18,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)item,writer); } }
-if (obj.openLadder) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)19,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.openLadder,writer); }
-if (obj.inviteRoomOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)20,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.inviteRoomOption,writer); }
-if (obj.addFriendOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)21,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.addFriendOption,writer); }
-if (obj.showNoticeIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)22,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.showNoticeIOS,writer); }
-if (obj.showCouponIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)23,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.showCouponIOS,writer); }
+		if (list != null) { foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(18,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(item,writer); } }
+if (obj.openLadder) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(19,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.openLadder,writer); }
+if (obj.inviteRoomOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(20,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.inviteRoomOption,writer); }
+if (obj.addFriendOption) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(21,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.addFriendOption,writer); }
+if (obj.showNoticeIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(22,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.showNoticeIOS,writer); }
+if (obj.showCouponIOS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(23,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.showCouponIOS,writer); }
 var list2 = obj.otherNoticeADs;
-		if (list2 != null) { foreach(var item in list2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)24,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+		if (list2 != null) { foreach(var item in list2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(24,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
 var list3 = obj.discountItems;
-		if (list3 != null) { foreach(var item in list3) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)25,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+		if (list3 != null) { foreach(var item in list3) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(25,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
 var list4 = obj.modes;
-		if (list4 != null) { foreach(var item in list4) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)26,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+		if (list4 != null) { foreach(var item in list4) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(26,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
 var list5 = obj.rotationItems;
-		if (list5 != null) { foreach(var item in list5) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)27,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+		if (list5 != null) { foreach(var item in list5) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(27,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
 var list6 = obj.setItems;
-		if (list6 != null) { foreach(var item in list6) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)28,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
-if (!string.IsNullOrEmpty(obj.xigncodeSeed)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)29,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.xigncodeSeed,writer); }
-if (obj.mineralChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)30,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.mineralChargeEvent,writer); }
-if (obj.gasChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)31,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.gasChargeEvent,writer); }
+		if (list6 != null) { foreach(var item in list6) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(28,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+if (!string.IsNullOrEmpty(obj.xigncodeSeed)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(29,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.xigncodeSeed,writer); }
+if (obj.mineralChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(30,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.mineralChargeEvent,writer); }
+if (obj.gasChargeEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(31,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.gasChargeEvent,writer); }
 var list7 = obj.joinedEvents;
-		if (list7 != null) { foreach(var item in list7) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)32,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)item,writer); } }
-if (obj.enableAnniversaryEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)33,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.enableAnniversaryEvent,writer); }
-if (!string.IsNullOrEmpty(obj.loginIp)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)34,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.loginIp,writer); }
-if (obj.loginPort != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)35,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.loginPort,writer); }
-if (!string.IsNullOrEmpty(obj.loginAuthenToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)36,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.loginAuthenToken,writer); }
+		if (list7 != null) { foreach(var item in list7) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(32,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(item,writer); } }
+if (obj.enableAnniversaryEvent) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(33,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.enableAnniversaryEvent,writer); }
+if (!string.IsNullOrEmpty(obj.loginIp)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(34,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.loginIp,writer); }
+if (obj.loginPort != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(35,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.loginPort,writer); }
+if (!string.IsNullOrEmpty(obj.loginAuthenToken)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(36,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.loginAuthenToken,writer); }
 var list8 = obj.keyValues;
-		if (list8 != null) { foreach(var item in list8) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)37,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+		if (list8 != null) { foreach(var item in list8) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(37,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
 var list9 = obj.notices;
-		if (list9 != null) { foreach(var item in list9) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)38,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
-if (obj.chatReportCount != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)39,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.chatReportCount,writer); }
-if (obj.changeChannel) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)40,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.changeChannel,writer); }
-if (obj.hottimeGoldRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)41,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)obj.hottimeGoldRatio,writer); }
-if (obj.hottimeEXPRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)42,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)obj.hottimeEXPRatio,writer); }
-if (!string.IsNullOrEmpty(obj.hottimeComment)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)43,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.hottimeComment,writer); }
-if (obj.hottimeFrom != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)44,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)obj.hottimeFrom,writer); }
-if (obj.hottimeTo != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)45,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)obj.hottimeTo,writer); }
+		if (list9 != null) { foreach(var item in list9) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(38,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); TorvoVan.Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); } }
+if (obj.chatReportCount != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(39,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.chatReportCount,writer); }
+if (obj.changeChannel) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(40,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.changeChannel,writer); }
+if (obj.hottimeGoldRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(41,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle(obj.hottimeGoldRatio,writer); }
+if (obj.hottimeEXPRatio != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(42,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle(obj.hottimeEXPRatio,writer); }
+if (!string.IsNullOrEmpty(obj.hottimeComment)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(43,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.hottimeComment,writer); }
+if (obj.hottimeFrom != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(44,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64(obj.hottimeFrom,writer); }
+if (obj.hottimeTo != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(45,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt64(obj.hottimeTo,writer); }
 var list10 = obj.availableStoryModes;
-		if (list10 != null) { foreach(var item in list10) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)46,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)item,writer); } }
-if (obj.openLadderState != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)47,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.openLadderState,writer); }
-if (obj.ladderSeason != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)48,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.ladderSeason,writer); }
-if (obj.cubeSave != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)49,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cubeSave, writer); TorvoVan.Write(obj.cubeSave, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
+		if (list10 != null) { foreach(var item in list10) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(46,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(item,writer); } }
+if (obj.openLadderState != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(47,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.openLadderState,writer); }
+if (obj.ladderSeason != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(48,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ladderSeason,writer); }
+if (obj.cubeSave != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(49,global::ProtoBuf.WireType.String,writer); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cubeSave, writer); TorvoVan.Write(obj.cubeSave, writer); global::ProtoBuf.ProtoWriter.EndSubItem(tok, writer); }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
@@ -78,7 +78,7 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 				// NoteObject so the reader's reference tracking can find it. Every case repeats
 				// this because any field may come first.
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.status = (int)reader.ReadInt32();
+obj.status = reader.ReadInt32();
 				break;
 case 2:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -102,7 +102,7 @@ case 3:
 				break;
 case 4:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.turnHackDetector = (bool)reader.ReadBoolean();
+obj.turnHackDetector = reader.ReadBoolean();
 				break;
 case 5:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -148,7 +148,7 @@ case 10:
 				break;
 case 11:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.dayContinued = (int)reader.ReadInt32();
+obj.dayContinued = reader.ReadInt32();
 				break;
 case 12:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -198,23 +198,23 @@ var oldTok = reader.FieldNumber;
 				break;
 case 19:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.openLadder = (bool)reader.ReadBoolean();
+obj.openLadder = reader.ReadBoolean();
 				break;
 case 20:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.inviteRoomOption = (bool)reader.ReadBoolean();
+obj.inviteRoomOption = reader.ReadBoolean();
 				break;
 case 21:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.addFriendOption = (bool)reader.ReadBoolean();
+obj.addFriendOption = reader.ReadBoolean();
 				break;
 case 22:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.showNoticeIOS = (bool)reader.ReadBoolean();
+obj.showNoticeIOS = reader.ReadBoolean();
 				break;
 case 23:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.showCouponIOS = (bool)reader.ReadBoolean();
+obj.showCouponIOS = reader.ReadBoolean();
 				break;
 case 24:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -261,11 +261,11 @@ case 29:
 				break;
 case 30:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.mineralChargeEvent = (bool)reader.ReadBoolean();
+obj.mineralChargeEvent = reader.ReadBoolean();
 				break;
 case 31:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.gasChargeEvent = (bool)reader.ReadBoolean();
+obj.gasChargeEvent = reader.ReadBoolean();
 				break;
 case 32:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -276,7 +276,7 @@ var oldTok7 = reader.FieldNumber;
 				break;
 case 33:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.enableAnniversaryEvent = (bool)reader.ReadBoolean();
+obj.enableAnniversaryEvent = reader.ReadBoolean();
 				break;
 case 34:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -286,7 +286,7 @@ case 34:
 				break;
 case 35:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.loginPort = (int)reader.ReadInt32();
+obj.loginPort = reader.ReadInt32();
 				break;
 case 36:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -310,20 +310,20 @@ var oldTok9 = reader.FieldNumber;
 				break;
 case 39:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.chatReportCount = (int)reader.ReadInt32();
+obj.chatReportCount = reader.ReadInt32();
 				break;
 case 40:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.changeChannel = (bool)reader.ReadBoolean();
+obj.changeChannel = reader.ReadBoolean();
 				break;
 case 41:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
 // Float fields use the Fixed32 wire type and take four bytes each, whatever the value.
-obj.hottimeGoldRatio = (float)reader.ReadSingle();
+obj.hottimeGoldRatio = reader.ReadSingle();
 				break;
 case 42:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.hottimeEXPRatio = (float)reader.ReadSingle();
+obj.hottimeEXPRatio = reader.ReadSingle();
 				break;
 case 43:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -335,11 +335,11 @@ case 44:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
 // Both hottime bounds are read as 64-bit varints. Small values stay short on the wire, and
 // negative ones take ten bytes.
-obj.hottimeFrom = (long)reader.ReadInt64();
+obj.hottimeFrom = reader.ReadInt64();
 				break;
 case 45:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.hottimeTo = (long)reader.ReadInt64();
+obj.hottimeTo = reader.ReadInt64();
 				break;
 case 46:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -359,11 +359,11 @@ global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
 				break;
 case 47:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.openLadderState = (int)reader.ReadInt32();
+obj.openLadderState = reader.ReadInt32();
 				break;
 case 48:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
-obj.ladderSeason = (int)reader.ReadInt32();
+obj.ladderSeason = reader.ReadInt32();
 				break;
 case 49:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.LoginResult(), reader); }
@@ -417,8 +417,8 @@ return obj;
 // A zero status and a null or empty message are not written. Reading such a message back leaves
 // both fields at the values a new instance starts with. A negative status is written as a ten-byte
 // varint.
-if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.status,writer); }
-if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString((string)obj.message,writer); }
+if (obj.status != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer); global::ProtoBuf.ProtoWriter.WriteInt32(obj.status,writer); }
+if (!string.IsNullOrEmpty(obj.message)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,writer); global::ProtoBuf.ProtoWriter.WriteString(obj.message,writer); }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.MakePublicResult Read(sylefen.MakePublicResult obj, global::ProtoBuf.ProtoReader reader)
@@ -428,7 +428,7 @@ global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		{
 			case 1:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.MakePublicResult(), reader); }
-obj.status = (int)reader.ReadInt32();
+obj.status = reader.ReadInt32();
 				break;
 case 2:
 				if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new sylefen.MakePublicResult(), reader); }
@@ -451,9 +451,9 @@ return obj;
 var list = obj.position;
 		// A null list writes nothing, and so does an empty one. On read either case leaves the
 		// field as the new instance has it.
-		if (list != null) { foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)item,writer); } }
+		if (list != null) { foreach(var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle(item,writer); } }
 var list2 = obj.direction;
-		if (list2 != null) { foreach(var item in list2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle((float)item,writer); } }
+		if (list2 != null) { foreach(var item in list2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Fixed32,writer); global::ProtoBuf.ProtoWriter.WriteSingle(item,writer); } }
 global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static sylefen.MoveItemtileRequest Read(sylefen.MoveItemtileRequest obj, global::ProtoBuf.ProtoReader reader)

@@ -28,13 +28,13 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.Say value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.Say)) ThrowUnexpectedSubtype(typeof(sylefen.Say),value.GetType());
-        int type = (int)value.type;
+        int type = value.type;
         if (type != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
-        uint color = (uint)value.color;
+        uint color = value.color;
         if (color != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -46,7 +46,7 @@ public sealed partial class TorvoVan : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
-        int unitID = (int)value.unitID;
+        int unitID = value.unitID;
         if (unitID != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
@@ -64,7 +64,7 @@ public sealed partial class TorvoVan : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(emoticonName, dest);
         }
-        long playerID = (long)value.playerID;
+        long playerID = value.playerID;
         if (playerID != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
@@ -87,12 +87,12 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.Say(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.type = (int)source.ReadInt32();
+                        value.type = source.ReadInt32();
                         break;
                     }
                 case 2: {
                         if (value == null) { value = new sylefen.Say(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.color = (uint)source.ReadUInt32();
+                        value.color = source.ReadUInt32();
                         break;
                     }
                 case 3: {
@@ -104,7 +104,7 @@ public sealed partial class TorvoVan : TypeModel
                     }
                 case 4: {
                         if (value == null) { value = new sylefen.Say(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.unitID = (int)source.ReadInt32();
+                        value.unitID = source.ReadInt32();
                         break;
                     }
                 case 5: {
@@ -123,7 +123,7 @@ public sealed partial class TorvoVan : TypeModel
                     }
                 case 7: {
                         if (value == null) { value = new sylefen.Say(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.playerID = (long)source.ReadInt64();
+                        value.playerID = source.ReadInt64();
                         break;
                     }
                 case 8: {
@@ -145,7 +145,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SceneChange value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SceneChange)) ThrowUnexpectedSubtype(typeof(sylefen.SceneChange),value.GetType());
-        int scene = (int)value.scene;
+        int scene = value.scene;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(scene, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -159,7 +159,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1:
                     if (value == null) { value = new sylefen.SceneChange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.scene = (int)source.ReadInt32();
+                    value.scene = source.ReadInt32();
                     break;
                 default:
                     if (value == null) { value = new sylefen.SceneChange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -176,46 +176,46 @@ public sealed partial class TorvoVan : TypeModel
         switch (value)
         {
             case sylefen.SceneChange.Type.DEVELOP:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case sylefen.SceneChange.Type.SERVER_SELECT:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case sylefen.SceneChange.Type.OPEN_TITLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case sylefen.SceneChange.Type.PLAY_TITLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case sylefen.SceneChange.Type.BEGIN_BATTLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             case sylefen.SceneChange.Type.END_BATTLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             case sylefen.SceneChange.Type.STATUS:
-                ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case sylefen.SceneChange.Type.CREATE_CHARACTOR:
-                ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
             case sylefen.SceneChange.Type.GAME_MAIN:
-                ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             case sylefen.SceneChange.Type.SET_ASSETBUNDLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
             case sylefen.SceneChange.Type.GO_ROOM:
-                ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             case sylefen.SceneChange.Type.GO_MAP_ROOM:
-                ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
             case sylefen.SceneChange.Type.GO_BC_ROOM:
-                ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
             case sylefen.SceneChange.Type.SET_BC_ASSETBUNDLE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -224,36 +224,36 @@ public sealed partial class TorvoVan : TypeModel
     }
     private static sylefen.SceneChange.Type Read(sylefen.SceneChange.Type value, ProtoBuf.ProtoReader source)
     {
-        int number = (int)source.ReadInt32();
+        int number = source.ReadInt32();
         switch (number)
         {
-            case (int)1:
+            case 1:
                 return sylefen.SceneChange.Type.DEVELOP;
-            case (int)2:
+            case 2:
                 return sylefen.SceneChange.Type.SERVER_SELECT;
-            case (int)3:
+            case 3:
                 return sylefen.SceneChange.Type.OPEN_TITLE;
-            case (int)4:
+            case 4:
                 return sylefen.SceneChange.Type.PLAY_TITLE;
-            case (int)5:
+            case 5:
                 return sylefen.SceneChange.Type.BEGIN_BATTLE;
-            case (int)6:
+            case 6:
                 return sylefen.SceneChange.Type.END_BATTLE;
-            case (int)7:
+            case 7:
                 return sylefen.SceneChange.Type.STATUS;
-            case (int)8:
+            case 8:
                 return sylefen.SceneChange.Type.CREATE_CHARACTOR;
-            case (int)9:
+            case 9:
                 return sylefen.SceneChange.Type.GAME_MAIN;
-            case (int)10:
+            case 10:
                 return sylefen.SceneChange.Type.SET_ASSETBUNDLE;
-            case (int)11:
+            case 11:
                 return sylefen.SceneChange.Type.GO_ROOM;
-            case (int)12:
+            case 12:
                 return sylefen.SceneChange.Type.GO_MAP_ROOM;
-            case (int)13:
+            case 13:
                 return sylefen.SceneChange.Type.GO_BC_ROOM;
-            case (int)14:
+            case 14:
                 return sylefen.SceneChange.Type.SET_BC_ASSETBUNDLE;
             default:
                 source.ThrowEnumException(typeof(sylefen.SceneChange.Type), number);
@@ -264,7 +264,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SelectCustomMap value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SelectCustomMap)) ThrowUnexpectedSubtype(typeof(sylefen.SelectCustomMap),value.GetType());
-        int idx = (int)value.idx;
+        int idx = value.idx;
         if (idx != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -281,7 +281,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.SelectCustomMap(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.idx = (int)source.ReadInt32();
+                        value.idx = source.ReadInt32();
                         break;
                     }
                 default:
@@ -296,7 +296,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SelectCustomMapResult value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SelectCustomMapResult)) ThrowUnexpectedSubtype(typeof(sylefen.SelectCustomMapResult),value.GetType());
-        int status = (int)value.status;
+        int status = value.status;
         if (status != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -319,7 +319,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.SelectCustomMapResult(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.status = (int)source.ReadInt32();
+                        value.status = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -341,13 +341,13 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SelfAttacked value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SelfAttacked)) ThrowUnexpectedSubtype(typeof(sylefen.SelfAttacked),value.GetType());
-        int skillID = (int)value.skillID;
+        int skillID = value.skillID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(skillID, dest);
-        long attackedID = (long)value.AttackedID;
+        long attackedID = value.AttackedID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(attackedID, dest);
-        long attackerID = (long)value.AttackerID;
+        long attackerID = value.AttackerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(attackerID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -361,15 +361,15 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1:
                     if (value == null) { value = new sylefen.SelfAttacked(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.skillID = (int)source.ReadInt32();
+                    value.skillID = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) { value = new sylefen.SelfAttacked(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.AttackedID = (long)source.ReadInt64();
+                    value.AttackedID = source.ReadInt64();
                     break;
                 case 3:
                     if (value == null) { value = new sylefen.SelfAttacked(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.AttackerID = (long)source.ReadInt64();
+                    value.AttackerID = source.ReadInt64();
                     break;
                 default:
                     if (value == null) { value = new sylefen.SelfAttacked(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -383,13 +383,13 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SellItem value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SellItem)) ThrowUnexpectedSubtype(typeof(sylefen.SellItem),value.GetType());
-        int idx = (int)value.idx;
+        int idx = value.idx;
         if (idx != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
-        int count = (int)value.count;
+        int count = value.count;
         if (count != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -406,12 +406,12 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.SellItem(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.idx = (int)source.ReadInt32();
+                        value.idx = source.ReadInt32();
                         break;
                     }
                 case 2: {
                         if (value == null) { value = new sylefen.SellItem(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.count = (int)source.ReadInt32();
+                        value.count = source.ReadInt32();
                         break;
                     }
                 default:
@@ -426,7 +426,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SellItemResult value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SellItemResult)) ThrowUnexpectedSubtype(typeof(sylefen.SellItemResult),value.GetType());
-        int status = (int)value.status;
+        int status = value.status;
         if (status != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -449,7 +449,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.SellItemResult(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.status = (int)source.ReadInt32();
+                        value.status = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -471,7 +471,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SendConfession value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SendConfession)) ThrowUnexpectedSubtype(typeof(sylefen.SendConfession),value.GetType());
-        long playerID = (long)value.playerID;
+        long playerID = value.playerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -485,7 +485,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1:
                     if (value == null) { value = new sylefen.SendConfession(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.playerID = (long)source.ReadInt64();
+                    value.playerID = source.ReadInt64();
                     break;
                 default:
                     if (value == null) { value = new sylefen.SendConfession(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -499,7 +499,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SendConfessionResult value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SendConfessionResult)) ThrowUnexpectedSubtype(typeof(sylefen.SendConfessionResult),value.GetType());
-        int status = (int)value.status;
+        int status = value.status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         string message = value.message;
@@ -519,7 +519,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1: {
                         if (value == null) { value = new sylefen.SendConfessionResult(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        value.status = (int)source.ReadInt32();
+                        value.status = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -541,7 +541,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SendInviteRoom value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SendInviteRoom)) ThrowUnexpectedSubtype(typeof(sylefen.SendInviteRoom),value.GetType());
-        long playerID = (long)value.playerID;
+        long playerID = value.playerID;
         if (playerID != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -558,7 +558,7 @@ public sealed partial class TorvoVan : TypeModel
             {
                 case 1:
                     if (value == null) { value = new sylefen.SendInviteRoom(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    value.playerID = (long)source.ReadInt64();
+                    value.playerID = source.ReadInt64();
                     break;
                 default:
                     if (value == null) { value = new sylefen.SendInviteRoom(); ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -572,7 +572,7 @@ public sealed partial class TorvoVan : TypeModel
     private static void Write(sylefen.SendInviteRoomResult value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(sylefen.SendInviteRoomResult)) ThrowUnexpectedSubtype(typeof(sylefen.SendInviteRoomResult),value.GetType());
-        int status = (int)value.status;
+        int status = value.status;
         if (status != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

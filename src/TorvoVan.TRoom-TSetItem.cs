@@ -20,7 +20,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         {
             switch(fieldNumber)
             {
-            case (int)1:
+            case 1:
             {
                 // The room is created lazily on the first field and registered with the reader
                 // through NoteObject. Every case repeats this step, so it must stay ahead of the
@@ -31,7 +31,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     ;
                 break;
             }
-            case (int)2:
+            case 2:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -43,7 +43,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.secret =  value;
                 break;
             }
-            case (int)3:
+            case 3:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -53,28 +53,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.name =  value;
                 break;
             }
-            case (int)4:
+            case 4:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.state =  reader.ReadInt32();
                 break;
             }
-            case (int)5:
+            case 5:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
-            case (int)6:
+            case 6:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.mode =  reader.ReadInt32();
                 break;
             }
-            case (int)7:
+            case 7:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -101,7 +101,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 } while(reader.TryReadFieldHeader(tokenB));
                 break;
             }
-            case (int)8:
+            case 8:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -109,35 +109,35 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     ;
                 break;
             }
-            case (int)9:
+            case 9:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.round =  reader.ReadInt32();
                 break;
             }
-            case (int)10:
+            case 10:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.maxRound =  reader.ReadInt32();
                 break;
             }
-            case (int)11:
+            case 11:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.timer =  reader.ReadInt32();
                 break;
             }
-            case (int)12:
+            case 12:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.winnerTeam =  reader.ReadInt32();
                 break;
             }
-            case (int)13:
+            case 13:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -166,7 +166,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case (int)14:
+            case 14:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -184,14 +184,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 } while(reader.TryReadFieldHeader(tokenB));
                 break;
             }
-            case (int)15:
+            case 15:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.enableItemTile =  reader.ReadBoolean();
                 break;
             }
-            case (int)16:
+            case 16:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -199,14 +199,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     ;
                 break;
             }
-            case (int)17:
+            case 17:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.voteCount =  reader.ReadInt32();
                 break;
             }
-            case (int)18:
+            case 18:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -224,14 +224,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.custom =  custom;
                 break;
             }
-            case (int)19:
+            case 19:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.selectedMap =  reader.ReadInt32();
                 break;
             }
-            case (int)20:
+            case 20:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -255,7 +255,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case (int)21:
+            case 21:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -279,7 +279,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case (int)22:
+            case 22:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -297,14 +297,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 } while(reader.TryReadFieldHeader(tokenB));
                 break;
             }
-            case (int)23:
+            case 23:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.allowObservation =  reader.ReadBoolean();
                 break;
             }
-            case (int)24:
+            case 24:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -331,21 +331,21 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case (int)25:
+            case 25:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.isSubRoom =  reader.ReadBoolean();
                 break;
             }
-            case (int)26:
+            case 26:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
                 obj.curPlayersCount =  reader.ReadInt32();
                 break;
             }
-            case (int)27:
+            case 27:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -360,7 +360,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.singleModeInfo =  info;
                 break;
             }
-            case (int)28:
+            case 28:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoom(), reader);
@@ -412,7 +412,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         }
             {
                 int maxPlayers = obj.maxPlayers;
-                if(maxPlayers != (int) 0)
+                if(maxPlayers != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     // Negative values are written as plain varints, so each one takes ten bytes on
@@ -422,7 +422,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int humanSight = obj.humanSight;
-                if(humanSight != (int) 0)
+                if(humanSight != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(humanSight, writer);
@@ -430,7 +430,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 bool allowArrow = obj.allowArrow;
-                if(allowArrow != (bool) false)
+                if(allowArrow != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(allowArrow, writer);
@@ -438,7 +438,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int gameMode = obj.gameMode;
-                if(gameMode != (int) 0)
+                if(gameMode != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(gameMode, writer);
@@ -446,7 +446,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int gameTime = obj.gameTime;
-                if(gameTime != (int) 0)
+                if(gameTime != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(gameTime, writer);
@@ -468,7 +468,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             
             switch(fieldNumber)
             {
-            case (int)1:
+            case 1:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
@@ -478,35 +478,35 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.desc =  value;
                 break;
             }
-            case (int)2:
+            case 2:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
-            case (int)3:
+            case 3:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.humanSight =  reader.ReadInt32();
                 break;
             }
-            case (int)4:
+            case 4:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.allowArrow =  reader.ReadBoolean();
                 break;
             }
-            case (int)5:
+            case 5:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
                 obj.gameMode =  reader.ReadInt32();
                 break;
             }
-            case (int)6:
+            case 6:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomCustom(), reader);
@@ -536,7 +536,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::sylefen.TRoomStub), obj.GetType());
         {
             long id = obj.id;
-            if(id != (long) 0)
+            if(id != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(id, writer);
@@ -555,7 +555,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         }
             {
                 bool hasSecret = obj.hasSecret;
-                if(hasSecret != (bool) false)
+                if(hasSecret != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(hasSecret, writer);
@@ -563,7 +563,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int players = obj.players;
-                if(players != (int) 0)
+                if(players != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(players, writer);
@@ -571,7 +571,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int maxPlayers = obj.maxPlayers;
-                if(maxPlayers != (int) 0)
+                if(maxPlayers != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(maxPlayers, writer);
@@ -579,7 +579,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int mode = obj.mode;
-                if(mode != (int) 0)
+                if(mode != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(mode, writer);
@@ -587,7 +587,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 bool isVIP = obj.isVIP;
-                if(isVIP != (bool) false)
+                if(isVIP != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(isVIP, writer);
@@ -595,7 +595,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             } // else do not emit, no need to write defaults.
             {
                 int voteCount = obj.voteCount;
-                if(voteCount != (int) 0)
+                if(voteCount != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(voteCount, writer);
@@ -614,7 +614,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             }
             {
                 bool isEvent = obj.isEvent;
-                if(isEvent != (bool) false)
+                if(isEvent != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(isEvent, writer);
@@ -643,7 +643,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
         {
             switch(fieldNumber)
             {
-            case (int)1:
+            case 1:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
@@ -651,7 +651,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     ;
                 break;
             }
-            case (int)2:
+            case 2:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
@@ -661,49 +661,49 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.name =  value;
                 break;
             }
-            case (int)3:
+            case 3:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.hasSecret =  reader.ReadBoolean();
                 break;
             }
-            case (int)4:
+            case 4:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.players =  reader.ReadInt32();
                 break;
             }
-            case (int)5:
+            case 5:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.maxPlayers =  reader.ReadInt32();
                 break;
             }
-            case (int)6:
+            case 6:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.mode =  reader.ReadInt32();
                 break;
             }
-            case (int)7:
+            case 7:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.isVIP =  reader.ReadBoolean();
                 break;
             }
-            case (int)8:
+            case 8:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.voteCount =  reader.ReadInt32();
                 break;
             }
-            case (int)9:
+            case 9:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
@@ -713,14 +713,14 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
                     target.originMasterName =  value;
                 break;
             }
-            case (int)10:
+            case 10:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
                 obj.isEvent =  reader.ReadBoolean();
                 break;
             }
-            case (int)11:
+            case 11:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRoomStub(), reader);
@@ -781,21 +781,21 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
             
             switch(fieldNumber)
             {
-            case (int)1:
+            case 1:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 obj.dataID =  reader.ReadInt32();
                 break;
             }
-            case (int)2:
+            case 2:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
                 obj.rotationType =  reader.ReadInt32();
                 break;
             }
-            case (int)3:
+            case 3:
             {
                 if(obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new global::sylefen.TRotation(), reader);
@@ -824,9 +824,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if(value == global::sylefen.TRotation.Type.MAP)
-            ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         else if(value == global::sylefen.TRotation.Type.MAP_ROTATION)
-            ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         else
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
@@ -838,9 +838,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
     {
         var val = default(global::sylefen.TRotation.Type);
         int key = reader.ReadInt32();
-        if(key == (int) 0)
+        if(key == 0)
             val = global::sylefen.TRotation.Type.MAP;
-        else if(key == (int) 1)
+        else if(key == 1)
             val = global::sylefen.TRotation.Type.MAP_ROTATION;
         else
             reader.ThrowEnumException(typeof(global::sylefen.TRotation.Type), key);

@@ -120,14 +120,14 @@ public sealed partial class TorvoVan
 		int num = obj.skillID;
 		// skillID is written even when it is zero, unlike every other scalar here. A reader always
 		// receives field 1 for this type.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		long num2 = obj.unitID;
 		// Zero values are left out, so on reading, the field keeps whatever value the target
 		// object already had. A negative unitID costs ten bytes as a varint.
 		if (num2 != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 		}
 		List<float> position = obj.position;
@@ -144,7 +144,7 @@ public sealed partial class TorvoVan
 					// Elements are written unpacked: a header byte (field 3, wire type 5, value
 					// 29) plus four bytes per float. A three-element position therefore takes 15
 					// bytes. The reader also accepts the packed form.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Fixed32, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
 					global::ProtoBuf.ProtoWriter.WriteSingle(num3, writer);
 				}
 			}
@@ -162,7 +162,7 @@ public sealed partial class TorvoVan
 				while (enumerator.MoveNext())
 				{
 					float num4 = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Fixed32, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
 					global::ProtoBuf.ProtoWriter.WriteSingle(num4, writer);
 				}
 			}
@@ -174,13 +174,13 @@ public sealed partial class TorvoVan
 		int skillID = obj.arrowSkinID;
 		if (skillID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		}
 		bool special = obj.special;
 		if (special)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(special, writer);
 		}
 		// Unknown fields kept from reading are written after the known fields. Field order does
@@ -339,13 +339,13 @@ public sealed partial class TorvoVan
 		int skillID = obj.itemID;
 		if (skillID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		}
 		int skillID2 = obj.amount;
 		if (skillID2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(skillID2, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -406,19 +406,19 @@ public sealed partial class TorvoVan
 		int num = obj.episode;
 		if (num != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		bool hasSaveData = obj.hasSaveData;
 		if (hasSaveData)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(hasSaveData, writer);
 		}
 		int waitingField = obj.waitingField;
 		if (waitingField != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(waitingField, writer);
 		}
 		List<global::sylefen.TSingleItem> inventory = obj.inventory;
@@ -431,7 +431,7 @@ public sealed partial class TorvoVan
 				{
 					// Each entry is written as a length-prefixed sub-message with its own field-4
 					// header. This matches the unpacked loop the reader uses for field 4.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.String, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 					global::sylefen.TSingleItem current = enumerator.Current;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
@@ -446,25 +446,25 @@ public sealed partial class TorvoVan
 		int trophy = obj.trophy;
 		if (trophy != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(trophy, writer);
 		}
 		int maxTrophy = obj.maxTrophy;
 		if (maxTrophy != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(maxTrophy, writer);
 		}
 		int needGasAmount = obj.needGasAmount;
 		if (needGasAmount != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(needGasAmount, writer);
 		}
 		bool normalQuit = obj.normalQuit;
 		if (normalQuit)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(normalQuit, writer);
 		}
 		float playTime = obj.playTime;
@@ -472,25 +472,25 @@ public sealed partial class TorvoVan
 		// so it is written.
 		if (playTime != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(playTime, writer);
 		}
 		int startMap = obj.startMap;
 		if (startMap != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(startMap, writer);
 		}
 		int progressPercent = obj.progressPercent;
 		if (progressPercent != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(progressPercent, writer);
 		}
 		bool reviveItemBonus = obj.reviveItemBonus;
 		if (reviveItemBonus)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(reviveItemBonus, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -694,13 +694,13 @@ public sealed partial class TorvoVan
 		int dataID = obj.dataID;
 		if (dataID != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(dataID, writer);
 		}
 		int level = obj.level;
 		if (level != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -761,19 +761,19 @@ public sealed partial class TorvoVan
 		int type = obj.type;
 		if (type != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
 		float hp = obj.hp;
 		if (hp != 0f)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Fixed32, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
 			global::ProtoBuf.ProtoWriter.WriteSingle(hp, writer);
 		}
 		bool attacked = obj.attacked;
 		if (attacked)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(attacked, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

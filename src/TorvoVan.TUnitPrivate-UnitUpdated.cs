@@ -19,7 +19,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     // Zero is the default and is not written at all. The reader then leaves the field at whatever
     // the target object already holds, so zero cannot be told apart from absent.
     if((value != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Negative values still go out as a 10-byte varint because int32 is sign-extended. For
       // example, skillPoint = -1 costs 1 header byte plus 10 bytes, while 5 costs 2 bytes in
       // total.
@@ -27,22 +27,22 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     int value0 = obj.statAtt;
     if((value0 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
     }
     int value1 = obj.statDex;
     if((value1 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
     }
     int value2 = obj.statInt;
     if((value2 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
     }
     int value3 = obj.statVit;
     if((value3 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
     }
     // Unknown fields kept from an earlier Read are re-emitted after the known ones, so a peer with
@@ -128,7 +128,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
       foreach (int value in list) {
         // Written unpacked, with one header per element. Three IDs cost three headers plus their
         // varints.
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
     }
@@ -186,7 +186,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     int value = obj.dataID;
     if((value != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -223,18 +223,18 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     int value = obj.status;
     if((value != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
     string value0 = obj.message;
     // Null and "" are both omitted, so the reader cannot tell them apart.
     if(((value0 != null) && !(value0 == ""))) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(value0, dest);
     }
     sylefen.TPlayer value1 = obj.player;
     if((value1 != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
       // StartSubItem reserves room for the length prefix, and EndSubItem fills it in once the
       // nested fields are written. Every Start must be paired with its End on the same writer.
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value1, dest);
@@ -297,13 +297,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     int value = obj.attackerID;
     if((value != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
     bool value0 = obj.knockback;
     // false is the default and is omitted, just as zero is for the ints.
     if((value0 != default(bool))) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value0, dest);
     }
     // Each float is Fixed32, 4 bytes plus a 1-byte header, since field 3 with wire type 5 encodes
@@ -311,36 +311,36 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     List<float> list = obj.position;
     if(list != null) {
       foreach (float value1 in list) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
         ProtoBuf.ProtoWriter.WriteSingle(value1, dest);
       }
     }
     int value2 = obj.attackedID;
     if((value2 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
     }
     int value3 = obj.skillID;
     if((value3 != 0)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
     }
     bool value4 = obj.backAttacked;
     if((value4 != default(bool))) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value4, dest);
     }
     // direction uses the same unpacked Fixed32 layout as position, under field 7.
     List<float> list0 = obj.direction;
     if(list0 != null) {
       foreach (float value5 in list0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Fixed32, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
         ProtoBuf.ProtoWriter.WriteSingle(value5, dest);
       }
     }
     bool value6 = obj.isCritical;
     if((value6 != default(bool))) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -465,7 +465,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     sylefen.TUnit value = obj.unit;
     // With no unit, nothing but any stored unknown fields is written.
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -508,7 +508,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     sylefen.TUnit value = obj.unit;
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -549,7 +549,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     sylefen.TUnit value = obj.unit;
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -591,7 +591,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     // UnitMoveShort carries a TMove instead of a full TUnit, again under field 1.
     sylefen.TMove value = obj.move;
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -632,7 +632,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     sylefen.TUnit value = obj.unit;
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -673,7 +673,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     }
     sylefen.TUnit value = obj.unit;
     if((value != null)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
       Write(value, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -682,7 +682,7 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel {
     // target already holds.
     bool value0 = obj.fixPosition;
     if((value0 != default(bool))) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(value0, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
