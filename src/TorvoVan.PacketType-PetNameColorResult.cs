@@ -551,11 +551,11 @@ public sealed partial class TorvoVan : TypeModel
   }
 
   /// <summary>
-  /// When __this is passed in, fields are merged into it. Otherwise the instance is created on the
+  /// When @this is passed in, fields are merged into it. Otherwise the instance is created on the
   /// first field, or after the loop for an empty message, so the result is never null. Each new
   /// instance goes to NoteObject as soon as it exists, before any field is read into it.
   /// </summary>
-  private static sylefen.PetNameColor Read(sylefen.PetNameColor __this, ProtoReader source)
+  private static sylefen.PetNameColor Read(sylefen.PetNameColor @this, ProtoReader source)
   {
     int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
@@ -563,35 +563,35 @@ public sealed partial class TorvoVan : TypeModel
     {
       if (fieldNumber == 1)
       {
-        if (__this == null)
+        if (@this == null)
         {
           sylefen.PetNameColor petNameColor = new sylefen.PetNameColor();
           ProtoReader.NoteObject(petNameColor, source);
-          __this = petNameColor;
+          @this = petNameColor;
         }
-        __this.unitID = source.ReadInt32();
+        @this.unitID = source.ReadInt32();
       }
       else
       {
-        if (__this == null)
+        if (@this == null)
         {
           sylefen.PetNameColor petNameColor = new sylefen.PetNameColor();
           ProtoReader.NoteObject(petNameColor, source);
-          __this = petNameColor;
+          @this = petNameColor;
         }
         // Unknown fields are stored, not skipped. Write then emits them again through
         // AppendExtensionData, so a read-then-write round trip keeps them.
-        source.AppendExtensionData(__this);
+        source.AppendExtensionData(@this);
       }
     }
     // An empty message reads no fields, so a default instance is created here.
-    if (__this == null)
+    if (@this == null)
     {
       sylefen.PetNameColor petNameColor = new sylefen.PetNameColor();
       ProtoReader.NoteObject(petNameColor, source);
-      __this = petNameColor;
+      @this = petNameColor;
     }
-    return __this;
+    return @this;
   }
 
   private static void Write(sylefen.PetNameColorResult @this, ProtoWriter dest)
