@@ -13,17 +13,15 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					// The instance is created and registered with NoteObject before the nested
 					// read starts.
 					if (instance == null) {instance = new sylefen.PlayerUpdated(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = instance.player;
 					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoReader.StartSubItem(source);
 					// The existing player is passed in, so the sub-message merges into it rather
 					// than replacing it. If field 1 appears twice, the second copy overlays the
 					// first field by field.
-					var tmp3 = Read(tmp2, source);
+					var player = Read(instance.player, source);
 					ProtoBuf.ProtoReader.EndSubItem(tk1, source);
 					// The reference is assigned only when the nested read returns an object.
-					if (tmp3 != null)
-						tmp1.player = tmp3;
+					if (player != null)
+						instance.player = player;
 					break;
 				default:
 					if (instance == null) {instance = new sylefen.PlayerUpdated(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -43,47 +41,47 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			// as its base.
 			if (instance.GetType() != typeof(sylefen.PutItemTile)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PutItemTile), instance.GetType());}
 			{
-				var tmp1 = instance.x;
+				var x = instance.x;
 				// Zero is left off the wire. On read an absent field keeps its current value, so a
 				// zero sent into an existing object with a nonzero x does not clear it.
-				if (tmp1 != default(int))
+				if (x != default(int))
 				{
 					// Int32 values go out as plain varints. 300 takes two bytes, but any negative
 					// value, such as -1, takes ten.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(x, dest);
 				}
 			}
 			{
-				var tmp2 = instance.y;
-				if (tmp2 != default(int))
+				var y = instance.y;
+				if (y != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(y, dest);
 				}
 			}
 			{
-				var tmp3 = instance.tileID;
-				if (tmp3 != default(int))
+				var tileID = instance.tileID;
+				if (tileID != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(tileID, dest);
 				}
 			}
 			{
-				var tmp4 = instance.scaleX;
-				if (tmp4 != default(int))
+				var scaleX = instance.scaleX;
+				if (scaleX != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(scaleX, dest);
 				}
 			}
 			{
-				var tmp5 = instance.scaleY;
-				if (tmp5 != default(int))
+				var scaleY = instance.scaleY;
+				if (scaleY != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(scaleY, dest);
 				}
 			}
 			// Preserved unknown fields are written after all known fields.
@@ -129,16 +127,16 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			if (instance.GetType() != typeof(sylefen.PutMultiItemTiles)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.PutMultiItemTiles), instance.GetType());}
 			{
 				// A null list writes nothing, and so does an empty one.
-				var tmp1 = instance.itemTiles;
-				if (tmp1 != null)
+				var itemTiles = instance.itemTiles;
+				if (itemTiles != null)
 				{
-					foreach (var tmp2 in tmp1)
+					foreach (var itemTile in itemTiles)
 					{
 						// Each element is written as its own length-prefixed field 1 entry rather
 						// than as one packed block.
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-						ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-						Write(tmp2, dest);
+						ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(itemTile, dest);
+						Write(itemTile, dest);
 						ProtoBuf.ProtoWriter.EndSubItem(tk1, dest);
 					}
 				}
@@ -153,11 +151,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (instance == null) {instance = new sylefen.PutMultiItemTiles(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance.itemTiles;
+					var itemTiles = instance.itemTiles;
 					// A new list is made here only when instance.itemTiles is null; the loop below
-					// adds to tmp1, and the code shown never assigns that list back to
+					// adds to itemTiles and never assigns that list back to
 					// instance.itemTiles.
-					if (tmp1 == null) {tmp1 = new System.Collections.Generic.List<sylefen.TItemTile>();}
+					if (itemTiles == null) {itemTiles = new System.Collections.Generic.List<sylefen.TItemTile>();}
 					// The field number is saved before the loop because TryReadFieldHeader
 					// compares each following header against it.
 					int fieldNumber1 = source.FieldNumber;
@@ -169,9 +167,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 						ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes every element a fresh TItemTile, so two entries are
 						// never merged into one object.
-						var tmp2 = Read((sylefen.TItemTile)null, source);
+						var itemTile = Read((sylefen.TItemTile)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(tk1, source);
-						tmp1.Add(tmp2);
+						itemTiles.Add(itemTile);
 					}
 					while (source.TryReadFieldHeader(fieldNumber1));
 					break;
@@ -186,11 +184,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QueryBuyItem)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QueryBuyItem), instance.GetType());}
 			{
-				var tmp1 = instance.itemID;
-				if (tmp1 != default(int))
+				var itemID = instance.itemID;
+				if (itemID != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(itemID, dest);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -216,45 +214,45 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QueryBuyItemResult)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QueryBuyItemResult), instance.GetType());}
 			{
-				var tmp1 = instance.status;
-				if (tmp1 != default(int))
+				var status = instance.status;
+				if (status != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 				}
 			}
 			{
-				var tmp2 = instance.message;
+				var message = instance.message;
 				// Both null and "" are left out, so an empty message reads back as null on a fresh
 				// instance.
-				if (tmp2 != default(string) && tmp2 != "")
+				if (message != default(string) && message != "")
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+					ProtoBuf.ProtoWriter.WriteString(message, dest);
 				}
 			}
 			{
-				var tmp3 = instance.itemID;
-				if (tmp3 != default(int))
+				var itemID = instance.itemID;
+				if (itemID != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(itemID, dest);
 				}
 			}
 			{
-				var tmp4 = instance.price;
-				if (tmp4 != default(int))
+				var price = instance.price;
+				if (price != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(price, dest);
 				}
 			}
 			{
-				var tmp5 = instance.nextLevel;
-				if (tmp5 != default(int))
+				var nextLevel = instance.nextLevel;
+				if (nextLevel != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(nextLevel, dest);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -271,11 +269,10 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					if (instance == null) {instance = new sylefen.QueryBuyItemResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = source.ReadString();
+					var message = source.ReadString();
 					// message is assigned only when the string read is non-null.
-					if (tmp2 != null)
-						tmp1.message = tmp2;
+					if (message != null)
+						instance.message = message;
 					break;
 				case 3:
 					if (instance == null) {instance = new sylefen.QueryBuyItemResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -320,38 +317,38 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QueryInvitedLineFriendsResult)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QueryInvitedLineFriendsResult), instance.GetType());}
 			{
-				var tmp1 = instance.status;
+				var status = instance.status;
 				// status is always written, even when it is 0. The same holds for totalInvited
 				// here and for status in QueryPlayerResult. This differs from QueryBuyItemResult,
 				// which leaves out status when it is 0.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 			}
 			{
-				var tmp2 = instance.message;
-				if (tmp2 != default(string) && tmp2 != "")
+				var message = instance.message;
+				if (message != default(string) && message != "")
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+					ProtoBuf.ProtoWriter.WriteString(message, dest);
 				}
 			}
 			{
-				var tmp3 = instance.ids;
-				if (tmp3 != null)
+				var ids = instance.ids;
+				if (ids != null)
 				{
 					// A null or empty ids list writes no field 3 at all.
-					foreach (var tmp4 in tmp3)
+					foreach (var id in ids)
 					{
 						// Each id is written as its own field 3 entry, in list order.
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+						ProtoBuf.ProtoWriter.WriteString(id, dest);
 					}
 				}
 			}
 			{
-				var tmp5 = instance.totalInvited;
+				var totalInvited = instance.totalInvited;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(totalInvited, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -367,21 +364,20 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					if (instance == null) {instance = new sylefen.QueryInvitedLineFriendsResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = source.ReadString();
-					if (tmp2 != null)
-						tmp1.message = tmp2;
+					var message = source.ReadString();
+					if (message != null)
+						instance.message = message;
 					break;
 				case 3:
 					if (instance == null) {instance = new sylefen.QueryInvitedLineFriendsResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp3 = instance.ids;
+					var ids = instance.ids;
 					// A new list is made here only when instance.ids is null; the loop below adds
-					// to tmp3, and the code shown never assigns that list back to instance.ids.
-					if (tmp3 == null) {tmp3 = new System.Collections.Generic.List<string>();}
+					// to ids and never assigns that list back to instance.ids.
+					if (ids == null) {ids = new System.Collections.Generic.List<string>();}
 					int fieldNumber1 = source.FieldNumber;
 					do
 					{
-						tmp3.Add(source.ReadString());
+						ids.Add(source.ReadString());
 					}
 					while (source.TryReadFieldHeader(fieldNumber1));
 					break;
@@ -400,44 +396,44 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QueryPlayer)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QueryPlayer), instance.GetType());}
 			{
-				var tmp1 = instance.type;
+				var type = instance.type;
 				// type is always written, even when it is 0, unlike the other fields in this
 				// message.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 			}
 			{
-				var tmp2 = instance.value;
+				var value = instance.value;
 				// Only null is left out, so an empty value is still sent and reads back as ""
 				// rather than null.
-				if (tmp2 != null)
+				if (value != null)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+					ProtoBuf.ProtoWriter.WriteString(value, dest);
 				}
 			}
 			{
-				var tmp3 = instance.accountType;
-				if (tmp3 != default(int))
+				var accountType = instance.accountType;
+				if (accountType != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(accountType, dest);
 				}
 			}
 			{
-				var tmp4 = instance.lang;
-				if (tmp4 != default(int))
+				var lang = instance.lang;
+				if (lang != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(lang, dest);
 				}
 			}
 			{
-				var tmp5 = instance.clientVersion;
-				if (tmp5 != default(int))
+				var clientVersion = instance.clientVersion;
+				if (clientVersion != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(clientVersion, dest);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -454,10 +450,9 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					if (instance == null) {instance = new sylefen.QueryPlayer(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = source.ReadString();
-					if (tmp2 != null)
-						tmp1.value = tmp2;
+					var value = source.ReadString();
+					if (value != null)
+						instance.value = value;
 					break;
 				case 3:
 					if (instance == null) {instance = new sylefen.QueryPlayer(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -511,28 +506,28 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QueryPlayerResult)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QueryPlayerResult), instance.GetType());}
 			{
-				var tmp1 = instance.status;
+				var status = instance.status;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 			}
 			{
-				var tmp2 = instance.message;
-				if (tmp2 != default(string) && tmp2 != "")
+				var message = instance.message;
+				if (message != default(string) && message != "")
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+					ProtoBuf.ProtoWriter.WriteString(message, dest);
 				}
 			}
 
 			
 			{
-				var tmp3 = instance.player;
+				var player = instance.player;
 				// A null player is left out entirely; on read, the player stays as it was.
-				if (tmp3 != null)
+				if (player != null)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
-					Write(tmp3, dest);
+					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+					Write(player, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(tk1, dest);
 				}
 			}
@@ -550,22 +545,19 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					if (instance == null) {instance = new sylefen.QueryPlayerResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = source.ReadString();
-					if (tmp2 != null)
-						tmp1.message = tmp2;
+					var message = source.ReadString();
+					if (message != null)
+						instance.message = message;
 					break;
 				case 3:
 					if (instance == null) {instance = new sylefen.QueryPlayerResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp3 = instance;
-					var tmp4 = instance.player;
 					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoReader.StartSubItem(source);
 					// The existing player is passed in, so a repeated field 3 merges into the same
 					// object instead of replacing it.
-					var tmp5 = Read(tmp4, source);
+					var player = Read(instance.player, source);
 					ProtoBuf.ProtoReader.EndSubItem(tk1, source);
-					if (tmp5 != null)
-						tmp3.player = tmp5;
+					if (player != null)
+						instance.player = player;
 					break;
 				default:
 					if (instance == null) {instance = new sylefen.QueryPlayerResult(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
@@ -578,11 +570,11 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QuestCompleted)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QuestCompleted), instance.GetType());}
 			{
-				var tmp1 = instance.dataID;
-				if (tmp1 != default(int))
+				var dataID = instance.dataID;
+				if (dataID != default(int))
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(dataID, dest);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -608,13 +600,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(sylefen.QuestUpdated)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.QuestUpdated), instance.GetType());}
 			{
-				var tmp1 = instance.quest;
+				var quest = instance.quest;
 				// A null quest is left out entirely; on read, the quest stays as it was.
-				if (tmp1 != null)
+				if (quest != null)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(tmp1, dest);
-					Write(tmp1, dest);
+					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoWriter.StartSubItem(quest, dest);
+					Write(quest, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(tk1, dest);
 				}
 			}
@@ -628,15 +620,13 @@ public sealed partial class TorvoVan : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if (instance == null) {instance = new sylefen.QuestUpdated(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					var tmp1 = instance;
-					var tmp2 = instance.quest;
 					ProtoBuf.SubItemToken tk1 = ProtoBuf.ProtoReader.StartSubItem(source);
 					// The existing quest is passed in, so a repeated field 1 merges into the same
 					// object instead of replacing it.
-					var tmp3 = Read(tmp2, source);
+					var quest = Read(instance.quest, source);
 					ProtoBuf.ProtoReader.EndSubItem(tk1, source);
-					if (tmp3 != null)
-						tmp1.quest = tmp3;
+					if (quest != null)
+						instance.quest = quest;
 					break;
 				default:
 					if (instance == null) {instance = new sylefen.QuestUpdated(); ProtoBuf.ProtoReader.NoteObject(instance, source);}
