@@ -10,10 +10,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         // its base.
         if (obj.GetType() != typeof(sylefen.LabRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabRequest), obj.GetType());
         // Read through the getter, so an unset type is sent as RT_GET (1).
-        sylefen.LabRequest.Type tmp2 = obj.type;
+        sylefen.LabRequest.Type type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Writes the raw integer without checking it against the declared members.
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) type, dest);
         // Re-emits unknown fields captured during a read, after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
@@ -52,10 +52,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Accepts only the six declared members. Anything else, 0 included, throws.
     /// </summary>
-    private static void Write(sylefen.LabRequest.Type obj, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LabRequest.Type value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (obj)
+        switch (value)
         {
             case sylefen.LabRequest.Type.RT_GET:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LabRequest.Type.RT_GET, dest);
@@ -76,14 +76,14 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LabRequest.Type.RT_COMPLETE, dest);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , obj);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , value);
                 break;
         }
     }
     /// <summary>
     /// Maps 1 to 6 onto the members. Any other number, 0 included, goes to ThrowEnumException.
     /// </summary>
-    private static sylefen.LabRequest.Type Read(sylefen.LabRequest.Type obj, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LabRequest.Type Read(sylefen.LabRequest.Type _, global::ProtoBuf.ProtoReader source)
     {
         int value = source.ReadInt32();
         switch (value)
@@ -102,25 +102,25 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     private static void Write(sylefen.LabResult obj, global::ProtoBuf.ProtoWriter dest)
     {
         if (obj.GetType() != typeof(sylefen.LabResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LabResult), obj.GetType());
-        int tmp2 = obj.status;
+        int status = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        string tmp3 = obj.message;
+        global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
+        string message = obj.message;
         // Both null and "" are left off the wire. Either reads back as "" because of the field
         // initialiser.
-        if(tmp3 != null && tmp3 != "")
+        if(message != null && message != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
-        sylefen.TLab tmp4 = obj.lab;
+        sylefen.TLab lab = obj.lab;
         // The nested lab is length-prefixed. StartSubItem and EndSubItem must stay paired around
         // the inner write so the prefix covers exactly its bytes.
-        if(tmp4 != null)
+        if(lab != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
-            Write(tmp4, dest);
+            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(lab, dest);
+            Write(lab, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -188,48 +188,48 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     private static void Write(sylefen.LineAccount obj, global::ProtoBuf.ProtoWriter dest)
     {
         if (obj.GetType() != typeof(sylefen.LineAccount)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LineAccount), obj.GetType());
-        sylefen.LineAccount.Type tmp2 = obj.type;
+        sylefen.LineAccount.Type type = obj.type;
         // Always written, so an unset or T_LOGIN type still goes out as two bytes, 0x08 0x00.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp2, dest);
-        int tmp3 = obj.accountType;
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) type, dest);
+        int accountType = obj.accountType;
         // Zero is the default and is skipped. A negative accountType would take 10 bytes as a
         // varint.
-        if(tmp3 != default(int))
+        if(accountType != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(accountType, dest);
         }
-        string tmp4 = obj.id;
-        if(tmp4 != null && tmp4 != "")
+        string id = obj.id;
+        if(id != null && id != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
-        string tmp5 = obj.userName;
-        if(tmp5 != null && tmp5 != "")
+        string userName = obj.userName;
+        if(userName != null && userName != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userName, dest);
         }
-        string tmp6 = obj.email;
-        if(tmp6 != null && tmp6 != "")
+        string email = obj.email;
+        if(email != null && email != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp6, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(email, dest);
         }
-        bool tmp7 = obj.isSuccess;
+        bool isSuccess = obj.isSuccess;
         // Only true is sent. False is the default, so an absent field reads back as false.
-        if(tmp7)
+        if(isSuccess)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp7, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
         }
-        string tmp8 = obj.message;
-        if(tmp8 != null && tmp8 != "")
+        string message = obj.message;
+        if(message != null && message != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp8, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
@@ -279,10 +279,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         if(obj == null) { obj = new sylefen.LineAccount(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
         return obj;
     }
-    private static void Write(sylefen.LineAccount.Type obj, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(sylefen.LineAccount.Type value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (obj)
+        switch (value)
         {
             case sylefen.LineAccount.Type.T_LOGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LineAccount.Type.T_LOGIN, dest);
@@ -291,14 +291,14 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) sylefen.LineAccount.Type.T_LOGOUT, dest);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , obj);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest , value);
                 break;
         }
     }
     /// <summary>
     /// Only 0 and 1 are accepted. Anything else goes to ThrowEnumException.
     /// </summary>
-    private static sylefen.LineAccount.Type Read(sylefen.LineAccount.Type obj, global::ProtoBuf.ProtoReader source)
+    private static sylefen.LineAccount.Type Read(sylefen.LineAccount.Type _, global::ProtoBuf.ProtoReader source)
     {
         int value = source.ReadInt32();
         switch (value)
@@ -316,120 +316,120 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
     private static void Write(sylefen.Login obj, global::ProtoBuf.ProtoWriter dest)
     {
         if (obj.GetType() != typeof(sylefen.Login)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.Login), obj.GetType());
-        string tmp2 = obj.userID;
+        string userID = obj.userID;
         // Only null is skipped here. An empty userID or password still costs a header and a zero
         // length byte.
-        if(tmp2 != null)
+        if(userID != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userID, dest);
         }
-        string tmp3 = obj.password;
-        if(tmp3 != null)
+        string password = obj.password;
+        if(password != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(password, dest);
         }
-        int tmp4 = obj.clientVersion;
+        int clientVersion = obj.clientVersion;
         // Required, so the header 0x18 and the varint are written even when the version is 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
-        string tmp5 = obj.deviceID;
-        if(tmp5 != null && tmp5 != "")
+        global::ProtoBuf.ProtoWriter.WriteInt32(clientVersion, dest);
+        string deviceID = obj.deviceID;
+        if(deviceID != null && deviceID != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(deviceID, dest);
         }
         // Each entry gets its own field-5 header rather than one packed block. An empty list
         // writes nothing.
-        System.Collections.Generic.List<string> tmp6 = obj.cheats;
-        if(tmp6 != null)
+        System.Collections.Generic.List<string> cheats = obj.cheats;
+        if(cheats != null)
         {
-            foreach(var tmp61 in tmp6)
+            foreach(var cheat in cheats)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp61, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(cheat, dest);
             }
         }
-        int tmp7 = obj.clientOS;
-        if(tmp7 != default(int))
+        int clientOS = obj.clientOS;
+        if(clientOS != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(clientOS, dest);
         }
-        bool tmp8 = obj.loginByInvite;
-        if(tmp8)
+        bool loginByInvite = obj.loginByInvite;
+        if(loginByInvite)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp8, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(loginByInvite, dest);
         }
-        string tmp9 = obj.xigncodeCookie;
-        if(tmp9 != null && tmp9 != "")
+        string xigncodeCookie = obj.xigncodeCookie;
+        if(xigncodeCookie != null && xigncodeCookie != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(xigncodeCookie, dest);
         }
-        bool tmp10 = obj.registerLadderID;
-        if(tmp10)
+        bool registerLadderID = obj.registerLadderID;
+        if(registerLadderID)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(registerLadderID, dest);
         }
-        int tmp11 = obj.accountType;
-        if(tmp11 != default(int))
+        int accountType = obj.accountType;
+        if(accountType != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(accountType, dest);
         }
-        int tmp12 = obj.patchVersion;
-        if(tmp12 != default(int))
+        int patchVersion = obj.patchVersion;
+        if(patchVersion != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(patchVersion, dest);
         }
-        sylefen.TGameOptions tmp13 = obj.options;
-        if(tmp13 != null)
+        sylefen.TGameOptions options = obj.options;
+        if(options != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp13, dest);
-            Write(tmp13, dest);
+            global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoWriter.StartSubItem(options, dest);
+            Write(options, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token13, dest);
         }
-        string tmp14 = obj.email;
-        if(tmp14 != null && tmp14 != "")
+        string email = obj.email;
+        if(email != null && email != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp14, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(email, dest);
         }
-        int tmp15 = obj.loginServerStep;
-        if(tmp15 != default(int))
+        int loginServerStep = obj.loginServerStep;
+        if(loginServerStep != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(loginServerStep, dest);
         }
-        int tmp16 = obj.loginServerID;
-        if(tmp16 != default(int))
+        int loginServerID = obj.loginServerID;
+        if(loginServerID != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(loginServerID, dest);
         }
-        string tmp17 = obj.loginAuthenToken;
-        if(tmp17 != null && tmp17 != "")
+        string loginAuthenToken = obj.loginAuthenToken;
+        if(loginAuthenToken != null && loginAuthenToken != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp17, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(loginAuthenToken, dest);
         }
-        bool tmp18 = obj.changeChannel;
-        if(tmp18)
+        bool changeChannel = obj.changeChannel;
+        if(changeChannel)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp18, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(changeChannel, dest);
         }
-        bool tmp19 = obj.please;
-        if(tmp19)
+        bool please = obj.please;
+        if(please)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp19, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(please, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
@@ -462,10 +462,10 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
                     // Consecutive field-5 entries are read in one pass, because TryReadFieldHeader
                     // moves on only when the next header is field 5 again. Entries are appended,
                     // so reading into an instance that already has cheats keeps the old ones.
-                    var tmp1 = obj.cheats;
-                    if(tmp1 == null) tmp1 = new System.Collections.Generic.List<string>();
-                    int tmp2 = source.FieldNumber;
-                    do { tmp1.Add(source.ReadString()); } while (source.TryReadFieldHeader(tmp2));
+                    var cheats = obj.cheats;
+                    if(cheats == null) cheats = new System.Collections.Generic.List<string>();
+                    int fieldNumber = source.FieldNumber;
+                    do { cheats.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 6:
                     if(obj == null) { obj = new sylefen.Login(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -561,18 +561,18 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sylefen.LoginGame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGame), obj.GetType());
         // Both ids are always written as 64-bit varints. A zero id takes one byte and any negative
         // id takes ten.
-        long tmp2 = obj.playerID;
+        long playerID = obj.playerID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
-        long tmp3 = obj.roomID;
+        global::ProtoBuf.ProtoWriter.WriteInt64(playerID, dest);
+        long roomID = obj.roomID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
-        string tmp4 = obj.token;
+        global::ProtoBuf.ProtoWriter.WriteInt64(roomID, dest);
+        string token = obj.token;
         // Written whenever non-null, so an empty token is sent as field 3 with length 0.
-        if(tmp4 != null)
+        if(token != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         
@@ -610,14 +610,14 @@ public sealed partial class TorvoVan : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(sylefen.LoginGameResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sylefen.LoginGameResult), obj.GetType());
         // Status is always written, even when zero. The message below is written only when
         // non-empty.
-        int tmp2 = obj.status;
+        int status = obj.status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
-        string tmp3 = obj.message;
-        if(tmp3 != null && tmp3 != "")
+        global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
+        string message = obj.message;
+        if(message != null && message != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
