@@ -1,8 +1,6 @@
 using sylefen;
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.Xml.Serialization;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
